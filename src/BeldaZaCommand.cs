@@ -1,9 +1,7 @@
 using System.IO.Ports;
 using System.Windows.Forms;
-using Custom.Devices;
 using Custom.Fiscal.RUSProtocolAPI;
 using RJCP.IO.Ports;
-using EncryptionAPI;
 using System.Security.Cryptography;
 
 namespace Custom.Fiscal.RUSProtocolTEST

@@ -1,10 +1,8 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using Custom.Devices;
 using Custom.Fiscal.RUSProtocolAPI;
 using Custom.Fiscal.RUSProtocolTEST.XML;
-using EncryptionAPI;
 
 namespace Custom.Fiscal.RUSProtocolTEST
 {
