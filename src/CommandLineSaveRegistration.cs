@@ -76,7 +76,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             }
             else
             {
-                PrinterAPI.ComunicationType = Enums.ComunicationTypeEnum.Ethernet;
+                PrinterAPI.ComunicationType = ComunicationTypeEnum.Ethernet;
 
                 string tmpconnect = "192.168.0.1";
                 if (!string.IsNullOrEmpty(conpoint)) { tmpconnect = conpoint; }
@@ -98,9 +98,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
             if (openConRes.ErrorCode != 0)
             {
                 Console.WriteLine("Ошибка подключения");
+                return;
             }
-            // This runs even when OpenConnection reported an error. The Trim calls then depend on
-            // the response still holding non-null Model, Version and SerialNumber.
             APIPrinterInfoResponse getPrintInfo = PrinterAPI.GetPrinterInfo(OperatorPassword);
             CurrentPrinterModel = getPrintInfo.Model.Trim();
             CurrentFWVersion = getPrintInfo.Version.Trim();
@@ -328,7 +327,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 // The communication type is set only on the Ethernet branch. ComunicationType is
                 // never set back, and PrinterAPI is static, so the COM branch relies on whatever
                 // type is already held.
-                PrinterAPI.ComunicationType = Enums.ComunicationTypeEnum.Ethernet;
+                PrinterAPI.ComunicationType = ComunicationTypeEnum.Ethernet;
 
                 // With no address given, the register is reached at this default address on port
                 // 9100.

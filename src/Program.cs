@@ -16,8 +16,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
                 Application.Run(new BeldaZaTestForm());
+                return 0;
             }
-            return 0;
+            return CommandLine.CommandLineFrontEnd.Run(args);
         }
     }
 }
