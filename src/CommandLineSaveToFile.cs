@@ -4,7 +4,6 @@ using System.Xml;
 using System.Data;
 using Custom.Fiscal.RUSProtocolTEST.XML;
 using Custom.Fiscal.RUSProtocolAPI;
-using Custom.Fiscal.RUSProtocolAPI.Constants;
 
 namespace Custom.Fiscal.RUSProtocolTEST
 {

@@ -9,7 +9,6 @@ using System.ComponentModel;
 using Custom.Fiscal.RUSProtocolAPI;
 using Custom.Fiscal.RUSProtocolAPI.Enums;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
-using RUSProtocolEventLogger;
 
 using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using System.Management;
