@@ -42,6 +42,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.labelPrinterInfo = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel();
             this.flowLayoutPanelDialogs = new System.Windows.Forms.FlowLayoutPanel();
             this.buttonAccessLevel = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonSearchLan = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.comboBoxFoundPrinters = new System.Windows.Forms.ComboBox();
+            this.buttonCheckUpdate = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.groupBoxConnection.SuspendLayout();
             this.flowLayoutPanelDialogs.SuspendLayout();
             this.SuspendLayout();
@@ -59,6 +62,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.groupBoxConnection.Controls.Add(this.buttonConnect);
             this.groupBoxConnection.Controls.Add(this.buttonDisconnect);
             this.groupBoxConnection.Controls.Add(this.labelPrinterInfo);
+            this.groupBoxConnection.Controls.Add(this.buttonSearchLan);
+            this.groupBoxConnection.Controls.Add(this.comboBoxFoundPrinters);
             this.groupBoxConnection.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupBoxConnection.Location = new System.Drawing.Point(0, 0);
             this.groupBoxConnection.Name = "groupBoxConnection";
@@ -169,6 +174,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // flowLayoutPanelDialogs
             // 
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonAccessLevel);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonCheckUpdate);
             this.flowLayoutPanelDialogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelDialogs.Location = new System.Drawing.Point(0, 130);
             this.flowLayoutPanelDialogs.Name = "flowLayoutPanelDialogs";
@@ -184,6 +190,34 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonAccessLevel.Text = "Access Level";
             this.buttonAccessLevel.Translatable = true;
             this.buttonAccessLevel.Click += new System.EventHandler(this.buttonAccessLevel_Click);
+            // 
+            // buttonSearchLan
+            // 
+            this.buttonSearchLan.Location = new System.Drawing.Point(400, 50);
+            this.buttonSearchLan.Name = "buttonSearchLan";
+            this.buttonSearchLan.Size = new System.Drawing.Size(110, 28);
+            this.buttonSearchLan.TabIndex = 11;
+            this.buttonSearchLan.Text = "Search LAN";
+            this.buttonSearchLan.Translatable = true;
+            this.buttonSearchLan.Click += new System.EventHandler(this.buttonSearchLan_Click);
+            // 
+            // comboBoxFoundPrinters
+            // 
+            this.comboBoxFoundPrinters.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxFoundPrinters.Location = new System.Drawing.Point(400, 80);
+            this.comboBoxFoundPrinters.Name = "comboBoxFoundPrinters";
+            this.comboBoxFoundPrinters.Size = new System.Drawing.Size(230, 21);
+            this.comboBoxFoundPrinters.TabIndex = 12;
+            this.comboBoxFoundPrinters.SelectedIndexChanged += new System.EventHandler(this.comboBoxFoundPrinters_SelectedIndexChanged);
+            // 
+            // buttonCheckUpdate
+            // 
+            this.buttonCheckUpdate.Name = "buttonCheckUpdate";
+            this.buttonCheckUpdate.Size = new System.Drawing.Size(150, 32);
+            this.buttonCheckUpdate.TabIndex = 1;
+            this.buttonCheckUpdate.Text = "Check for updates";
+            this.buttonCheckUpdate.Translatable = true;
+            this.buttonCheckUpdate.Click += new System.EventHandler(this.buttonCheckUpdate_Click);
             // 
             // BeldaZaTestForm
             // 
@@ -219,5 +253,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel labelPrinterInfo;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDialogs;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAccessLevel;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonSearchLan;
+        private System.Windows.Forms.ComboBox comboBoxFoundPrinters;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonCheckUpdate;
     }
 }

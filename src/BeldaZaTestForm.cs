@@ -53,6 +53,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
         private const int ETHERNET_PORT = 9100;
 
+        /// <summary>How long the LAN search waits for printers to answer.</summary>
+        private const int LAN_SEARCH_WAIT_MS = 1000;
+
         #endregion
 
         #region Proprietà
@@ -122,6 +125,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             }
 
             ReadPrinterInfo();
+            UpdateChecker.FirmwareUpdateChecker.CheckAndNotifyIfNewer(this);
         }
 
         private void buttonDisconnect_Click(object sender, EventArgs e)
@@ -162,6 +166,86 @@ namespace Custom.Fiscal.RUSProtocolTEST
             using (AccessLevelForm form = new AccessLevelForm())
             {
                 form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Sends the LAN search query, waits for the answers and offers the printers found; the
+        /// first one becomes the Ethernet address.
+        /// </summary>
+        private void buttonSearchLan_Click(object sender, EventArgs e)
+        {
+            comboBoxFoundPrinters.Items.Clear();
+            Utils.EthernetLocator locator;
+            try
+            {
+                locator = new Utils.EthernetLocator();
+            }
+            catch (System.Net.Sockets.SocketException ex)
+            {
+                using (new DialogCenteringService(this))
+                {
+                    MessageBox.Show(this, ex.Message, Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                return;
+            }
+
+            Cursor = Cursors.WaitCursor;
+            locator.Start();
+            locator.Send("");
+            System.Threading.Thread.Sleep(LAN_SEARCH_WAIT_MS);
+            locator.Stop();
+            Cursor = Cursors.Default;
+
+            foreach (string line in (locator.text ?? "").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                System.Text.RegularExpressions.Match found = System.Text.RegularExpressions.Regex.Match(line, @"^<IP><([^>]*)>(.*)$");
+                if (found.Success)
+                {
+                    comboBoxFoundPrinters.Items.Add(found.Groups[1].Value + "  " + found.Groups[2].Value);
+                }
+            }
+
+            if (comboBoxFoundPrinters.Items.Count == 0)
+            {
+                using (new DialogCenteringService(this))
+                {
+                    MessageBox.Show(this, "No printer answered on the LAN.", Re6Cache.Current.GetTextElement("TitleInfo"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                return;
+            }
+            radioButtonEthernet.Checked = true;
+            comboBoxFoundPrinters.SelectedIndex = 0;
+        }
+
+        /// <summary>The printer picked from those found: its address goes to the Ethernet address.</summary>
+        private void comboBoxFoundPrinters_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBoxFoundPrinters.SelectedIndex < 0)
+            {
+                return;
+            }
+            string item = (string)comboBoxFoundPrinters.SelectedItem;
+            textBoxAddress.Text = item.Substring(0, item.IndexOf(' '));
+        }
+
+        private void buttonCheckUpdate_Click(object sender, EventArgs e)
+        {
+            string url;
+            string features;
+            Version newVersion;
+            string text;
+            if (UpdateChecker.UpdateChecker.XmlChecker(out url, out features, out newVersion))
+            {
+                text = $"A newer version is available: {newVersion}\n{url}\n\n{features}";
+            }
+            else
+            {
+                text = $"No newer version than {typeof(BeldaZaTestForm).Assembly.GetName().Version} is available.";
+            }
+            using (new DialogCenteringService(this))
+            {
+                MessageBox.Show(this, text, Re6Cache.Current.GetTextElement("TitleInfo"), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 

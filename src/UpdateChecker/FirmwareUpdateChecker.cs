@@ -25,7 +25,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.UpdateChecker
 
             if (xmlUrl == null)
             {
-                xmlUrl = DefaultXmlUrl;
+                xmlUrl = System.Configuration.ConfigurationManager.AppSettings["FirmwareUpdateListDefaultUrl"] ?? DefaultXmlUrl;
             }
 
             Version currentVersion;
@@ -128,16 +128,16 @@ namespace Custom.Fiscal.RUSProtocolTEST.UpdateChecker
         /// Если по XML доступна более новая версия прошивки, показывает уведомление.
         /// </summary>
         /// <param name="owner">Owner формы, к которой привязано уведомление</param>
-        /// <param name="xmlUrl">URL на файл с версиями (не используется, адрес задан внутри метода)</param>
+        /// <param name="xmlUrl">URL на файл с версиями (не используется, адрес берётся из настройки FirmwareUpdateListUrl)</param>
         /// <returns>true — обновление доступно и уведомление показано; false — иначе</returns>
         public static bool CheckAndNotifyIfNewer(Form owner, string xmlUrl = null)
         {
             // Берём значения уже установленными в BeldaZaTestForm.ECRInfo
             string model = BeldaZaTestForm.ECRInfo.Model;
             string fw = BeldaZaTestForm.ECRInfo.FW;
-            // The passed xmlUrl is always replaced here, so the parameter has no effect on the
-            // address used.
-            xmlUrl = @"https://download.vendor.example/Files/CUSTOM/Fiscal/CommonFiles/TestTool/fw_version.xml";
+            // The passed xmlUrl is always replaced here by the FirmwareUpdateListUrl setting, so the
+            // parameter has no effect on the address used.
+            xmlUrl = System.Configuration.ConfigurationManager.AppSettings["FirmwareUpdateListUrl"] ?? @"https://download.vendor.example/Files/CUSTOM/Fiscal/CommonFiles/TestTool/fw_version.xml";
 
             // Without a model and firmware from the device there is nothing to compare.
             if (string.IsNullOrEmpty(model) || string.IsNullOrEmpty(fw))

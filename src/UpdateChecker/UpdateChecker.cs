@@ -13,7 +13,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.UpdateChecker
         public static bool XmlChecker(out string url, out string features, out Version newVersion)
         {
             bool valid = false;
-            string xmlURL = @"https://download.vendor.example/Files/CUSTOM/Fiscal/CommonFiles/TestTool/app_version.xml";
+            string xmlURL = System.Configuration.ConfigurationManager.AppSettings["ProgramUpdateListUrl"] ?? @"https://download.vendor.example/Files/CUSTOM/Fiscal/CommonFiles/TestTool/app_version.xml";
             features = "";
             newVersion = null;
             url = "";

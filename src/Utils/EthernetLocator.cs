@@ -110,8 +110,9 @@ namespace Custom.Fiscal.RUSProtocolTEST.Utils
                 // A fresh client on an ephemeral port; replies come back to 15001 only because the
                 // register answers to that fixed port.
                 UdpClient udp = new UdpClient();
-                // Sends to the limited broadcast address, so only the local segment is reached.
-                IPEndPoint ip = new IPEndPoint(IPAddress.Parse("255.255.255.255"), REMOTE_PORT_NUMBER);
+                // Sends to the address of the LanSearchBroadcastAddress setting, by default the
+                // limited broadcast address, so only the local segment is reached.
+                IPEndPoint ip = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["LanSearchBroadcastAddress"] ?? "255.255.255.255"), REMOTE_PORT_NUMBER);
                 udp.Send(reqestName, reqestName.Length, ip);
             }
             catch
