@@ -92,18 +92,13 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Assert.Contains("5.2.0", message);
                     Assert.Contains("http://127.0.0.1:18089/Q3X-F_5.02.00.bin", message);
 
-                    SimulatedPrinterVersion("5.02.00");
+                    Custom.Fiscal.RUSProtocolAPI.SimulatedPrinter state = printer.State;
+                    state.Version = "5.02.00";
+                    state.Save();
                     Assert.Empty(Ui.Answering(() => Ui.Click(window, "buttonConnect"), DialogResult.Cancel));
                     Assert.True(window.PrinterAPI.PortIsOpened);
                 });
             }
-        }
-
-        private static void SimulatedPrinterVersion(string version)
-        {
-            Custom.Fiscal.RUSProtocolAPI.SimulatedPrinter state = Custom.Fiscal.RUSProtocolAPI.SimulatedPrinter.Load();
-            state.Version = version;
-            state.Save();
         }
 
         [Fact]
