@@ -10,6 +10,7 @@ using System.Text;
 using System.Windows.Forms;
 using Custom.Fiscal.RUSProtocolAPI;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
+using BeldaZa = Custom.Fiscal.RUSProtocolAPI.BeldaZa;
 using Custom.Fiscal.RUSProtocolAPI.Enums;
 using Custom.Fiscal.RUSProtocolAPI.PrinterCodePages;
 using Custom.Fiscal.RUSProtocolTEST.Multilang;

@@ -42,6 +42,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.labelPrinterInfo = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel();
             this.flowLayoutPanelDialogs = new System.Windows.Forms.FlowLayoutPanel();
             this.buttonAccessLevel = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonAdvancedReport = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonDeleteFiscalMemories = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonMacros = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.groupBoxConnection.SuspendLayout();
             this.flowLayoutPanelDialogs.SuspendLayout();
             this.SuspendLayout();
@@ -169,6 +172,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // flowLayoutPanelDialogs
             // 
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonAccessLevel);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonAdvancedReport);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonDeleteFiscalMemories);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonMacros);
             this.flowLayoutPanelDialogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelDialogs.Location = new System.Drawing.Point(0, 130);
             this.flowLayoutPanelDialogs.Name = "flowLayoutPanelDialogs";
@@ -184,6 +190,33 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonAccessLevel.Text = "Access Level";
             this.buttonAccessLevel.Translatable = true;
             this.buttonAccessLevel.Click += new System.EventHandler(this.buttonAccessLevel_Click);
+            // 
+            // buttonAdvancedReport
+            // 
+            this.buttonAdvancedReport.Name = "buttonAdvancedReport";
+            this.buttonAdvancedReport.Size = new System.Drawing.Size(150, 32);
+            this.buttonAdvancedReport.TabIndex = 1;
+            this.buttonAdvancedReport.Text = "Reports";
+            this.buttonAdvancedReport.Translatable = true;
+            this.buttonAdvancedReport.Click += new System.EventHandler(this.buttonAdvancedReport_Click);
+            // 
+            // buttonDeleteFiscalMemories
+            // 
+            this.buttonDeleteFiscalMemories.Name = "buttonDeleteFiscalMemories";
+            this.buttonDeleteFiscalMemories.Size = new System.Drawing.Size(150, 32);
+            this.buttonDeleteFiscalMemories.TabIndex = 2;
+            this.buttonDeleteFiscalMemories.Text = "Delete Fiscal Memories";
+            this.buttonDeleteFiscalMemories.Translatable = true;
+            this.buttonDeleteFiscalMemories.Click += new System.EventHandler(this.buttonDeleteFiscalMemories_Click);
+            // 
+            // buttonMacros
+            // 
+            this.buttonMacros.Name = "buttonMacros";
+            this.buttonMacros.Size = new System.Drawing.Size(150, 32);
+            this.buttonMacros.TabIndex = 3;
+            this.buttonMacros.Text = "Macros";
+            this.buttonMacros.Translatable = true;
+            this.buttonMacros.Click += new System.EventHandler(this.buttonMacros_Click);
             // 
             // BeldaZaTestForm
             // 
@@ -219,5 +252,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel labelPrinterInfo;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDialogs;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAccessLevel;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAdvancedReport;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonDeleteFiscalMemories;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonMacros;
     }
 }

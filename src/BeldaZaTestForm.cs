@@ -165,6 +165,37 @@ namespace Custom.Fiscal.RUSProtocolTEST
             }
         }
 
+        private void buttonAdvancedReport_Click(object sender, EventArgs e)
+        {
+            using (AdvancedReportForm1 form = new AdvancedReportForm1())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonDeleteFiscalMemories_Click(object sender, EventArgs e)
+        {
+            using (DeleteFiscalMemories form = new DeleteFiscalMemories())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.FWVersion = FWVersion;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonMacros_Click(object sender, EventArgs e)
+        {
+            using (MacrosForm form = new MacrosForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
         #endregion
     }
 }

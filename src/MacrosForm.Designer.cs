@@ -127,7 +127,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.tableLayoutPanelMacrosFormMain.ColumnCount = 2;
             this.tableLayoutPanelMacrosFormMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle());
             this.tableLayoutPanelMacrosFormMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 100F));
-            this.tableLayoutPanelMacrosFormMain.Controls.Add(this.textBoxMacrosLog, 0, 0);
+            this.tableLayoutPanelMacrosFormMain.Controls.Add(this.textBoxMacrosLog, 0, 1);
             this.tableLayoutPanelMacrosFormMain.Controls.Add(this.buttonExit, 1, 2);
             this.tableLayoutPanelMacrosFormMain.Controls.Add(this.tableLayoutPanel1, 0, 2);
             this.tableLayoutPanelMacrosFormMain.Controls.Add(this.tableLayoutPanel2, 0, 0);
