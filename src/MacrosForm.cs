@@ -456,7 +456,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             else if (line.Contains('#'))
             {
                 curPos = line.IndexOf('#');
-                line = line.Substring(7, curPos);
+                line = line.Substring(0, curPos);
 
             }
 
