@@ -42,6 +42,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.labelPrinterInfo = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel();
             this.flowLayoutPanelDialogs = new System.Windows.Forms.FlowLayoutPanel();
             this.buttonAccessLevel = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonFFD12MK = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonMCConfirmation = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonNotificationReading = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonGenericCommandToFM = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.groupBoxConnection.SuspendLayout();
             this.flowLayoutPanelDialogs.SuspendLayout();
             this.SuspendLayout();
@@ -169,6 +173,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // flowLayoutPanelDialogs
             // 
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonAccessLevel);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonFFD12MK);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonMCConfirmation);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonNotificationReading);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonGenericCommandToFM);
             this.flowLayoutPanelDialogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelDialogs.Location = new System.Drawing.Point(0, 130);
             this.flowLayoutPanelDialogs.Name = "flowLayoutPanelDialogs";
@@ -184,6 +192,42 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonAccessLevel.Text = "Access Level";
             this.buttonAccessLevel.Translatable = true;
             this.buttonAccessLevel.Click += new System.EventHandler(this.buttonAccessLevel_Click);
+            // 
+            // buttonFFD12MK
+            // 
+            this.buttonFFD12MK.Name = "buttonFFD12MK";
+            this.buttonFFD12MK.Size = new System.Drawing.Size(150, 32);
+            this.buttonFFD12MK.TabIndex = 1;
+            this.buttonFFD12MK.Text = "FFD 1.2 MK";
+            this.buttonFFD12MK.Translatable = true;
+            this.buttonFFD12MK.Click += new System.EventHandler(this.buttonFFD12MK_Click);
+            // 
+            // buttonMCConfirmation
+            // 
+            this.buttonMCConfirmation.Name = "buttonMCConfirmation";
+            this.buttonMCConfirmation.Size = new System.Drawing.Size(150, 32);
+            this.buttonMCConfirmation.TabIndex = 2;
+            this.buttonMCConfirmation.Text = "Confirm MC";
+            this.buttonMCConfirmation.Translatable = true;
+            this.buttonMCConfirmation.Click += new System.EventHandler(this.buttonMCConfirmation_Click);
+            // 
+            // buttonNotificationReading
+            // 
+            this.buttonNotificationReading.Name = "buttonNotificationReading";
+            this.buttonNotificationReading.Size = new System.Drawing.Size(150, 32);
+            this.buttonNotificationReading.TabIndex = 3;
+            this.buttonNotificationReading.Text = "Notification Reading";
+            this.buttonNotificationReading.Translatable = true;
+            this.buttonNotificationReading.Click += new System.EventHandler(this.buttonNotificationReading_Click);
+            // 
+            // buttonGenericCommandToFM
+            // 
+            this.buttonGenericCommandToFM.Name = "buttonGenericCommandToFM";
+            this.buttonGenericCommandToFM.Size = new System.Drawing.Size(150, 32);
+            this.buttonGenericCommandToFM.TabIndex = 4;
+            this.buttonGenericCommandToFM.Text = "Generic Command to FM";
+            this.buttonGenericCommandToFM.Translatable = true;
+            this.buttonGenericCommandToFM.Click += new System.EventHandler(this.buttonGenericCommandToFM_Click);
             // 
             // BeldaZaTestForm
             // 
@@ -219,5 +263,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel labelPrinterInfo;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDialogs;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAccessLevel;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonFFD12MK;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonMCConfirmation;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonNotificationReading;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonGenericCommandToFM;
     }
 }

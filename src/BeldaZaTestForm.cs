@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Text;
 using System.Windows.Forms;
 using Custom.Fiscal.RUSProtocolAPI;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
@@ -162,6 +164,80 @@ namespace Custom.Fiscal.RUSProtocolTEST
             using (AccessLevelForm form = new AccessLevelForm())
             {
                 form.ShowDialog(this);
+            }
+        }
+
+        private void buttonFFD12MK_Click(object sender, EventArgs e)
+        {
+            using (FFD12MKForm form = new FFD12MKForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.MCMeasure_2108Value = MKData.CodeMeasureType_tag2108;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonMCConfirmation_Click(object sender, EventArgs e)
+        {
+            using (MCConfirmationForm form = new MCConfirmationForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonNotificationReading_Click(object sender, EventArgs e)
+        {
+            string fmNumber;
+            string ecrRegNumber;
+            int ffdNumber;
+            ReadFiscalMemoryIdentity(out fmNumber, out ecrRegNumber, out ffdNumber);
+            using (NotificationReadingForm form = new NotificationReadingForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.FMNumber = fmNumber;
+                form.ECRRegNumber = ecrRegNumber;
+                form.FFDNumber = ffdNumber;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonGenericCommandToFM_Click(object sender, EventArgs e)
+        {
+            using (GenericCommandToFMForm form = new GenericCommandToFMForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// The fiscal memory's number (command 31h), the printer's registration number and the FFD
+        /// version (command 43h). Empty and 0 while the port is closed or the fiscal memory fails.
+        /// </summary>
+        private void ReadFiscalMemoryIdentity(out string fmNumber, out string ecrRegNumber, out int ffdNumber)
+        {
+            fmNumber = "";
+            ecrRegNumber = "";
+            ffdNumber = 0;
+            if (!PrinterAPI.PortIsOpened)
+            {
+                return;
+            }
+            APIFMResponse number = PrinterAPI.FMGenericCommand(OperatorPassword, 1, 1, true, false, 300, new List<byte> { 0x31 });
+            if (number.ErrorCode == 0)
+            {
+                fmNumber = Encoding.ASCII.GetString(number.FMData).Trim();
+            }
+            APIFMResponse registration = PrinterAPI.FMGenericCommand(OperatorPassword, 1, 1, true, false, 300, new List<byte> { 0x43 });
+            if (registration.ErrorCode == 0 && registration.FMData.Length > 20)
+            {
+                ecrRegNumber = Encoding.ASCII.GetString(registration.FMData, 0, 20).Trim();
+                ffdNumber = registration.FMData[20];
             }
         }
 

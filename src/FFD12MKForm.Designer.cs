@@ -525,7 +525,6 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonCalculate.Text = "Calculate\r\nOLD Variant";
             this.buttonCalculate.Translatable = true;
             this.buttonCalculate.UseVisualStyleBackColor = true;
-            this.buttonCalculate.Visible = false;
             this.buttonCalculate.Click += new System.EventHandler(this.buttonCalculate_Click);
             // 
             // labelField92Position

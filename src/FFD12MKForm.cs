@@ -8,7 +8,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using Custom.Fiscal.RUSProtocolAPI;
-using Custom.Fiscal.RUSProtocolTEST.Configuration;
 using Custom.Fiscal.RUSProtocolTEST.Utils;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
 using Custom.Fiscal.RUSProtocolTEST.Multilang;

@@ -1,5 +1,4 @@
 using Custom.Fiscal.RUSProtocolAPI;
-using Custom.Fiscal.RUSProtocolAPI.Common;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
 using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using System;

@@ -4,16 +4,12 @@ using System.Collections.Generic;
 using Force.Crc32;
 
 using Custom.Fiscal.RUSProtocolAPI;
-using Custom.Fiscal.RUSProtocolAPI.Exceptions;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
-using Custom.Fiscal.RUSProtocolAPI.BeldaZa.DirectParams;
 using Custom.Fiscal.RUSProtocolTEST.Multilang;
-using Custom.Fiscal.RUSProtocolTEST.SharedClasses;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
-using SerialPortStream = RJCP.IO.Ports.SerialPortStream;
 
 namespace Custom.Fiscal.RUSProtocolTEST
 {
