@@ -79,6 +79,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     {
                         MessageBox.Show(this, Re6Cache.Current.GetTextElement("E_WRONG_DATA_1275"), Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
+                    return;
                 }
                 else
                 {

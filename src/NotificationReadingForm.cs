@@ -44,7 +44,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private string command_D6_0 = "D600";
         private string command_D6_1 = "D601";
 
-        private string path = Directory.GetCurrentDirectory();
+        private static string path = Directory.GetCurrentDirectory();
 
         public ProtocolAPI PrinterAPI { get; set; }
         public string OperatorPassword { get; set; }
@@ -94,8 +94,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
         /// <summary>
         /// Shows the queue size and the number range it covers. The last number is first + count −
-        /// 1, so a first number of 10 with 3 waiting gives 10 to 12. This range is also stored in
-        /// the shared header.
+        /// 1, so a first number of 10 with 3 waiting gives 10 to 12; with none waiting both show the
+        /// first. This range is also stored in the shared header.
         /// </summary>
         private void updateNotificationNumbers()
         {
@@ -105,7 +105,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 HeaderNotificationReport.totalFD = (uint)response.FMQuantityonMCNotificationsinQueue;
                 textBoxNumbersOfNotifications.Text = HeaderNotificationReport.totalFD.ToString();
                 HeaderNotificationReport.firstFDNumber = getCurrentNonifyNumber(OperatorPassword);
-                HeaderNotificationReport.lastFDNumber = HeaderNotificationReport.firstFDNumber + HeaderNotificationReport.totalFD - 1;
+                HeaderNotificationReport.lastFDNumber = HeaderNotificationReport.totalFD > 0 ? HeaderNotificationReport.firstFDNumber + HeaderNotificationReport.totalFD - 1 : HeaderNotificationReport.firstFDNumber;
                 textBoxStart.Text = HeaderNotificationReport.firstFDNumber.ToString();
                 textBoxFinish.Text = HeaderNotificationReport.lastFDNumber.ToString();
             }
@@ -264,7 +264,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     }
 
                     int howManyNotifyEach = 0;
-                    if (currentPcakage > 1) howManyNotifyEach += (int)currentPcakage;
+                    if (currentPcakage > 0) howManyNotifyEach += (int)currentPcakage;
 
                     fileName = "Notification-"
                         + HeaderNotificationReport.firstFDNumber.ToString()
@@ -281,9 +281,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     {
                         if (File.Exists(fileName))
                         {
+                            fileNameOLD = fileName + ".old";
                             if (File.Exists(fileNameOLD)) File.Delete(fileNameOLD);
                             File.Move(fileName, fileNameOLD);
-                            File.Create(fileName);
+                            File.Create(fileName).Dispose();
                         }
 
                         // The CRC covers the 371-byte header without the CRC field, followed by
