@@ -42,6 +42,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.labelPrinterInfo = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel();
             this.flowLayoutPanelDialogs = new System.Windows.Forms.FlowLayoutPanel();
             this.buttonAccessLevel = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonSearchLan = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.comboBoxFoundPrinters = new System.Windows.Forms.ComboBox();
+            this.buttonCheckUpdate = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.buttonFFD12MK = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.buttonMCConfirmation = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.buttonNotificationReading = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
@@ -63,6 +66,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.groupBoxConnection.Controls.Add(this.buttonConnect);
             this.groupBoxConnection.Controls.Add(this.buttonDisconnect);
             this.groupBoxConnection.Controls.Add(this.labelPrinterInfo);
+            this.groupBoxConnection.Controls.Add(this.buttonSearchLan);
+            this.groupBoxConnection.Controls.Add(this.comboBoxFoundPrinters);
             this.groupBoxConnection.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupBoxConnection.Location = new System.Drawing.Point(0, 0);
             this.groupBoxConnection.Name = "groupBoxConnection";
@@ -173,6 +178,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // flowLayoutPanelDialogs
             // 
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonAccessLevel);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonCheckUpdate);
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonFFD12MK);
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonMCConfirmation);
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonNotificationReading);
@@ -193,11 +199,39 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonAccessLevel.Translatable = true;
             this.buttonAccessLevel.Click += new System.EventHandler(this.buttonAccessLevel_Click);
             // 
+            // buttonSearchLan
+            // 
+            this.buttonSearchLan.Location = new System.Drawing.Point(400, 50);
+            this.buttonSearchLan.Name = "buttonSearchLan";
+            this.buttonSearchLan.Size = new System.Drawing.Size(110, 28);
+            this.buttonSearchLan.TabIndex = 11;
+            this.buttonSearchLan.Text = "Search LAN";
+            this.buttonSearchLan.Translatable = true;
+            this.buttonSearchLan.Click += new System.EventHandler(this.buttonSearchLan_Click);
+            // 
+            // comboBoxFoundPrinters
+            // 
+            this.comboBoxFoundPrinters.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxFoundPrinters.Location = new System.Drawing.Point(400, 80);
+            this.comboBoxFoundPrinters.Name = "comboBoxFoundPrinters";
+            this.comboBoxFoundPrinters.Size = new System.Drawing.Size(230, 21);
+            this.comboBoxFoundPrinters.TabIndex = 12;
+            this.comboBoxFoundPrinters.SelectedIndexChanged += new System.EventHandler(this.comboBoxFoundPrinters_SelectedIndexChanged);
+            // 
+            // buttonCheckUpdate
+            // 
+            this.buttonCheckUpdate.Name = "buttonCheckUpdate";
+            this.buttonCheckUpdate.Size = new System.Drawing.Size(150, 32);
+            this.buttonCheckUpdate.TabIndex = 1;
+            this.buttonCheckUpdate.Text = "Check for updates";
+            this.buttonCheckUpdate.Translatable = true;
+            this.buttonCheckUpdate.Click += new System.EventHandler(this.buttonCheckUpdate_Click);
+            // 
             // buttonFFD12MK
             // 
             this.buttonFFD12MK.Name = "buttonFFD12MK";
             this.buttonFFD12MK.Size = new System.Drawing.Size(150, 32);
-            this.buttonFFD12MK.TabIndex = 1;
+            this.buttonFFD12MK.TabIndex = 2;
             this.buttonFFD12MK.Text = "FFD 1.2 MK";
             this.buttonFFD12MK.Translatable = true;
             this.buttonFFD12MK.Click += new System.EventHandler(this.buttonFFD12MK_Click);
@@ -206,7 +240,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // 
             this.buttonMCConfirmation.Name = "buttonMCConfirmation";
             this.buttonMCConfirmation.Size = new System.Drawing.Size(150, 32);
-            this.buttonMCConfirmation.TabIndex = 2;
+            this.buttonMCConfirmation.TabIndex = 3;
             this.buttonMCConfirmation.Text = "Confirm MC";
             this.buttonMCConfirmation.Translatable = true;
             this.buttonMCConfirmation.Click += new System.EventHandler(this.buttonMCConfirmation_Click);
@@ -215,7 +249,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // 
             this.buttonNotificationReading.Name = "buttonNotificationReading";
             this.buttonNotificationReading.Size = new System.Drawing.Size(150, 32);
-            this.buttonNotificationReading.TabIndex = 3;
+            this.buttonNotificationReading.TabIndex = 4;
             this.buttonNotificationReading.Text = "Notification Reading";
             this.buttonNotificationReading.Translatable = true;
             this.buttonNotificationReading.Click += new System.EventHandler(this.buttonNotificationReading_Click);
@@ -224,7 +258,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // 
             this.buttonGenericCommandToFM.Name = "buttonGenericCommandToFM";
             this.buttonGenericCommandToFM.Size = new System.Drawing.Size(150, 32);
-            this.buttonGenericCommandToFM.TabIndex = 4;
+            this.buttonGenericCommandToFM.TabIndex = 5;
             this.buttonGenericCommandToFM.Text = "Generic Command to FM";
             this.buttonGenericCommandToFM.Translatable = true;
             this.buttonGenericCommandToFM.Click += new System.EventHandler(this.buttonGenericCommandToFM_Click);
@@ -263,6 +297,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel labelPrinterInfo;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDialogs;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAccessLevel;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonSearchLan;
+        private System.Windows.Forms.ComboBox comboBoxFoundPrinters;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonCheckUpdate;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonFFD12MK;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonMCConfirmation;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonNotificationReading;
