@@ -48,6 +48,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonAdvancedReport = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.buttonDeleteFiscalMemories = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.buttonMacros = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonFFD12MK = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonMCConfirmation = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonNotificationReading = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonGenericCommandToFM = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.groupBoxConnection.SuspendLayout();
             this.flowLayoutPanelDialogs.SuspendLayout();
             this.SuspendLayout();
@@ -181,6 +185,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonAdvancedReport);
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonDeleteFiscalMemories);
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonMacros);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonFFD12MK);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonMCConfirmation);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonNotificationReading);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonGenericCommandToFM);
             this.flowLayoutPanelDialogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelDialogs.Location = new System.Drawing.Point(0, 130);
             this.flowLayoutPanelDialogs.Name = "flowLayoutPanelDialogs";
@@ -251,6 +259,42 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonMacros.Translatable = true;
             this.buttonMacros.Click += new System.EventHandler(this.buttonMacros_Click);
             // 
+            // buttonFFD12MK
+            // 
+            this.buttonFFD12MK.Name = "buttonFFD12MK";
+            this.buttonFFD12MK.Size = new System.Drawing.Size(150, 32);
+            this.buttonFFD12MK.TabIndex = 2;
+            this.buttonFFD12MK.Text = "FFD 1.2 MK";
+            this.buttonFFD12MK.Translatable = true;
+            this.buttonFFD12MK.Click += new System.EventHandler(this.buttonFFD12MK_Click);
+            // 
+            // buttonMCConfirmation
+            // 
+            this.buttonMCConfirmation.Name = "buttonMCConfirmation";
+            this.buttonMCConfirmation.Size = new System.Drawing.Size(150, 32);
+            this.buttonMCConfirmation.TabIndex = 3;
+            this.buttonMCConfirmation.Text = "Confirm MC";
+            this.buttonMCConfirmation.Translatable = true;
+            this.buttonMCConfirmation.Click += new System.EventHandler(this.buttonMCConfirmation_Click);
+            // 
+            // buttonNotificationReading
+            // 
+            this.buttonNotificationReading.Name = "buttonNotificationReading";
+            this.buttonNotificationReading.Size = new System.Drawing.Size(150, 32);
+            this.buttonNotificationReading.TabIndex = 4;
+            this.buttonNotificationReading.Text = "Notification Reading";
+            this.buttonNotificationReading.Translatable = true;
+            this.buttonNotificationReading.Click += new System.EventHandler(this.buttonNotificationReading_Click);
+            // 
+            // buttonGenericCommandToFM
+            // 
+            this.buttonGenericCommandToFM.Name = "buttonGenericCommandToFM";
+            this.buttonGenericCommandToFM.Size = new System.Drawing.Size(150, 32);
+            this.buttonGenericCommandToFM.TabIndex = 5;
+            this.buttonGenericCommandToFM.Text = "Generic Command to FM";
+            this.buttonGenericCommandToFM.Translatable = true;
+            this.buttonGenericCommandToFM.Click += new System.EventHandler(this.buttonGenericCommandToFM_Click);
+            // 
             // BeldaZaTestForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -291,5 +335,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAdvancedReport;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonDeleteFiscalMemories;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonMacros;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonFFD12MK;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonMCConfirmation;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonNotificationReading;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonGenericCommandToFM;
     }
 }

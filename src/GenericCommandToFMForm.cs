@@ -1,5 +1,4 @@
 using Custom.Fiscal.RUSProtocolAPI;
-using Custom.Fiscal.RUSProtocolAPI.Common;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
 using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using System;
@@ -80,6 +79,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     {
                         MessageBox.Show(this, Re6Cache.Current.GetTextElement("E_WRONG_DATA_1275"), Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
+                    return;
                 }
                 else
                 {

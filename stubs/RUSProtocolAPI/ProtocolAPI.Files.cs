@@ -165,7 +165,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
             {
                 return;
             }
-            DefaultsFiscalMemory();
+            DefaultsReports();
             DeviceFiles = new DeviceFileState[0];
             SaveLastDocument(FMDocuments.LastOrDefault());
             StoreDeviceFile("bico001.bmp", Logo((x, y) => x == 0 || y == 0 || x == 15 || y == 7));

@@ -265,7 +265,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
         public int FedLines;
         public int PaperCuts;
 
-        private void DefaultsFiscalMemory()
+        private void DefaultsReports()
         {
             if (FMDocuments == null)
             {
