@@ -42,6 +42,14 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.labelPrinterInfo = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel();
             this.flowLayoutPanelDialogs = new System.Windows.Forms.FlowLayoutPanel();
             this.buttonAccessLevel = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonOFDParams = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonServerSettings = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonTK302IP = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonTK302Paper = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonTK302RS232 = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonTK302USB = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonVKPEjector = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonVKPEjectorV2 = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.groupBoxConnection.SuspendLayout();
             this.flowLayoutPanelDialogs.SuspendLayout();
             this.SuspendLayout();
@@ -169,6 +177,14 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // flowLayoutPanelDialogs
             // 
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonAccessLevel);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonOFDParams);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonServerSettings);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonTK302IP);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonTK302Paper);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonTK302RS232);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonTK302USB);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonVKPEjector);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonVKPEjectorV2);
             this.flowLayoutPanelDialogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelDialogs.Location = new System.Drawing.Point(0, 130);
             this.flowLayoutPanelDialogs.Name = "flowLayoutPanelDialogs";
@@ -184,6 +200,78 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonAccessLevel.Text = "Access Level";
             this.buttonAccessLevel.Translatable = true;
             this.buttonAccessLevel.Click += new System.EventHandler(this.buttonAccessLevel_Click);
+            // 
+            // buttonOFDParams
+            // 
+            this.buttonOFDParams.Name = "buttonOFDParams";
+            this.buttonOFDParams.Size = new System.Drawing.Size(150, 32);
+            this.buttonOFDParams.TabIndex = 1;
+            this.buttonOFDParams.Text = "OFD Parameters";
+            this.buttonOFDParams.Translatable = true;
+            this.buttonOFDParams.Click += new System.EventHandler(this.buttonOFDParams_Click);
+            // 
+            // buttonServerSettings
+            // 
+            this.buttonServerSettings.Name = "buttonServerSettings";
+            this.buttonServerSettings.Size = new System.Drawing.Size(150, 32);
+            this.buttonServerSettings.TabIndex = 2;
+            this.buttonServerSettings.Text = "Remote Server";
+            this.buttonServerSettings.Translatable = true;
+            this.buttonServerSettings.Click += new System.EventHandler(this.buttonServerSettings_Click);
+            // 
+            // buttonTK302IP
+            // 
+            this.buttonTK302IP.Name = "buttonTK302IP";
+            this.buttonTK302IP.Size = new System.Drawing.Size(150, 32);
+            this.buttonTK302IP.TabIndex = 3;
+            this.buttonTK302IP.Text = "TK302 Ethernet";
+            this.buttonTK302IP.Translatable = true;
+            this.buttonTK302IP.Click += new System.EventHandler(this.buttonTK302IP_Click);
+            // 
+            // buttonTK302Paper
+            // 
+            this.buttonTK302Paper.Name = "buttonTK302Paper";
+            this.buttonTK302Paper.Size = new System.Drawing.Size(150, 32);
+            this.buttonTK302Paper.TabIndex = 4;
+            this.buttonTK302Paper.Text = "TK302 Paper";
+            this.buttonTK302Paper.Translatable = true;
+            this.buttonTK302Paper.Click += new System.EventHandler(this.buttonTK302Paper_Click);
+            // 
+            // buttonTK302RS232
+            // 
+            this.buttonTK302RS232.Name = "buttonTK302RS232";
+            this.buttonTK302RS232.Size = new System.Drawing.Size(150, 32);
+            this.buttonTK302RS232.TabIndex = 5;
+            this.buttonTK302RS232.Text = "TK302 RS232";
+            this.buttonTK302RS232.Translatable = true;
+            this.buttonTK302RS232.Click += new System.EventHandler(this.buttonTK302RS232_Click);
+            // 
+            // buttonTK302USB
+            // 
+            this.buttonTK302USB.Name = "buttonTK302USB";
+            this.buttonTK302USB.Size = new System.Drawing.Size(150, 32);
+            this.buttonTK302USB.TabIndex = 6;
+            this.buttonTK302USB.Text = "TK302 USB";
+            this.buttonTK302USB.Translatable = true;
+            this.buttonTK302USB.Click += new System.EventHandler(this.buttonTK302USB_Click);
+            // 
+            // buttonVKPEjector
+            // 
+            this.buttonVKPEjector.Name = "buttonVKPEjector";
+            this.buttonVKPEjector.Size = new System.Drawing.Size(150, 32);
+            this.buttonVKPEjector.TabIndex = 7;
+            this.buttonVKPEjector.Text = "VKP Ejector";
+            this.buttonVKPEjector.Translatable = true;
+            this.buttonVKPEjector.Click += new System.EventHandler(this.buttonVKPEjector_Click);
+            // 
+            // buttonVKPEjectorV2
+            // 
+            this.buttonVKPEjectorV2.Name = "buttonVKPEjectorV2";
+            this.buttonVKPEjectorV2.Size = new System.Drawing.Size(150, 32);
+            this.buttonVKPEjectorV2.TabIndex = 8;
+            this.buttonVKPEjectorV2.Text = "VKP Ejector Table";
+            this.buttonVKPEjectorV2.Translatable = true;
+            this.buttonVKPEjectorV2.Click += new System.EventHandler(this.buttonVKPEjectorV2_Click);
             // 
             // BeldaZaTestForm
             // 
@@ -219,5 +307,13 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel labelPrinterInfo;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDialogs;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAccessLevel;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonOFDParams;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonServerSettings;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonTK302IP;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonTK302Paper;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonTK302RS232;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonTK302USB;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonVKPEjector;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonVKPEjectorV2;
     }
 }

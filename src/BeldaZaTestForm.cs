@@ -165,6 +165,88 @@ namespace Custom.Fiscal.RUSProtocolTEST
             }
         }
 
+        private void buttonOFDParams_Click(object sender, EventArgs e)
+        {
+            using (OFDParamsForm form = new OFDParamsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.PrinterModel = PrinterModel;
+                form.PrinterFW = FWVersion;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonServerSettings_Click(object sender, EventArgs e)
+        {
+            using (ServerSettingsForm form = new ServerSettingsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonTK302IP_Click(object sender, EventArgs e)
+        {
+            using (TK302IPParametersForm form = new TK302IPParametersForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonTK302Paper_Click(object sender, EventArgs e)
+        {
+            using (TK302PaperSettingsForm form = new TK302PaperSettingsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonTK302RS232_Click(object sender, EventArgs e)
+        {
+            using (TK302RS232ParametersForm form = new TK302RS232ParametersForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonTK302USB_Click(object sender, EventArgs e)
+        {
+            using (TK302USBParametersForm form = new TK302USBParametersForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonVKPEjector_Click(object sender, EventArgs e)
+        {
+            using (VKPEjectorConfigurationForm form = new VKPEjectorConfigurationForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonVKPEjectorV2_Click(object sender, EventArgs e)
+        {
+            using (VKPEjectorConfigurationForm_V2 form = new VKPEjectorConfigurationForm_V2())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
         #endregion
     }
 }

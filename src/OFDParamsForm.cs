@@ -1,7 +1,6 @@
 using Custom.Fiscal.RUSProtocolAPI;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
 using Custom.Fiscal.RUSProtocolAPI.Enums;
-using Custom.Fiscal.RUSProtocolAPI.Support;
 using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using System;
 using System.IO;

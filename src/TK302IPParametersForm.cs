@@ -3,7 +3,6 @@ using Custom.Fiscal.RUSProtocolAPI;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
 using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using System.Net;
-using Custom.Fiscal.RUSProtocolAPI.BeldaZa.Operations;
 
 namespace Custom.Fiscal.RUSProtocolTEST
 {
