@@ -13,13 +13,13 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 SimulatedPrinter.RemoteServerState s = printer.RemoteServer;
                 return new APIRemoteServerSettingsResponse
                 {
-                    ServerChannel = s.Channel,
+                    ServerChannel = (int)s.Channel,
                     ServerAddress = s.Address,
-                    ServerTimeZone = s.TimeZone,
+                    ServerTimeZone = (int)s.TimeZone,
                     UserName = s.UserName,
                     UserPassword = s.UserPassword,
                     TimeEventPeriod = s.TimeEventPeriod,
-                    ServerOperation = s.Operation,
+                    ServerOperation = (int)s.Operation,
                     Group = s.Group,
                     ACTTimeout = s.ACTTimeout,
                     ACTAttempts = s.ACTAttempts,

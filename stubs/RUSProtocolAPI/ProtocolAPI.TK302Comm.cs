@@ -107,7 +107,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
             return Run<APIGetTK302USBConfigurationResponse>(printer => new APIGetTK302USBConfigurationResponse
             {
                 UsbAddress = printer.TK302USB.UsbAddress,
-                UsbClass = printer.TK302USB.UsbClass
+                UsbClass = (int)printer.TK302USB.UsbClass
             });
         }
 

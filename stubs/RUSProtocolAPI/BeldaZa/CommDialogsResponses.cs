@@ -36,13 +36,14 @@ namespace Custom.Fiscal.RUSProtocolAPI.BeldaZa
 
     public class APIRemoteServerSettingsResponse : APIBaseResponse
     {
-        public ServerChannelEnum ServerChannel { get; set; }
+        /// <summary>Plain ints: the dialog selects them among the Int32 values of its bound combos.</summary>
+        public int ServerChannel { get; set; }
         public string ServerAddress { get; set; }
-        public ServerTimeZoneEnum ServerTimeZone { get; set; }
+        public int ServerTimeZone { get; set; }
         public string UserName { get; set; }
         public string UserPassword { get; set; }
         public uint TimeEventPeriod { get; set; }
-        public ServerOperationEnum ServerOperation { get; set; }
+        public int ServerOperation { get; set; }
         public string Group { get; set; }
         public int ACTTimeout { get; set; }
         public int ACTAttempts { get; set; }
@@ -114,7 +115,8 @@ namespace Custom.Fiscal.RUSProtocolAPI.BeldaZa
     {
         /// <summary>0..9, or 10 for none.</summary>
         public int UsbAddress { get; set; }
-        public TK302UsbClassEnum UsbClass { get; set; }
+        /// <summary>A TK302UsbClassEnum value as a plain int: the dialog selects it among the Int32 values of its bound combo.</summary>
+        public int UsbClass { get; set; }
     }
 
     public class APIGetEjectorConfigResponse : APIBaseResponse
