@@ -42,6 +42,24 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.labelPrinterInfo = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel();
             this.flowLayoutPanelDialogs = new System.Windows.Forms.FlowLayoutPanel();
             this.buttonAccessLevel = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonSearchLan = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.comboBoxFoundPrinters = new System.Windows.Forms.ComboBox();
+            this.buttonCheckUpdate = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonAdvancedReport = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonDeleteFiscalMemories = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonMacros = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonFFD12MK = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonMCConfirmation = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonNotificationReading = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonGenericCommandToFM = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonOFDParams = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonServerSettings = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonTK302IP = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonTK302Paper = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonTK302RS232 = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonTK302USB = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonVKPEjector = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonVKPEjectorV2 = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.groupBoxConnection.SuspendLayout();
             this.flowLayoutPanelDialogs.SuspendLayout();
             this.SuspendLayout();
@@ -59,6 +77,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.groupBoxConnection.Controls.Add(this.buttonConnect);
             this.groupBoxConnection.Controls.Add(this.buttonDisconnect);
             this.groupBoxConnection.Controls.Add(this.labelPrinterInfo);
+            this.groupBoxConnection.Controls.Add(this.buttonSearchLan);
+            this.groupBoxConnection.Controls.Add(this.comboBoxFoundPrinters);
             this.groupBoxConnection.Dock = System.Windows.Forms.DockStyle.Top;
             this.groupBoxConnection.Location = new System.Drawing.Point(0, 0);
             this.groupBoxConnection.Name = "groupBoxConnection";
@@ -169,6 +189,22 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // flowLayoutPanelDialogs
             // 
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonAccessLevel);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonCheckUpdate);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonAdvancedReport);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonDeleteFiscalMemories);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonMacros);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonFFD12MK);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonMCConfirmation);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonNotificationReading);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonGenericCommandToFM);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonOFDParams);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonServerSettings);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonTK302IP);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonTK302Paper);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonTK302RS232);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonTK302USB);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonVKPEjector);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonVKPEjectorV2);
             this.flowLayoutPanelDialogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelDialogs.Location = new System.Drawing.Point(0, 130);
             this.flowLayoutPanelDialogs.Name = "flowLayoutPanelDialogs";
@@ -184,6 +220,168 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonAccessLevel.Text = "Access Level";
             this.buttonAccessLevel.Translatable = true;
             this.buttonAccessLevel.Click += new System.EventHandler(this.buttonAccessLevel_Click);
+            // 
+            // buttonSearchLan
+            // 
+            this.buttonSearchLan.Location = new System.Drawing.Point(400, 50);
+            this.buttonSearchLan.Name = "buttonSearchLan";
+            this.buttonSearchLan.Size = new System.Drawing.Size(110, 28);
+            this.buttonSearchLan.TabIndex = 11;
+            this.buttonSearchLan.Text = "Search LAN";
+            this.buttonSearchLan.Translatable = true;
+            this.buttonSearchLan.Click += new System.EventHandler(this.buttonSearchLan_Click);
+            // 
+            // comboBoxFoundPrinters
+            // 
+            this.comboBoxFoundPrinters.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxFoundPrinters.Location = new System.Drawing.Point(400, 80);
+            this.comboBoxFoundPrinters.Name = "comboBoxFoundPrinters";
+            this.comboBoxFoundPrinters.Size = new System.Drawing.Size(230, 21);
+            this.comboBoxFoundPrinters.TabIndex = 12;
+            this.comboBoxFoundPrinters.SelectedIndexChanged += new System.EventHandler(this.comboBoxFoundPrinters_SelectedIndexChanged);
+            // 
+            // buttonCheckUpdate
+            // 
+            this.buttonCheckUpdate.Name = "buttonCheckUpdate";
+            this.buttonCheckUpdate.Size = new System.Drawing.Size(150, 32);
+            this.buttonCheckUpdate.TabIndex = 1;
+            this.buttonCheckUpdate.Text = "Check for updates";
+            this.buttonCheckUpdate.Translatable = true;
+            this.buttonCheckUpdate.Click += new System.EventHandler(this.buttonCheckUpdate_Click);
+            // buttonAdvancedReport
+            // 
+            this.buttonAdvancedReport.Name = "buttonAdvancedReport";
+            this.buttonAdvancedReport.Size = new System.Drawing.Size(150, 32);
+            this.buttonAdvancedReport.TabIndex = 1;
+            this.buttonAdvancedReport.Text = "Reports";
+            this.buttonAdvancedReport.Translatable = true;
+            this.buttonAdvancedReport.Click += new System.EventHandler(this.buttonAdvancedReport_Click);
+            // 
+            // buttonDeleteFiscalMemories
+            // 
+            this.buttonDeleteFiscalMemories.Name = "buttonDeleteFiscalMemories";
+            this.buttonDeleteFiscalMemories.Size = new System.Drawing.Size(150, 32);
+            this.buttonDeleteFiscalMemories.TabIndex = 2;
+            this.buttonDeleteFiscalMemories.Text = "Delete Fiscal Memories";
+            this.buttonDeleteFiscalMemories.Translatable = true;
+            this.buttonDeleteFiscalMemories.Click += new System.EventHandler(this.buttonDeleteFiscalMemories_Click);
+            // 
+            // buttonMacros
+            // 
+            this.buttonMacros.Name = "buttonMacros";
+            this.buttonMacros.Size = new System.Drawing.Size(150, 32);
+            this.buttonMacros.TabIndex = 3;
+            this.buttonMacros.Text = "Macros";
+            this.buttonMacros.Translatable = true;
+            this.buttonMacros.Click += new System.EventHandler(this.buttonMacros_Click);
+            // 
+            // buttonFFD12MK
+            // 
+            this.buttonFFD12MK.Name = "buttonFFD12MK";
+            this.buttonFFD12MK.Size = new System.Drawing.Size(150, 32);
+            this.buttonFFD12MK.TabIndex = 2;
+            this.buttonFFD12MK.Text = "FFD 1.2 MK";
+            this.buttonFFD12MK.Translatable = true;
+            this.buttonFFD12MK.Click += new System.EventHandler(this.buttonFFD12MK_Click);
+            // 
+            // buttonMCConfirmation
+            // 
+            this.buttonMCConfirmation.Name = "buttonMCConfirmation";
+            this.buttonMCConfirmation.Size = new System.Drawing.Size(150, 32);
+            this.buttonMCConfirmation.TabIndex = 3;
+            this.buttonMCConfirmation.Text = "Confirm MC";
+            this.buttonMCConfirmation.Translatable = true;
+            this.buttonMCConfirmation.Click += new System.EventHandler(this.buttonMCConfirmation_Click);
+            // 
+            // buttonNotificationReading
+            // 
+            this.buttonNotificationReading.Name = "buttonNotificationReading";
+            this.buttonNotificationReading.Size = new System.Drawing.Size(150, 32);
+            this.buttonNotificationReading.TabIndex = 4;
+            this.buttonNotificationReading.Text = "Notification Reading";
+            this.buttonNotificationReading.Translatable = true;
+            this.buttonNotificationReading.Click += new System.EventHandler(this.buttonNotificationReading_Click);
+            // 
+            // buttonGenericCommandToFM
+            // 
+            this.buttonGenericCommandToFM.Name = "buttonGenericCommandToFM";
+            this.buttonGenericCommandToFM.Size = new System.Drawing.Size(150, 32);
+            this.buttonGenericCommandToFM.TabIndex = 5;
+            this.buttonGenericCommandToFM.Text = "Generic Command to FM";
+            this.buttonGenericCommandToFM.Translatable = true;
+            this.buttonGenericCommandToFM.Click += new System.EventHandler(this.buttonGenericCommandToFM_Click);
+            // 
+            // buttonOFDParams
+            // 
+            this.buttonOFDParams.Name = "buttonOFDParams";
+            this.buttonOFDParams.Size = new System.Drawing.Size(150, 32);
+            this.buttonOFDParams.TabIndex = 1;
+            this.buttonOFDParams.Text = "OFD Parameters";
+            this.buttonOFDParams.Translatable = true;
+            this.buttonOFDParams.Click += new System.EventHandler(this.buttonOFDParams_Click);
+            // 
+            // buttonServerSettings
+            // 
+            this.buttonServerSettings.Name = "buttonServerSettings";
+            this.buttonServerSettings.Size = new System.Drawing.Size(150, 32);
+            this.buttonServerSettings.TabIndex = 2;
+            this.buttonServerSettings.Text = "Remote Server";
+            this.buttonServerSettings.Translatable = true;
+            this.buttonServerSettings.Click += new System.EventHandler(this.buttonServerSettings_Click);
+            // 
+            // buttonTK302IP
+            // 
+            this.buttonTK302IP.Name = "buttonTK302IP";
+            this.buttonTK302IP.Size = new System.Drawing.Size(150, 32);
+            this.buttonTK302IP.TabIndex = 3;
+            this.buttonTK302IP.Text = "TK302 Ethernet";
+            this.buttonTK302IP.Translatable = true;
+            this.buttonTK302IP.Click += new System.EventHandler(this.buttonTK302IP_Click);
+            // 
+            // buttonTK302Paper
+            // 
+            this.buttonTK302Paper.Name = "buttonTK302Paper";
+            this.buttonTK302Paper.Size = new System.Drawing.Size(150, 32);
+            this.buttonTK302Paper.TabIndex = 4;
+            this.buttonTK302Paper.Text = "TK302 Paper";
+            this.buttonTK302Paper.Translatable = true;
+            this.buttonTK302Paper.Click += new System.EventHandler(this.buttonTK302Paper_Click);
+            // 
+            // buttonTK302RS232
+            // 
+            this.buttonTK302RS232.Name = "buttonTK302RS232";
+            this.buttonTK302RS232.Size = new System.Drawing.Size(150, 32);
+            this.buttonTK302RS232.TabIndex = 5;
+            this.buttonTK302RS232.Text = "TK302 RS232";
+            this.buttonTK302RS232.Translatable = true;
+            this.buttonTK302RS232.Click += new System.EventHandler(this.buttonTK302RS232_Click);
+            // 
+            // buttonTK302USB
+            // 
+            this.buttonTK302USB.Name = "buttonTK302USB";
+            this.buttonTK302USB.Size = new System.Drawing.Size(150, 32);
+            this.buttonTK302USB.TabIndex = 6;
+            this.buttonTK302USB.Text = "TK302 USB";
+            this.buttonTK302USB.Translatable = true;
+            this.buttonTK302USB.Click += new System.EventHandler(this.buttonTK302USB_Click);
+            // 
+            // buttonVKPEjector
+            // 
+            this.buttonVKPEjector.Name = "buttonVKPEjector";
+            this.buttonVKPEjector.Size = new System.Drawing.Size(150, 32);
+            this.buttonVKPEjector.TabIndex = 7;
+            this.buttonVKPEjector.Text = "VKP Ejector";
+            this.buttonVKPEjector.Translatable = true;
+            this.buttonVKPEjector.Click += new System.EventHandler(this.buttonVKPEjector_Click);
+            // 
+            // buttonVKPEjectorV2
+            // 
+            this.buttonVKPEjectorV2.Name = "buttonVKPEjectorV2";
+            this.buttonVKPEjectorV2.Size = new System.Drawing.Size(150, 32);
+            this.buttonVKPEjectorV2.TabIndex = 8;
+            this.buttonVKPEjectorV2.Text = "VKP Ejector Table";
+            this.buttonVKPEjectorV2.Translatable = true;
+            this.buttonVKPEjectorV2.Click += new System.EventHandler(this.buttonVKPEjectorV2_Click);
             // 
             // BeldaZaTestForm
             // 
@@ -219,5 +417,23 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel labelPrinterInfo;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDialogs;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAccessLevel;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonSearchLan;
+        private System.Windows.Forms.ComboBox comboBoxFoundPrinters;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonCheckUpdate;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAdvancedReport;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonDeleteFiscalMemories;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonMacros;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonFFD12MK;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonMCConfirmation;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonNotificationReading;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonGenericCommandToFM;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonOFDParams;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonServerSettings;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonTK302IP;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonTK302Paper;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonTK302RS232;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonTK302USB;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonVKPEjector;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonVKPEjectorV2;
     }
 }

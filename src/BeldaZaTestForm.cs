@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Text;
 using System.Windows.Forms;
 using Custom.Fiscal.RUSProtocolAPI;
 using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
@@ -52,6 +54,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
         public static MKDataSet MKData = new MKDataSet();
 
         private const int ETHERNET_PORT = 9100;
+
+        /// <summary>How long the LAN search waits for printers to answer.</summary>
+        private const int LAN_SEARCH_WAIT_MS = 1000;
 
         #endregion
 
@@ -122,6 +127,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             }
 
             ReadPrinterInfo();
+            UpdateChecker.FirmwareUpdateChecker.CheckAndNotifyIfNewer(this);
         }
 
         private void buttonDisconnect_Click(object sender, EventArgs e)
@@ -161,6 +167,273 @@ namespace Custom.Fiscal.RUSProtocolTEST
         {
             using (AccessLevelForm form = new AccessLevelForm())
             {
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// Sends the LAN search query, waits for the answers and offers the printers found; the
+        /// first one becomes the Ethernet address.
+        /// </summary>
+        private void buttonSearchLan_Click(object sender, EventArgs e)
+        {
+            comboBoxFoundPrinters.Items.Clear();
+            Utils.EthernetLocator locator;
+            try
+            {
+                locator = new Utils.EthernetLocator();
+            }
+            catch (System.Net.Sockets.SocketException ex)
+            {
+                using (new DialogCenteringService(this))
+                {
+                    MessageBox.Show(this, ex.Message, Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                return;
+            }
+
+            Cursor = Cursors.WaitCursor;
+            locator.Start();
+            locator.Send("");
+            System.Threading.Thread.Sleep(LAN_SEARCH_WAIT_MS);
+            locator.Stop();
+            Cursor = Cursors.Default;
+
+            foreach (string line in (locator.text ?? "").Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                System.Text.RegularExpressions.Match found = System.Text.RegularExpressions.Regex.Match(line, @"^<IP><([^>]*)>(.*)$");
+                if (found.Success)
+                {
+                    comboBoxFoundPrinters.Items.Add(found.Groups[1].Value + "  " + found.Groups[2].Value);
+                }
+            }
+
+            if (comboBoxFoundPrinters.Items.Count == 0)
+            {
+                using (new DialogCenteringService(this))
+                {
+                    MessageBox.Show(this, "No printer answered on the LAN.", Re6Cache.Current.GetTextElement("TitleInfo"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+                return;
+            }
+            radioButtonEthernet.Checked = true;
+            comboBoxFoundPrinters.SelectedIndex = 0;
+        }
+
+        /// <summary>The printer picked from those found: its address goes to the Ethernet address.</summary>
+        private void comboBoxFoundPrinters_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (comboBoxFoundPrinters.SelectedIndex < 0)
+            {
+                return;
+            }
+            string item = (string)comboBoxFoundPrinters.SelectedItem;
+            textBoxAddress.Text = item.Substring(0, item.IndexOf(' '));
+        }
+
+        private void buttonCheckUpdate_Click(object sender, EventArgs e)
+        {
+            string url;
+            string features;
+            Version newVersion;
+            string text;
+            if (UpdateChecker.UpdateChecker.XmlChecker(out url, out features, out newVersion))
+            {
+                text = $"A newer version is available: {newVersion}\n{url}\n\n{features}";
+            }
+            else
+            {
+                text = $"No newer version than {typeof(BeldaZaTestForm).Assembly.GetName().Version} is available.";
+            }
+            using (new DialogCenteringService(this))
+            {
+                MessageBox.Show(this, text, Re6Cache.Current.GetTextElement("TitleInfo"), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+        }
+
+        private void buttonAdvancedReport_Click(object sender, EventArgs e)
+        {
+            using (AdvancedReportForm1 form = new AdvancedReportForm1())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonDeleteFiscalMemories_Click(object sender, EventArgs e)
+        {
+            using (DeleteFiscalMemories form = new DeleteFiscalMemories())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.FWVersion = FWVersion;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonMacros_Click(object sender, EventArgs e)
+        {
+            using (MacrosForm form = new MacrosForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonFFD12MK_Click(object sender, EventArgs e)
+        {
+            using (FFD12MKForm form = new FFD12MKForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.MCMeasure_2108Value = MKData.CodeMeasureType_tag2108;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonMCConfirmation_Click(object sender, EventArgs e)
+        {
+            using (MCConfirmationForm form = new MCConfirmationForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonNotificationReading_Click(object sender, EventArgs e)
+        {
+            string fmNumber;
+            string ecrRegNumber;
+            int ffdNumber;
+            ReadFiscalMemoryIdentity(out fmNumber, out ecrRegNumber, out ffdNumber);
+            using (NotificationReadingForm form = new NotificationReadingForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.FMNumber = fmNumber;
+                form.ECRRegNumber = ecrRegNumber;
+                form.FFDNumber = ffdNumber;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonGenericCommandToFM_Click(object sender, EventArgs e)
+        {
+            using (GenericCommandToFMForm form = new GenericCommandToFMForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>
+        /// The fiscal memory's number (command 31h), the printer's registration number and the FFD
+        /// version (command 43h). Empty and 0 while the port is closed or the fiscal memory fails.
+        /// </summary>
+        private void ReadFiscalMemoryIdentity(out string fmNumber, out string ecrRegNumber, out int ffdNumber)
+        {
+            fmNumber = "";
+            ecrRegNumber = "";
+            ffdNumber = 0;
+            if (!PrinterAPI.PortIsOpened)
+            {
+                return;
+            }
+            APIFMResponse number = PrinterAPI.FMGenericCommand(OperatorPassword, 1, 1, true, false, 300, new List<byte> { 0x31 });
+            if (number.ErrorCode == 0)
+            {
+                fmNumber = Encoding.ASCII.GetString(number.FMData).Trim();
+            }
+            APIFMResponse registration = PrinterAPI.FMGenericCommand(OperatorPassword, 1, 1, true, false, 300, new List<byte> { 0x43 });
+            if (registration.ErrorCode == 0 && registration.FMData.Length > 20)
+            {
+                ecrRegNumber = Encoding.ASCII.GetString(registration.FMData, 0, 20).Trim();
+                ffdNumber = registration.FMData[20];
+            }
+        }
+
+        private void buttonOFDParams_Click(object sender, EventArgs e)
+        {
+            using (OFDParamsForm form = new OFDParamsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.PrinterModel = PrinterModel;
+                form.PrinterFW = FWVersion;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonServerSettings_Click(object sender, EventArgs e)
+        {
+            using (ServerSettingsForm form = new ServerSettingsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonTK302IP_Click(object sender, EventArgs e)
+        {
+            using (TK302IPParametersForm form = new TK302IPParametersForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonTK302Paper_Click(object sender, EventArgs e)
+        {
+            using (TK302PaperSettingsForm form = new TK302PaperSettingsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonTK302RS232_Click(object sender, EventArgs e)
+        {
+            using (TK302RS232ParametersForm form = new TK302RS232ParametersForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonTK302USB_Click(object sender, EventArgs e)
+        {
+            using (TK302USBParametersForm form = new TK302USBParametersForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonVKPEjector_Click(object sender, EventArgs e)
+        {
+            using (VKPEjectorConfigurationForm form = new VKPEjectorConfigurationForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonVKPEjectorV2_Click(object sender, EventArgs e)
+        {
+            using (VKPEjectorConfigurationForm_V2 form = new VKPEjectorConfigurationForm_V2())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
                 form.ShowDialog(this);
             }
         }
