@@ -42,6 +42,12 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.labelPrinterInfo = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel();
             this.flowLayoutPanelDialogs = new System.Windows.Forms.FlowLayoutPanel();
             this.buttonAccessLevel = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonPrinterParams = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonPrinterGeneralSettings = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonFontSettings = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonPaymentSettings = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.buttonDeptTable = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
+            this.checkBoxDepartmentParamsVisible = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseCheckBox();
             this.groupBoxConnection.SuspendLayout();
             this.flowLayoutPanelDialogs.SuspendLayout();
             this.SuspendLayout();
@@ -169,6 +175,12 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // flowLayoutPanelDialogs
             // 
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonAccessLevel);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonPrinterParams);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonPrinterGeneralSettings);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonFontSettings);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonPaymentSettings);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonDeptTable);
+            this.flowLayoutPanelDialogs.Controls.Add(this.checkBoxDepartmentParamsVisible);
             this.flowLayoutPanelDialogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelDialogs.Location = new System.Drawing.Point(0, 130);
             this.flowLayoutPanelDialogs.Name = "flowLayoutPanelDialogs";
@@ -184,6 +196,60 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonAccessLevel.Text = "Access Level";
             this.buttonAccessLevel.Translatable = true;
             this.buttonAccessLevel.Click += new System.EventHandler(this.buttonAccessLevel_Click);
+            // 
+            // buttonPrinterParams
+            // 
+            this.buttonPrinterParams.Name = "buttonPrinterParams";
+            this.buttonPrinterParams.Size = new System.Drawing.Size(150, 32);
+            this.buttonPrinterParams.TabIndex = 1;
+            this.buttonPrinterParams.Text = "Printer Params";
+            this.buttonPrinterParams.Translatable = true;
+            this.buttonPrinterParams.Click += new System.EventHandler(this.buttonPrinterParams_Click);
+            // 
+            // buttonPrinterGeneralSettings
+            // 
+            this.buttonPrinterGeneralSettings.Name = "buttonPrinterGeneralSettings";
+            this.buttonPrinterGeneralSettings.Size = new System.Drawing.Size(150, 32);
+            this.buttonPrinterGeneralSettings.TabIndex = 2;
+            this.buttonPrinterGeneralSettings.Text = "General Settings";
+            this.buttonPrinterGeneralSettings.Translatable = true;
+            this.buttonPrinterGeneralSettings.Click += new System.EventHandler(this.buttonPrinterGeneralSettings_Click);
+            // 
+            // buttonFontSettings
+            // 
+            this.buttonFontSettings.Name = "buttonFontSettings";
+            this.buttonFontSettings.Size = new System.Drawing.Size(150, 32);
+            this.buttonFontSettings.TabIndex = 3;
+            this.buttonFontSettings.Text = "Font Settings";
+            this.buttonFontSettings.Translatable = true;
+            this.buttonFontSettings.Click += new System.EventHandler(this.buttonFontSettings_Click);
+            // 
+            // buttonPaymentSettings
+            // 
+            this.buttonPaymentSettings.Name = "buttonPaymentSettings";
+            this.buttonPaymentSettings.Size = new System.Drawing.Size(150, 32);
+            this.buttonPaymentSettings.TabIndex = 4;
+            this.buttonPaymentSettings.Text = "Payments";
+            this.buttonPaymentSettings.Translatable = true;
+            this.buttonPaymentSettings.Click += new System.EventHandler(this.buttonPaymentSettings_Click);
+            // 
+            // buttonDeptTable
+            // 
+            this.buttonDeptTable.Name = "buttonDeptTable";
+            this.buttonDeptTable.Size = new System.Drawing.Size(150, 32);
+            this.buttonDeptTable.TabIndex = 5;
+            this.buttonDeptTable.Text = "Departments";
+            this.buttonDeptTable.Translatable = true;
+            this.buttonDeptTable.Click += new System.EventHandler(this.buttonDeptTable_Click);
+            // 
+            // checkBoxDepartmentParamsVisible
+            // 
+            this.checkBoxDepartmentParamsVisible.Name = "checkBoxDepartmentParamsVisible";
+            this.checkBoxDepartmentParamsVisible.Size = new System.Drawing.Size(150, 32);
+            this.checkBoxDepartmentParamsVisible.TabIndex = 6;
+            this.checkBoxDepartmentParamsVisible.Text = "All department columns";
+            this.checkBoxDepartmentParamsVisible.Translatable = true;
+            this.checkBoxDepartmentParamsVisible.CheckedChanged += new System.EventHandler(this.checkBoxDepartmentParamsVisible_CheckedChanged);
             // 
             // BeldaZaTestForm
             // 
@@ -219,5 +285,11 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel labelPrinterInfo;
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanelDialogs;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonAccessLevel;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonPrinterParams;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonPrinterGeneralSettings;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonFontSettings;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonPaymentSettings;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonDeptTable;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseCheckBox checkBoxDepartmentParamsVisible;
     }
 }

@@ -165,6 +165,67 @@ namespace Custom.Fiscal.RUSProtocolTEST
             }
         }
 
+        private void buttonPrinterParams_Click(object sender, EventArgs e)
+        {
+            using (PrinterParamsForm form = new PrinterParamsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.FWVersion = FWVersion;
+                form.PrinterModel = PrinterModel;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonPrinterGeneralSettings_Click(object sender, EventArgs e)
+        {
+            using (PrinterGeneralSettingsForm form = new PrinterGeneralSettingsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonFontSettings_Click(object sender, EventArgs e)
+        {
+            using (FontSettingsForm form = new FontSettingsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.PrinterModel = PrinterModel;
+                form.PrinterFW = FWVersion;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonPaymentSettings_Click(object sender, EventArgs e)
+        {
+            using (PaymentSettingsForm form = new PaymentSettingsForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.FWVersion = FWVersion;
+                form.ShowDialog(this);
+            }
+        }
+
+        private void buttonDeptTable_Click(object sender, EventArgs e)
+        {
+            using (DeptTableForm form = new DeptTableForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.ShowDialog(this);
+            }
+        }
+
+        /// <summary>Checked: the department table shows its extra columns.</summary>
+        private void checkBoxDepartmentParamsVisible_CheckedChanged(object sender, EventArgs e)
+        {
+            GlobalConfiguration.SetDepartmentParamsVisible = checkBoxDepartmentParamsVisible.Checked;
+        }
+
         #endregion
     }
 }

@@ -491,6 +491,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
         {
             try
             {
+                // Rebuilding the list drops the selection, so the mode chosen (or just read from
+                // the printer by Refresh) is selected again where the new list still has it.
+                object modeOfPrint = this.comboBoxPrintingMode.SelectedValue;
                 // An explicit font allows only the always and never modes. The automatic font, or
                 // no selection at -1, allows all four.
                 if (this.comboBoxFontType.SelectedIndex > 0)
@@ -500,6 +503,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 else
                 {
                     ModeOfPrint(this.comboBoxPrintingMode, true, true, true,true);
+                }
+                if (modeOfPrint != null)
+                {
+                    this.comboBoxPrintingMode.SelectedValue = modeOfPrint;
                 }
             }
 
