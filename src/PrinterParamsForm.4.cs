@@ -515,7 +515,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                 saleLine1Img = makeBitmap("saleLine1Default", 60);
                                 saleLine2Img = makeBitmap("saleLine2SumCompressed", 60);
                                 saleLine3Img = makeBitmap("saleLine3DepartmentCompressed", 60);
-                                saleLine4Img = makeBitmap("saleLine4VATCompressed", 60);
+                                saleLine4Img = makeBitmap("saleLine4VatCompressed", 60);
                                 if (compressHeaderEnd)
                                 {
                                     saleLine1Img = makeBitmap("saleLine1Short", 60);
@@ -529,7 +529,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                 saleLine1Img = makeBitmap("saleLine1Compressed", 60);
                                 saleLine2Img = makeBitmap("saleLine2SumCompressed", 60);
                                 saleLine3Img = makeBitmap("saleLine3DepartmentCompressed", 60);
-                                saleLine4Img = makeBitmap("saleLine4VATCompressed", 60);
+                                saleLine4Img = makeBitmap("saleLine4VatCompressed", 60);
                                 if (compressHeaderEnd)
                                 {
                                     saleLine1Img = makeBitmap("saleLine1Short", 60);
