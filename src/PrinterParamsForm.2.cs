@@ -189,22 +189,22 @@ namespace Custom.Fiscal.RUSProtocolTEST
                         if (response.TicketFormatSuppressSaleLineNumber_bit0 == true && response.TicketFormatAlwaysSuppressSaleLine_bit1 == false)
                         {
                             // Omit the number and half of 2 lines of the sale.
-                            comboBoxPrintingMode.SelectedIndex = 1;
+                            comboBoxPrintingMode.SelectedIndex = 2;
                         }
                         else if (response.TicketFormatSuppressSaleLineNumber_bit0 == true && response.TicketFormatAlwaysSuppressSaleLine_bit1 == true)
                         {
                             // Number of sale not printed and 2 mandatory lines of sale
-                            comboBoxPrintingMode.SelectedIndex = 3;
+                            comboBoxPrintingMode.SelectedIndex = 0;
                         }
                         else if (response.TicketFormatSuppressSaleLineNumber_bit0 == false && response.TicketFormatAlwaysSuppressSaleLine_bit1 == true)
                         {
                             // Print number of sale and half of 2 lines of sale.
-                            comboBoxPrintingMode.SelectedIndex = 2;
+                            comboBoxPrintingMode.SelectedIndex = 1;
                         }
                         else if (response.TicketFormatSuppressSaleLineNumber_bit0 == false && response.TicketFormatAlwaysSuppressSaleLine_bit1 == false)
                         {
                             // Print the number of the sale and 2 lines of the sale.
-                            comboBoxPrintingMode.SelectedIndex = 0;
+                            comboBoxPrintingMode.SelectedIndex = 3;
                         }
 
                         // Inside this branch FWVersion is at most 40140, so this condition is
@@ -377,25 +377,25 @@ namespace Custom.Fiscal.RUSProtocolTEST
                             response.TicketFormatAlwaysSuppressSaleLine_bit1 == false)
                         {
                             // Omit the number and half of 2 lines of the sale.
-                            comboBoxPrintingMode.SelectedIndex = 1;
+                            comboBoxPrintingMode.SelectedIndex = 2;
                         }
                         else if (response.TicketFormatSuppressSaleLineNumber_bit0 == true &&
                                  response.TicketFormatAlwaysSuppressSaleLine_bit1 == true)
                         {
                             // Number of sale not printed and 2 mandatory lines of sale
-                            comboBoxPrintingMode.SelectedIndex = 3;
+                            comboBoxPrintingMode.SelectedIndex = 0;
                         }
                         else if (response.TicketFormatSuppressSaleLineNumber_bit0 == false &&
                                  response.TicketFormatAlwaysSuppressSaleLine_bit1 == true)
                         {
                             // Print number of sale and half of 2 lines of sale.
-                            comboBoxPrintingMode.SelectedIndex = 2;
+                            comboBoxPrintingMode.SelectedIndex = 1;
                         }
                         else if (response.TicketFormatSuppressSaleLineNumber_bit0 == false &&
                                  response.TicketFormatAlwaysSuppressSaleLine_bit1 == false)
                         {
                             // Print the number of the sale and 2 lines of the sale.
-                            comboBoxPrintingMode.SelectedIndex = 0;
+                            comboBoxPrintingMode.SelectedIndex = 3;
                         }
 
                         // In this branch the condition is true only for 40400 to 40499. From 40141
@@ -541,25 +541,25 @@ namespace Custom.Fiscal.RUSProtocolTEST
                             response.TicketFormatAlwaysSuppressSaleLine_bit1 == false)
                         {
                             // Omit the number and half of 2 lines of the sale.
-                            comboBoxPrintingMode.SelectedIndex = 1;
+                            comboBoxPrintingMode.SelectedIndex = 2;
                         }
                         else if (response.TicketFormatSuppressSaleLineNumber_bit0 == true &&
                                  response.TicketFormatAlwaysSuppressSaleLine_bit1 == true)
                         {
                             // Number of sale not printed and 2 mandatory lines of sale
-                            comboBoxPrintingMode.SelectedIndex = 3;
+                            comboBoxPrintingMode.SelectedIndex = 0;
                         }
                         else if (response.TicketFormatSuppressSaleLineNumber_bit0 == false &&
                                  response.TicketFormatAlwaysSuppressSaleLine_bit1 == true)
                         {
                             // Print number of sale and half of 2 lines of sale.
-                            comboBoxPrintingMode.SelectedIndex = 2;
+                            comboBoxPrintingMode.SelectedIndex = 1;
                         }
                         else if (response.TicketFormatSuppressSaleLineNumber_bit0 == false &&
                                  response.TicketFormatAlwaysSuppressSaleLine_bit1 == false)
                         {
                             // Print the number of the sale and 2 lines of the sale.
-                            comboBoxPrintingMode.SelectedIndex = 0;
+                            comboBoxPrintingMode.SelectedIndex = 3;
                         }
 
                         if (FWVersion >= 40400)

@@ -81,9 +81,10 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         [Fact]
         public void PrinterParamsRoundTripOnA302AndOnOlderFirmware()
         {
-            foreach (var printerKind in new[] { ("TK302-F", "5.02.00"), ("Q3X-F", "4.01.20"), ("VKP80III-FA", "4.01.40") })
+            // The printing mode "print the number if possible" (bits 0..1 = 1) must survive.
+            foreach (var printerKind in new[] { ("TK302-F", "5.02.00"), ("Q3X-F", "4.01.20"), ("VKP80III-FA", "4.01.40"), ("Q3X-F", "4.02.00") })
             {
-                using (PrinterScope printer = new PrinterScope(p => { p.Model = printerKind.Item1; p.Version = printerKind.Item2; p.PrinterParams.CutterEnabled = 0; }))
+                using (PrinterScope printer = new PrinterScope(p => { p.Model = printerKind.Item1; p.Version = printerKind.Item2; p.PrinterParams.CutterEnabled = 0; p.PrinterParams.TicketFormat = 1; }))
                 using (BeldaZaTestForm window = ConnectedWindow())
                 {
                     Ui.WithDialog<PrinterParamsForm>(window, "buttonPrinterParams", form =>
@@ -99,6 +100,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                         Assert.Equal(3, Ui.Find<ComboBox>(form, "comboBoxPrintEnergy").SelectedIndex);
                         Assert.True(Box(form, "checkBoxBit16").Checked);
                     });
+                    Assert.Equal((1u << 16) | 1u, printer.State.PrinterParams.TicketFormat);
                     // The VKP form of the command carries no cutter setting.
                     Assert.Equal(printerKind.Item1.Contains("VKP") ? 0 : 1, printer.State.PrinterParams.CutterEnabled);
                 }
