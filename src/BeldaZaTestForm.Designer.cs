@@ -66,6 +66,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonPaymentSettings = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.buttonDeptTable = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.checkBoxDepartmentParamsVisible = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseCheckBox();
+            this.buttonSaveSettings = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
             this.groupBoxConnection.SuspendLayout();
             this.flowLayoutPanelDialogs.SuspendLayout();
             this.SuspendLayout();
@@ -217,6 +218,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonPaymentSettings);
             this.flowLayoutPanelDialogs.Controls.Add(this.buttonDeptTable);
             this.flowLayoutPanelDialogs.Controls.Add(this.checkBoxDepartmentParamsVisible);
+            this.flowLayoutPanelDialogs.Controls.Add(this.buttonSaveSettings);
             this.flowLayoutPanelDialogs.Dock = System.Windows.Forms.DockStyle.Fill;
             this.flowLayoutPanelDialogs.Location = new System.Drawing.Point(0, 130);
             this.flowLayoutPanelDialogs.Name = "flowLayoutPanelDialogs";
@@ -449,6 +451,15 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.checkBoxDepartmentParamsVisible.Translatable = true;
             this.checkBoxDepartmentParamsVisible.CheckedChanged += new System.EventHandler(this.checkBoxDepartmentParamsVisible_CheckedChanged);
             // 
+            // buttonSaveSettings
+            // 
+            this.buttonSaveSettings.Name = "buttonSaveSettings";
+            this.buttonSaveSettings.Size = new System.Drawing.Size(150, 32);
+            this.buttonSaveSettings.TabIndex = 7;
+            this.buttonSaveSettings.Text = "Save Settings";
+            this.buttonSaveSettings.Translatable = true;
+            this.buttonSaveSettings.Click += new System.EventHandler(this.buttonSaveSettings_Click);
+            // 
             // BeldaZaTestForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -507,5 +518,6 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonPaymentSettings;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonDeptTable;
         private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseCheckBox checkBoxDepartmentParamsVisible;
+        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonSaveSettings;
     }
 }

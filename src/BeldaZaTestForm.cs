@@ -499,6 +499,18 @@ namespace Custom.Fiscal.RUSProtocolTEST
             GlobalConfiguration.SetDepartmentParamsVisible = checkBoxDepartmentParamsVisible.Checked;
         }
 
+        private void buttonSaveSettings_Click(object sender, EventArgs e)
+        {
+            using (SaveSettingsToFileForm form = new SaveSettingsToFileForm())
+            {
+                form.PrinterAPI = PrinterAPI;
+                form.OperatorPassword = OperatorPassword;
+                form.FWVersion = FWVersion;
+                form.ECRModel = PrinterModel;
+                form.ShowDialog(this);
+            }
+        }
+
         #endregion
     }
 }

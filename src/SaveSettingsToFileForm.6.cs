@@ -1065,14 +1065,15 @@ namespace Custom.Fiscal.RUSProtocolTEST
                         //Logos;
                         if (doLogo)
                         {
-                            // imgBytes is cleared once, before all the logos, not before each one.
-                            this.imgBytes.Clear();
                             this.currentstep = "13/13: Save Logos";
                             this.backgroundWorker.ReportProgress(0);
                             // Logos are written one at a time, each through an open, write and
                             // close sequence on the printer.
                             for (int numLogo = 0; numLogo < this.xmlLoaded.serializationResult.SettingsParam.Logos.Count(); numLogo++)
                             {
+                                // imgBytes is cleared before each logo, so each one is written
+                                // with its own bytes only.
+                                this.imgBytes.Clear();
                                 this.currentstep = "13/13: Logo № " + numLogo.ToString();
                                 string path = this.xmlLoaded.serializationResult.SettingsParam.Logos[numLogo].LogoName;
                                 // The file's LogoSize is replaced below by the actual length of
@@ -1103,8 +1104,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                 // responses.
                                 if (respOpen.ErrorCode == 0)
                                 {
-                                    // All bytes collected in imgBytes so far are written in one
-                                    // call.
+                                    // The logo's bytes are written in one call.
                                     APIBaseResponse respWrite = PrinterAPI.FileWrite(this.OperatorPassword, this.imgBytes);
                                     if (respWrite != null && respWrite.ErrorCode == 0)
                                     {

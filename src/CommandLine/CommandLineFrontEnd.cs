@@ -25,6 +25,29 @@ namespace Custom.Fiscal.RUSProtocolTEST.CommandLine
             Option<string> pointOption = new Option<string>(new[] { "--point", "-p" }, "Where the printer is attached: its IP address (Ethernet) or port name such as COM1 (serial).");
             Option<FileInfo> listOption = new Option<FileInfo>(new[] { "--list", "-l" }, "A file listing the printers to update, one a line: \"Model: M<TAB>FW: F<TAB>SN: S<TAB>MD5: H<TAB>CON: address<TAB>DAY: D\". It replaces --point.").ExistingOnly();
 
+            Option<int> fwOption = new Option<int>("--fw", "The printer's firmware as the number of its digits (5.02.00 gives 50200). Above 40130 header and footer are read and written with a font per row.");
+
+            Command readAllSettings = new Command("ReadAllSettings", "Read the printer's settings into a file in the program's folder.");
+            readAllSettings.AddOption(fileOption);
+            readAllSettings.AddOption(connectionOption);
+            readAllSettings.AddOption(pointOption);
+            readAllSettings.AddOption(fwOption);
+            readAllSettings.SetHandler((string file, Connection.SupportedConnection connection, string point, int fw) =>
+            {
+                new CommandLineSaveSettings { FWVersion = fw }.ReadAllSettings(file, point, connection);
+            }, fileOption, connectionOption, pointOption, fwOption);
+
+            Command loadSettings = new Command("LoadSettings", "Write the settings of a file in the program's folder into the printer (or into each printer of the list).");
+            loadSettings.AddOption(fileOption);
+            loadSettings.AddOption(connectionOption);
+            loadSettings.AddOption(pointOption);
+            loadSettings.AddOption(listOption);
+            loadSettings.AddOption(fwOption);
+            loadSettings.SetHandler((string file, Connection.SupportedConnection connection, string point, FileInfo list, int fw) =>
+            {
+                new CommandLineSaveSettings { FWVersion = fw }.LoadSettings(file, point, connection, ReadList(list));
+            }, fileOption, connectionOption, pointOption, listOption, fwOption);
+
             Command readRegistration = new Command("ReadRegistration", "Save the printer's registration data to a file.");
             readRegistration.AddOption(fileOption);
             readRegistration.AddOption(connectionOption);
@@ -45,6 +68,8 @@ namespace Custom.Fiscal.RUSProtocolTEST.CommandLine
             }, fileOption, connectionOption, pointOption, listOption);
 
             RootCommand root = new RootCommand("RUSProtocolTEST: without arguments the window opens; with a command, settings and registration files are read and written from the command line.");
+            root.AddCommand(readAllSettings);
+            root.AddCommand(loadSettings);
             root.AddCommand(readRegistration);
             root.AddCommand(writeRegistration);
             return root.Invoke(args);
