@@ -84,16 +84,76 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         }
 
         [Fact]
-        public void ReadRegistrationWhereNoPrinterIsAttachedWritesNoFile()
+        public void ReadAllSettingsWritesEverySectionBesideTheExe()
         {
             using (PrinterScope printer = new PrinterScope())
             using (ExeFile file = new ExeFile())
             {
-                string output = RunExe("ReadRegistration", "--file", file.Name, "--point", "127.0.0.2");
+                string output = RunExe("ReadAllSettings", "--file", file.Name, "--point", "127.0.0.1", "--fw", "50200");
 
-                Assert.Contains("Ошибка подключения", output);
-                Assert.DoesNotContain("exception", output);
-                Assert.False(File.Exists(file.Path));
+                Assert.Contains("Подключена ККТ: Q3X-F :: 5.02.00", output);
+                Assert.Equal(13, output.Split(new[] { "... ОК" }, StringSplitOptions.None).Length - 1);
+                SettingsParam settings = new XmlSettingsLoad(File.ReadAllText(file.Path)).serializationResult.SettingsParam;
+                Assert.Equal("ООО \"РОМАШКА\"", settings.Header[0].Header);
+                Assert.Equal("СПАСИБО ЗА ПОКУПКУ!", settings.Footer[0].Footer);
+                Assert.Equal(new[] { 8, 20 }, new[] { settings.Operators.Length, settings.Departments.Length });
+                Assert.Equal("НАЛИЧНЫМИ", settings.PaymentSettings[0].Description);
+                Assert.All(new object[] { settings.PrinterParams, settings.OFDParameters, settings.ETHParameters, settings.TicketConfigurations, settings.USBProfile, settings.CommunicationParams, settings.GeneralSettings, settings.FontSettings }, Assert.NotNull);
+            }
+        }
+
+        [Fact]
+        public void LoadSettingsRestoresEachPrinterOfTheList()
+        {
+            using (PrinterScope printer = new PrinterScope())
+            using (ExeFile file = new ExeFile())
+            {
+                RunExe("ReadAllSettings", "--file", file.Name, "--point", "127.0.0.1", "--fw", "50200");
+                var changed = printer.State;
+                changed.Header[0].Text = "ДРУГАЯ ШАПКА";
+                changed.Operators[1].Description = "ДРУГОЙ КАССИР";
+                changed.Save();
+                string list = Path.Combine(printer.Folder, "list.txt");
+                File.WriteAllLines(list, new[]
+                {
+                    "Model: Q3X-F\tFW: 5.02.00\tSN: 0000000000123456\tMD5: 0\tCON: 127.0.0.1\tDAY: 1",
+                    "Model: Q3X-F\tFW: 5.02.00\tSN: 0000000000123456\tMD5: 0\tCON: 127.0.0.1\tDAY: 2"
+                });
+
+                string output = RunExe("LoadSettings", "--file", file.Name, "--list", list, "--fw", "50200");
+
+                Assert.Equal(3, output.Split(new[] { "Заголовки обновлены" }, StringSplitOptions.None).Length);
+                Assert.Equal("ООО \"РОМАШКА\"", printer.State.Header[0].Text);
+                Assert.Equal("КАССИР 2", printer.State.Operators[1].Description);
+            }
+        }
+
+        [Fact]
+        public void LoadSettingsOfAMissingFileShowsTheFileError()
+        {
+            using (PrinterScope printer = new PrinterScope())
+            {
+                string output = RunExe("LoadSettings", "--file", "no-such-settings.xml", "--point", "127.0.0.1");
+
+                Assert.Contains("Ошибка открытия файла", output);
+                Assert.DoesNotContain("обновлены", output);
+            }
+        }
+
+        [Fact]
+        public void WhereNoPrinterIsAttachedTheConnectionErrorShowsAndNoFileIsWritten()
+        {
+            using (PrinterScope printer = new PrinterScope())
+            using (ExeFile file = new ExeFile())
+            {
+                foreach (string command in new[] { "ReadAllSettings", "ReadRegistration" })
+                {
+                    string output = RunExe(command, "--file", file.Name, "--point", "127.0.0.2");
+
+                    Assert.Contains("Ошибка подключения", output);
+                    Assert.DoesNotContain("exception", output);
+                    Assert.False(File.Exists(file.Path));
+                }
             }
         }
 
@@ -102,7 +162,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         {
             string output = RunExe("--help");
 
-            foreach (string command in new[] { "ReadRegistration", "WriteRegistration" })
+            foreach (string command in new[] { "ReadAllSettings", "LoadSettings", "ReadRegistration", "WriteRegistration" })
             {
                 Assert.Contains(command, output);
             }
