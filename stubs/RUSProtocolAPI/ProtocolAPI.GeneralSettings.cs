@@ -30,12 +30,13 @@ namespace Custom.Fiscal.RUSProtocolAPI
         {
             return Run<APIBaseResponse>(printer =>
             {
-                if (mandatorySubtotal < 0 || mandatorySubtotal > 1 || negativeCashDrawer < 0 || negativeCashDrawer > 1
-                    || cashDrawerVoltage < 0 || cashDrawerVoltage > 2 || fpuMode < 0 || fpuMode > 3
-                    || extraInfo < 0 || extraInfo > 255 || displayBacklight < 0 || displayBacklight > 100
-                    || displayContrast < 0 || displayContrast > 9)
+                string outside = Outside("mandatory subtotal", mandatorySubtotal, 1) ?? Outside("negative cash drawer", negativeCashDrawer, 1)
+                    ?? Outside("cash drawer voltage", cashDrawerVoltage, 2) ?? Outside("FPU mode", fpuMode, 3)
+                    ?? Outside("extra info", extraInfo, 255) ?? Outside("display backlight", displayBacklight, 100)
+                    ?? Outside("display contrast", displayContrast, 9);
+                if (outside != null)
                 {
-                    return Error<APIBaseResponse>(ERR_OUT_OF_RANGE, "A general setting is out of range");
+                    return Error<APIBaseResponse>(ERR_OUT_OF_RANGE, outside);
                 }
                 printer.GeneralConfiguration = new SimulatedPrinter.GeneralConfigurationState
                 {
@@ -49,6 +50,11 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 };
                 return new APIBaseResponse(0);
             });
+        }
+
+        private static string Outside(string name, int value, int maximum)
+        {
+            return value < 0 || value > maximum ? "The " + name + " " + value + " is outside 0.." + maximum : null;
         }
 
         #endregion
