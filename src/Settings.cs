@@ -104,12 +104,12 @@ namespace Custom.Fiscal.RUSProtocolTEST
         [XmlElement("CutterEnabled")]
         public string CutterEnabled;
         /// <summary>
-        /// The bit numbers in these element names are part of the file format; renaming either the
-        /// element or the field decides whether existing files still load.
+        /// The fields carry the bit numbers, the elements (as the writers write them) do not;
+        /// renaming an element decides whether existing files still load.
         /// </summary>
-        [XmlElement("TicketFormatSuppressSaleLineNumber_bit0")]
+        [XmlElement("TicketFormatSuppressSaleLineNumber")]
         public string TicketFormatSuppressSaleLineNumber_bit0;
-        [XmlElement("TicketFormatAlwaysSuppressSaleLine_bit1")]
+        [XmlElement("TicketFormatAlwaysSuppressSaleLine")]
         public string TicketFormatAlwaysSuppressSaleLine_bit1;
         [XmlElement("TicketFormatSuppressFiscalLogo")]
         public string TicketFormatSuppressFiscalLogo;

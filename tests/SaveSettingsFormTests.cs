@@ -151,6 +151,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 Assert.Equal(printer.State.Operators.Length, settings.Operators.Length);
                 Assert.Equal(printer.State.Departments.Length, settings.Departments.Length);
                 Assert.Equal(2, settings.Logos.Length);
+                Assert.NotNull(settings.PrinterParams[0].TicketFormatSuppressSaleLineNumber_bit0);
                 Assert.All(new object[] { settings.PrinterParams, settings.OFDParameters, settings.ETHParameters, settings.USBProfile, settings.CommunicationParams }, Assert.NotNull);
                 Assert.Null(settings.TicketConfigurations);
             }
