@@ -20,9 +20,9 @@ namespace Custom.Fiscal.RUSProtocolTEST.CommandLine
         /// </summary>
         public static int Run(string[] args)
         {
-            Option<string> fileOption = new Option<string>(new[] { "--file", "-f" }, "The file's name; settings files and the registration file read back are in the program's folder.") { IsRequired = true };
+            Option<string> fileOption = new Option<string>(new[] { "--file", "-f" }, "The file's name, in the program's folder.") { IsRequired = true };
             Option<Connection.SupportedConnection> connectionOption = new Option<Connection.SupportedConnection>(new[] { "--connection", "-c" }, () => Connection.SupportedConnection.ETH, "ETH for Ethernet (TCP port 9100), COM or USB_RS232COM for the serial port (57600 8N1).");
-            Option<string> pointOption = new Option<string>(new[] { "--point", "-p" }, "Where the printer is attached: its IP address (Ethernet) or port name such as COM1 (serial).");
+            Option<string> pointOption = new Option<string>(new[] { "--point", "-p" }, "Where the printer is attached: its IP address (Ethernet; without it 192.168.0.1) or port name such as COM1 (serial).");
             Option<FileInfo> listOption = new Option<FileInfo>(new[] { "--list", "-l" }, "A file listing the printers to update, one a line: \"Model: M<TAB>FW: F<TAB>SN: S<TAB>MD5: H<TAB>CON: address<TAB>DAY: D\". It replaces --point.").ExistingOnly();
 
             Option<int> fwOption = new Option<int>("--fw", "The printer's firmware as the number of its digits (5.02.00 gives 50200). Above 40130 header and footer are read and written with a font per row.");
@@ -54,6 +54,8 @@ namespace Custom.Fiscal.RUSProtocolTEST.CommandLine
             readRegistration.AddOption(pointOption);
             readRegistration.SetHandler((string file, Connection.SupportedConnection connection, string point) =>
             {
+                // ReadRegistration writes its file name as given (in the current folder),
+                // WriteRegistration reads it from the program's folder: the name is put there.
                 new CommandLineSaveRegistration().ReadRegistration(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file), point, connection);
             }, fileOption, connectionOption, pointOption);
 
