@@ -5,9 +5,10 @@ namespace Custom.Fiscal.RUSProtocolAPI
 {
     public partial class ProtocolAPI
     {
+        /// <summary>Rows of the operator table; 0 while the port is closed.</summary>
         public int CapOperatorTableRowCount
         {
-            get { return SimulatedPrinter.OperatorRowCount; }
+            get { return PortIsOpened ? SimulatedPrinter.Load().Operators.Length : 0; }
         }
 
         /// <summary>
