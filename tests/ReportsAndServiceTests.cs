@@ -214,7 +214,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     SimulatedPrinter state = printer.State;
                     Assert.Equal(c.FM, state.FMDocuments.Length);
                     Assert.Equal(c.Internal, state.InternalFMDocuments.Length);
-                    Assert.Equal("", state.FMRegistration.RegNumber);
+                    Assert.Equal("", state.Registration.EcrRegNumber);
                     Assert.Equal(c.Saved, state.FindDeviceFile("tck.txt") != null);
                 }
             }

@@ -237,7 +237,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 case 0x31:
                     return FMAnswer(Encoding.ASCII.GetBytes(printer.FMNumber.PadRight(16).Substring(0, 16)));
                 case 0x43:
-                    return FMAnswer(Encoding.ASCII.GetBytes(printer.ECRRegistrationNumber.PadRight(20).Substring(0, 20)).Concat(new[] { (byte)printer.FFDVersion }));
+                    return FMAnswer(Encoding.ASCII.GetBytes(printer.Registration.EcrRegNumber.PadRight(20).Substring(0, 20)).Concat(new[] { (byte)printer.Registration.FFDVersion }));
                 case 0xD3:
                     if (sub != 0x01)
                     {
@@ -341,19 +341,11 @@ namespace Custom.Fiscal.RUSProtocolAPI
 
         public bool FiscalReceiptInProgress;
         public bool NotFiscalReceiptInProgress;
-        public string ECRRegistrationNumber;
-        /// <summary>FFD version, tag 1209: 2 is 1.05, 3 is 1.1, 4 is 1.2.</summary>
-        public int FFDVersion;
         public MCNotificationState[] MCNotifications;
         public MarkingState Marking;
 
         private void DefaultsFiscalMemory()
         {
-            ECRRegistrationNumber = ECRRegistrationNumber ?? "0000000001012345";
-            if (FFDVersion == 0)
-            {
-                FFDVersion = 4;
-            }
             Marking = Marking ?? new MarkingState();
             if (MCNotifications == null)
             {

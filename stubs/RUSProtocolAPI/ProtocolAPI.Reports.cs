@@ -209,6 +209,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 if (registration)
                 {
                     printer.FMRegistration = new SimulatedPrinter.RegistrationState();
+                    printer.Registration.EcrRegNumber = "";
                 }
                 if (internalFM)
                 {
@@ -241,11 +242,12 @@ namespace Custom.Fiscal.RUSProtocolAPI
             public bool OfdConfirmed;
         }
 
-        /// <summary>The FM's registration; an empty RegNumber means not registered.</summary>
+        /// <summary>
+        /// What the FM keeps of its registration besides the registration data (Registration); an
+        /// empty registration number there means not registered.
+        /// </summary>
         public class RegistrationState
         {
-            public string RegNumber = "";
-            public string INN = "";
             public string TaxSystem = "";
             public DateTime Date;
             public int FDNumber;
@@ -267,6 +269,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
 
         private void DefaultsReports()
         {
+            DefaultsRegistration();
             if (FMDocuments == null)
             {
                 DateTime day = DateTime.Today.AddDays(-1);
@@ -286,8 +289,6 @@ namespace Custom.Fiscal.RUSProtocolAPI
             InternalFMDocuments = InternalFMDocuments ?? FMDocuments.ToArray();
             FMRegistration = FMRegistration ?? new RegistrationState
             {
-                RegNumber = "0000000001012345",
-                INN = "7700000000",
                 TaxSystem = "ОСН",
                 Date = FMDocuments.Length > 0 ? FMDocuments[0].Date : DateTime.Today,
                 FDNumber = 1
@@ -328,9 +329,9 @@ namespace Custom.Fiscal.RUSProtocolAPI
             }
             lines.Add(Row("ДАТА", d.Date.ToString("dd.MM.yy HH:mm")));
             lines.Add(Row("ЗН ККТ", SerialNumber));
-            if (FMRegistration.RegNumber.Length > 0)
+            if (Registration.EcrRegNumber.Length > 0)
             {
-                lines.Add(Row("РН ККТ", FMRegistration.RegNumber));
+                lines.Add(Row("РН ККТ", Registration.EcrRegNumber));
             }
             lines.Add(Row("ФН", FMNumber));
             lines.Add(Row("ФД", d.Number));
@@ -347,7 +348,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 Row("Версия ПО", Version),
                 Row("Заводской номер", SerialNumber),
                 Row("Номер ФН", FMNumber),
-                Row("Рег. номер ККТ", FMRegistration.RegNumber.Length > 0 ? FMRegistration.RegNumber : "НЕ ЗАРЕГИСТРИРОВАНА"),
+                Row("Рег. номер ККТ", Registration.EcrRegNumber.Length > 0 ? Registration.EcrRegNumber : "НЕ ЗАРЕГИСТРИРОВАНА"),
                 Row("Документов в ФН", FMDocuments.Length),
                 Row("Последний ФД", LastFDNumber),
                 Row("Документов во внутр. ФП", InternalFMDocuments.Length),
@@ -365,7 +366,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
         public string FMInfoText(FMInfoEnum type)
         {
             FiscalDocumentState last = FMDocuments.LastOrDefault();
-            bool registered = FMRegistration.RegNumber.Length > 0;
+            bool registered = Registration.EcrRegNumber.Length > 0;
             switch (type)
             {
                 case FMInfoEnum.FM_Status:
@@ -386,8 +387,8 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     return string.Join("\r\n", new[]
                     {
                         "ИТОГИ РЕГИСТРАЦИИ",
-                        Row("РН ККТ", FMRegistration.RegNumber),
-                        Row("ИНН", FMRegistration.INN),
+                        Row("РН ККТ", Registration.EcrRegNumber),
+                        Row("ИНН", Registration.UserInn),
                         Row("СНО", FMRegistration.TaxSystem),
                         Row("Дата", FMRegistration.Date.ToString("dd.MM.yy HH:mm")),
                         Row("ФД", FMRegistration.FDNumber)
