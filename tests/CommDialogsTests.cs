@@ -1,11 +1,8 @@
-using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Custom.Fiscal.RUSProtocolAPI;
 using Custom.Fiscal.RUSProtocolAPI.Enums;
-using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using Xunit;
 
 namespace Custom.Fiscal.RUSProtocolTEST.Tests
@@ -24,66 +21,13 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             "<OfdServerHost></OfdServerHost><OfdServerIP>10.0.0.2</OfdServerIP><OfdServerPort>7002</OfdServerPort></OfdData>\r\n" +
             "</OfdSettings>\r\n";
 
-        private static string Text(string key)
-        {
-            return Re6Cache.Current.GetTextElement(key);
-        }
-
-        private static BeldaZaTestForm OpenWindow(bool connect = true)
-        {
-            BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm());
-            if (connect)
-            {
-                Ui.Click(window, "buttonConnect");
-                Assert.True(window.PrinterAPI.PortIsOpened);
-            }
-            return window;
-        }
-
-        /// <summary>Clicks buttonName and answers its message boxes; returns their texts.</summary>
-        private static string[] Press(Control form, string buttonName)
-        {
-            return Ui.Answering(() => Ui.Click(form, buttonName)).ToArray();
-        }
-
-        /// <summary>
-        /// Runs action and answers the open-file dialog it shows with path. Under Mono the dialog
-        /// is a form in Application.OpenForms whose owner is the FileDialog.
-        /// </summary>
-        private static string[] ChoosingFile(Action action, string path)
-        {
-            Timer timer = new Timer { Interval = 20 };
-            timer.Tick += (s, e) =>
-            {
-                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
-                if (form == null)
-                {
-                    return;
-                }
-                timer.Stop();
-                object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
-                FieldInfo Field(string name) => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
-                ((ComboBox)Field("fileNameComboBox").GetValue(dialog)).Text = path;
-                ((Button)Field("openSaveButton").GetValue(dialog)).PerformClick();
-            };
-            timer.Start();
-            try
-            {
-                return Ui.Answering(action).ToArray();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-        }
-
         #region Jobs
 
         [Fact]
         public void OfdParametersAreStoredAndShownWhenReopened()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<OFDParamsForm>(window, "buttonOFDParams", form =>
                 {
@@ -95,7 +39,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<CheckBox>(form, "checkBoxOFDBit9").Checked = true;
                     Ui.Find<TextBox>(form, "textBoxOismSite").Text = "oism.new.example";
 
-                    Assert.Equal(new[] { Text("UPDATE_OK") }, Press(form, "buttonUpdate"));
+                    Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.Press(form, "buttonUpdate"));
                 });
 
                 SimulatedPrinter.OFDState ofd = printer.State.OFD;
@@ -118,16 +62,16 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void OfdListFileFillsTheChosenOperator()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 string list = Path.Combine(printer.Folder, "ofd.xml");
                 File.WriteAllText(list, OfdList);
 
                 Ui.WithDialog<OFDParamsForm>(window, "buttonOFDParams", form =>
                 {
-                    string[] messages = ChoosingFile(() => Ui.Click(form, "buttonLoadOfdXml"), list);
+                    var messages = Ui.ChoosingFile(() => Ui.Click(form, "buttonLoadOfdXml"), list);
 
-                    Assert.Equal(new[] { Text("LoadFileOk") + ". " + Text("Check_OFD_Settings") }, messages);
+                    Assert.Equal(new[] { Ui.Text("LoadFileOk") + ". " + Ui.Text("Check_OFD_Settings") }, messages);
                     ComboBox operators = Ui.Find<ComboBox>(form, "comboBoxOFD");
                     Assert.Equal(new object[] { "Alpha", "Beta" }, operators.Items.Cast<object>().ToArray());
                     operators.SelectedIndex = 1;
@@ -142,7 +86,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void RemoteServerSettingsAreStoredAndRefreshed()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<ServerSettingsForm>(window, "buttonServerSettings", form =>
                 {
@@ -161,7 +105,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<CheckBox>(form, "checkBoxACLSettings_b2").Checked = true;
                     Ui.Find<CheckBox>(form, "checkBoxLOGJson_b2").Checked = true;
 
-                    Assert.Equal(new[] { Text("UPDATE_OK") }, Press(form, "buttonUpdate"));
+                    Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.Press(form, "buttonUpdate"));
 
                     Ui.Find<TextBox>(form, "textBoxServerAddress").Text = "";
                     Ui.Click(form, "buttonRefresh");
@@ -187,7 +131,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void TK302EthernetIsWrittenThenThePrinterReboots()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<TK302IPParametersForm>(window, "buttonTK302IP", form =>
                 {
@@ -198,7 +142,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<TextBox>(form, "textBoxGateway").Text = "10.1.2.1";
                     Ui.Find<TextBox>(form, "textBoxPort").Text = "9101";
 
-                    Assert.Equal(new[] { Text("UPDATE_OK") }, Press(form, "buttonUpdate"));
+                    Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.Press(form, "buttonUpdate"));
                 });
 
                 SimulatedPrinter state = printer.State;
@@ -213,7 +157,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void TK302PaperIsWrittenThenThePrinterReboots()
         {
             using (PrinterScope printer = new PrinterScope(p => p.TK302Paper.PaperWidth = 12))
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<TK302PaperSettingsForm>(window, "buttonTK302Paper", form =>
                 {
@@ -224,7 +168,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<ComboBox>(form, "comboBoxTK302CharsInch").SelectedItem = "A=20 B=25 cpi";
                     Ui.Find<CheckBox>(form, "checkBoxTK302CutterEnabled").Checked = false;
 
-                    Assert.Equal(new[] { Text("UPDATE_OK") }, Press(form, "buttonUpdate"));
+                    Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.Press(form, "buttonUpdate"));
                 });
 
                 SimulatedPrinter state = printer.State;
@@ -238,7 +182,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void TK302RS232IsWrittenThenThePrinterReboots()
         {
             using (PrinterScope printer = new PrinterScope(p => p.TK302RS232.Baudrate = 6))
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<TK302RS232ParametersForm>(window, "buttonTK302RS232", form =>
                 {
@@ -249,7 +193,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<ComboBox>(form, "comboBoxHandshaking").SelectedItem = TK302HandshakeEnum.XON_XOFF;
                     Ui.Find<ComboBox>(form, "comboBoxBusyCondition").SelectedItem = "Offilne/RxFull";
 
-                    Assert.Equal(new[] { Text("UPDATE_OK") }, Press(form, "buttonRS232Update"));
+                    Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.Press(form, "buttonRS232Update"));
                 });
 
                 SimulatedPrinter.TK302RS232State rs232 = printer.State.TK302RS232;
@@ -263,7 +207,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void TK302USBIsWrittenThenThePrinterReboots()
         {
             using (PrinterScope printer = new PrinterScope(p => p.TK302USB.UsbClass = TK302UsbClassEnum.SingleCOM))
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<TK302USBParametersForm>(window, "buttonTK302USB", form =>
                 {
@@ -271,7 +215,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<ComboBox>(form, "comboBoxUSBClass").SelectedValue = 3;
                     Ui.Find<NumericUpDown>(form, "numericUSBAddress").Value = 4;
 
-                    Assert.Equal(new[] { Text("UPDATE_OK") }, Press(form, "buttonUSBUpdate"));
+                    Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.Press(form, "buttonUSBUpdate"));
                 });
 
                 Assert.Equal(TK302UsbClassEnum.MassStorage, printer.State.TK302USB.UsbClass);
@@ -284,7 +228,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void VkpEjectorConfigurationIsWrittenThenThePrinterReboots()
         {
             using (PrinterScope printer = new PrinterScope(p => p.Model = "VKP80III-FA"))
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<VKPEjectorConfigurationForm>(window, "buttonVKPEjector", form =>
                 {
@@ -294,7 +238,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<CheckBox>(form, "checkBoxPresentation").Checked = false;
                     Ui.Find<CheckBox>(form, "checkBoxEjection").Checked = true;
 
-                    Assert.Equal(new[] { Text("UPDATE_OK") }, Press(form, "buttonUpdate"));
+                    Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.Press(form, "buttonUpdate"));
                 });
 
                 SimulatedPrinter.EjectorState ejector = printer.State.Ejector;
@@ -308,7 +252,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void VkpEjectorTableListsEveryRowAndSavesOne()
         {
             using (PrinterScope printer = new PrinterScope(p => p.EjectorTable[3].Ejection = 99))
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<VKPEjectorConfigurationForm_V2>(window, "buttonVKPEjectorV2", form =>
                 {
@@ -318,7 +262,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
 
                     grid["ColumnTicketMode", 1].Value = "3";
                     grid["ColumnPresentation", 1].Value = "50";
-                    Assert.Equal(new[] { Text("UPDATE_OK") }, ClickSave(grid, 1));
+                    Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.PressCell(grid, "ColumnUpdate", 1));
                 });
 
                 SimulatedPrinter.EjectorRow row = printer.State.EjectorTable[1];
@@ -327,28 +271,21 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             }
         }
 
-        /// <summary>A click on the Save button cell of one grid row, as the grid raises it.</summary>
-        private static string[] ClickSave(DataGridView grid, int row)
-        {
-            MethodInfo raise = typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
-            return Ui.Answering(() => raise.Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["ColumnUpdate"].Index, row) })).ToArray();
-        }
-
         [Fact]
         public void EveryDialogRefreshedWithThePortClosedSaysSo()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow(connect: false))
+            using (BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm()))
             {
-                string[] closed = { Text("E_PORT_NOT_OPENED") };
-                Ui.WithDialog<OFDParamsForm>(window, "buttonOFDParams", form => Assert.Equal(closed, Press(form, "buttonRefresh")));
-                Ui.WithDialog<ServerSettingsForm>(window, "buttonServerSettings", form => Assert.Equal(closed, Press(form, "buttonRefresh")));
-                Ui.WithDialog<TK302IPParametersForm>(window, "buttonTK302IP", form => Assert.Equal(closed, Press(form, "buttonUpdate")));
-                Ui.WithDialog<TK302PaperSettingsForm>(window, "buttonTK302Paper", form => Assert.Equal(closed, Press(form, "buttonRefresh")));
-                Ui.WithDialog<TK302RS232ParametersForm>(window, "buttonTK302RS232", form => Assert.Equal(closed, Press(form, "buttonRS232Update")));
-                Ui.WithDialog<TK302USBParametersForm>(window, "buttonTK302USB", form => Assert.Equal(closed, Press(form, "buttonUSBRefresh")));
-                Ui.WithDialog<VKPEjectorConfigurationForm>(window, "buttonVKPEjector", form => Assert.Equal(closed, Press(form, "buttonUpdate")));
-                Ui.WithDialog<VKPEjectorConfigurationForm_V2>(window, "buttonVKPEjectorV2", form => Assert.Equal(closed, Press(form, "buttonRefresh")));
+                string[] closed = { Ui.Text("E_PORT_NOT_OPENED") };
+                Ui.WithDialog<OFDParamsForm>(window, "buttonOFDParams", form => Assert.Equal(closed, Ui.Press(form, "buttonRefresh")));
+                Ui.WithDialog<ServerSettingsForm>(window, "buttonServerSettings", form => Assert.Equal(closed, Ui.Press(form, "buttonRefresh")));
+                Ui.WithDialog<TK302IPParametersForm>(window, "buttonTK302IP", form => Assert.Equal(closed, Ui.Press(form, "buttonUpdate")));
+                Ui.WithDialog<TK302PaperSettingsForm>(window, "buttonTK302Paper", form => Assert.Equal(closed, Ui.Press(form, "buttonRefresh")));
+                Ui.WithDialog<TK302RS232ParametersForm>(window, "buttonTK302RS232", form => Assert.Equal(closed, Ui.Press(form, "buttonRS232Update")));
+                Ui.WithDialog<TK302USBParametersForm>(window, "buttonTK302USB", form => Assert.Equal(closed, Ui.Press(form, "buttonUSBRefresh")));
+                Ui.WithDialog<VKPEjectorConfigurationForm>(window, "buttonVKPEjector", form => Assert.Equal(closed, Ui.Press(form, "buttonUpdate")));
+                Ui.WithDialog<VKPEjectorConfigurationForm_V2>(window, "buttonVKPEjectorV2", form => Assert.Equal(closed, Ui.Press(form, "buttonRefresh")));
             }
         }
 
@@ -360,14 +297,14 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void OfdPortThatIsNotANumberStoresNothing()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<OFDParamsForm>(window, "buttonOFDParams", form =>
                 {
                     Ui.Find<TextBox>(form, "textBoxWebSiteUrl").Text = "ofd.new.example";
                     Ui.Find<TextBox>(form, "textBoxWebSitePort").Text = "21x01";
 
-                    Assert.Equal(new[] { Text("E_INCORRECT_FORMAT") }, Press(form, "buttonUpdate"));
+                    Assert.Equal(new[] { Ui.Text("E_INCORRECT_FORMAT") }, Ui.Press(form, "buttonUpdate"));
                 });
 
                 Assert.Equal("ofd.example", printer.State.OFD.Url);
@@ -378,7 +315,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void OfdOnOldFirmwareAndAChannellessModelSendsOnlyTheServerAndTimers()
         {
             using (PrinterScope printer = new PrinterScope(p => { p.Version = "4.01.40"; p.Model = "VKP80III-FA"; p.OFD.Channel = FDOChannelEnum.GPRS; }))
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<OFDParamsForm>(window, "buttonOFDParams", form =>
                 {
@@ -389,7 +326,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<TextBox>(form, "textBoxOismSite").Text = "oism.new.example";
                     Ui.Find<ComboBox>(form, "comboBoxChannel").SelectedItem = FDOChannelEnum.Ethernet;
 
-                    Assert.Equal(new[] { Text("UPDATE_OK") }, Press(form, "buttonUpdate"));
+                    Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.Press(form, "buttonUpdate"));
                 });
 
                 SimulatedPrinter.OFDState ofd = printer.State.OFD;
@@ -403,14 +340,14 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void OfdListFileOfAnotherKindIsALoadError()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 string other = Path.Combine(printer.Folder, "settings.xml");
                 File.WriteAllText(other, "<?xml version=\"1.0\"?>\r\n<Settings><OfdData><ID>1</ID></OfdData></Settings>\r\n");
 
                 Ui.WithDialog<OFDParamsForm>(window, "buttonOFDParams", form =>
                 {
-                    Assert.Equal(new[] { Text("LoadFileError") }, ChoosingFile(() => Ui.Click(form, "buttonLoadOfdXml"), other));
+                    Assert.Equal(new[] { Ui.Text("LoadFileError") }, Ui.ChoosingFile(() => Ui.Click(form, "buttonLoadOfdXml"), other));
                     Assert.Empty(Ui.Find<ComboBox>(form, "comboBoxOFD").Items);
                 });
             }
@@ -420,13 +357,13 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void TK302EthernetAddressThatDoesNotParseStoresNothing()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<TK302IPParametersForm>(window, "buttonTK302IP", form =>
                 {
                     Ui.Find<TextBox>(form, "textBoxIpAddress").Text = "10.1.2.300";
 
-                    Assert.Equal(new[] { Text("E_INCORRECT_FORMAT") }, Press(form, "buttonUpdate"));
+                    Assert.Equal(new[] { Ui.Text("E_INCORRECT_FORMAT") }, Ui.Press(form, "buttonUpdate"));
                 });
 
                 Assert.Equal("127.0.0.1", printer.State.TK302Ethernet.IPAddress);
@@ -438,18 +375,18 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void VkpEjectorRowOutOfRangeIsRefusedAndATextIsNotANumber()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<VKPEjectorConfigurationForm_V2>(window, "buttonVKPEjectorV2", form =>
                 {
                     DataGridView grid = Ui.Find<DataGridView>(form, "dataGridViewEjector");
                     grid["ColumnTicketMode", 0].Value = "7";
-                    string[] refused = ClickSave(grid, 0);
+                    var refused = Ui.PressCell(grid, "ColumnUpdate", 0);
                     Assert.Single(refused);
                     Assert.StartsWith("Code " + ProtocolAPI.ERR_OUT_OF_RANGE + ":", refused[0]);
 
                     grid["ColumnTicketMode", 0].Value = "two";
-                    Assert.Single(ClickSave(grid, 0));
+                    Assert.Single(Ui.PressCell(grid, "ColumnUpdate", 0));
                 });
 
                 Assert.Equal(1, printer.State.EjectorTable[0].TicketMode);

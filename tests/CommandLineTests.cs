@@ -68,10 +68,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             using (ExeFile file = new ExeFile())
             {
                 RunExe("ReadRegistration", "--file", file.Name, "--point", "127.0.0.1");
-                var changed = printer.State;
-                changed.Registration = null;
-                changed.FillDefaults();
-                changed.Save();
+                printer.Change(p =>
+                {
+                    p.Registration = null;
+                    p.FillDefaults();
+                });
 
                 string output = RunExe("WriteRegistration", "--file", file.Name, "--point", "127.0.0.1");
 
@@ -109,10 +110,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             using (ExeFile file = new ExeFile())
             {
                 RunExe("ReadAllSettings", "--file", file.Name, "--point", "127.0.0.1", "--fw", "50200");
-                var changed = printer.State;
-                changed.Header[0].Text = "ДРУГАЯ ШАПКА";
-                changed.Operators[1].Description = "ДРУГОЙ КАССИР";
-                changed.Save();
+                printer.Change(p =>
+                {
+                    p.Header[0].Text = "ДРУГАЯ ШАПКА";
+                    p.Operators[1].Description = "ДРУГОЙ КАССИР";
+                });
                 string list = Path.Combine(printer.Folder, "list.txt");
                 File.WriteAllLines(list, new[]
                 {

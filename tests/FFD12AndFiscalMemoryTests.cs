@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Custom.Fiscal.RUSProtocolAPI;
-using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using Force.Crc32;
 using Xunit;
 
@@ -22,19 +21,6 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         private const string OismTail = "pU3KGCUwux1tEyze1iN7LtkeP3IfyxlxF0SU1gGYYifk";
         private const string Code = "01" + Gtin + "21" + Serial + "\\u001d91EE06\\u001d92" + FmTail;
 
-        private static BeldaZaTestForm ConnectedWindow()
-        {
-            BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm());
-            Ui.Click(window, "buttonConnect");
-            Assert.True(window.PrinterAPI.PortIsOpened);
-            return window;
-        }
-
-        private static string Text(string key)
-        {
-            return Re6Cache.Current.GetTextElement(key);
-        }
-
         private static void WithMarkingForm(BeldaZaTestForm window, string code, Action<FFD12MKForm> inside)
         {
             Ui.WithDialog<FFD12MKForm>(window, "buttonFFD12MK", form =>
@@ -44,18 +30,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             });
         }
 
-        private static void SetState(Action<SimulatedPrinter> change)
-        {
-            SimulatedPrinter state = SimulatedPrinter.Load();
-            change(state);
-            state.Save();
-        }
-
         [Fact]
         public void CalculateGs1AndCheckMkReadAGs1CodeWithA44CharacterTail()
         {
             using (new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 WithMarkingForm(window, Code, form =>
                 {
@@ -73,7 +52,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Assert.Contains("AI: 21 Value: " + Serial, result.Text);
                     Assert.Contains("AI: 92 Value: " + FmTail, result.Text);
 
-                    var messages = Ui.Answering(() => Ui.Click(form, "buttonMKParser"));
+                    var messages = Ui.Press(form, "buttonMKParser");
                     Assert.Equal(new[] { "KM Code parsed" }, messages);
                     Assert.Equal("01" + Gtin + "21" + Serial, Ui.Find<TextBox>(form, "textBoxMKIDtag2101").Text);
                     Assert.Equal("05", Ui.Find<TextBox>(form, "textBoxCodeType_13XX").Text);
@@ -87,11 +66,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void CheckMkOnACodeWithoutSeparatorsSaysSoAndStillReadsIt()
         {
             using (new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 WithMarkingForm(window, "01" + Gtin + "21" + Serial + "91EE0692" + OismTail, form =>
                 {
-                    var messages = Ui.Answering(() => Ui.Click(form, "buttonMKParser"));
+                    var messages = Ui.Press(form, "buttonMKParser");
 
                     Assert.Equal(new[] { "Code withot <GS>, not KM Code" }, messages);
                     // The tail's last 4 bytes are the CRC-32 of its first 28: checked by the marking system only.
@@ -104,20 +83,20 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         [Fact]
         public void CheckKmInOismAndCheckKtReachThePrinterButNotWhileAReceiptIsOpen()
         {
-            using (new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (PrinterScope printer = new PrinterScope())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 WithMarkingForm(window, Code, form =>
                 {
                     TextBox log = Ui.Find<TextBox>(form, "textBoxLog");
-                    Assert.Equal(new[] { Text("E_SUCCESS") }, Ui.Answering(() => Ui.Click(form, "buttonCheckKMinOISM")));
-                    Assert.Empty(Ui.Answering(() => Ui.Click(form, "buttonCheckKT")));
+                    Assert.Equal(new[] { Ui.Text("E_SUCCESS") }, Ui.Press(form, "buttonCheckKMinOISM"));
+                    Assert.Empty(Ui.Press(form, "buttonCheckKT"));
                     Assert.Contains("CheckKM -> ", log.Lines[0]);
                     Assert.Contains("[OISMStatus_2109]:1", log.Lines[0]);
                     Assert.Contains("CheckMK -> ", log.Lines[1]);
 
-                    SetState(p => p.FiscalReceiptInProgress = true);
-                    Assert.Equal(new[] { Text("E_OPEN_TCK_PRESENT") }, Ui.Answering(() => Ui.Click(form, "buttonCheckKMinOISM")));
+                    printer.Change(p => p.FiscalReceiptInProgress = true);
+                    Assert.Equal(new[] { Ui.Text("E_OPEN_TCK_PRESENT") }, Ui.Press(form, "buttonCheckKMinOISM"));
                     Assert.Equal(2, log.Lines.Count(line => line.Length > 0));
                 });
             }
@@ -127,13 +106,13 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void CheckKtShowsThePrintersErrorWhenItRejectsTheCheck()
         {
             using (new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 WithMarkingForm(window, Code, form =>
                 {
                     Ui.Find<TextBox>(form, "textBoxQuantity").Text = "0";
 
-                    var messages = Ui.Answering(() => Ui.Click(form, "buttonCheckKT"));
+                    var messages = Ui.Press(form, "buttonCheckKT");
 
                     Assert.Single(messages);
                     Assert.Contains("Quantity must be above 0", messages[0]);
@@ -145,12 +124,12 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void SaveKeepsTheMkDataForTheNextOpeningAndClearEmptiesIt()
         {
             using (new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 BeldaZaTestForm.MKData = new BeldaZaTestForm.MKDataSet();
                 WithMarkingForm(window, Code, form =>
                 {
-                    Ui.Answering(() => Ui.Click(form, "buttonMKParser"));
+                    Ui.Press(form, "buttonMKParser");
                     Ui.Click(form, "buttonSave");
                 });
 
@@ -171,14 +150,14 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void McConfirmationButtonsSendTheirChoice()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 foreach (var entry in new[] { ("buttonConfirmMC", "ConfirmMCForDiscrepancyResolution"), ("buttonCencelItem", "CancelGoodsCodeInReceipt"), ("buttonCancelTCK", "CancelGoodsCode") })
                 {
-                    SetState(p => p.Marking.PendingCode = "0104606203090014215aBcDeFgHiJkL");
+                    printer.Change(p => p.Marking.PendingCode = "0104606203090014215aBcDeFgHiJkL");
                     Ui.WithDialog<MCConfirmationForm>(window, "buttonMCConfirmation", form =>
                     {
-                        Assert.Equal(new[] { Text("UPD_COMPLETE") }, Ui.Answering(() => Ui.Click(form, entry.Item1)));
+                        Assert.Equal(new[] { Ui.Text("UPD_COMPLETE") }, Ui.Press(form, entry.Item1));
                     });
                     Assert.Equal(entry.Item2, printer.State.Marking.LastDecision);
                     Assert.Equal("", printer.State.Marking.PendingCode);
@@ -190,11 +169,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void ConfirmMcWithNoCodeAwaitingShowsNothingAndKeepsTheDialogOpen()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<MCConfirmationForm>(window, "buttonMCConfirmation", form =>
                 {
-                    Assert.Empty(Ui.Answering(() => Ui.Click(form, "buttonConfirmMC")));
+                    Assert.Empty(Ui.Press(form, "buttonConfirmMC"));
                     Assert.True(form.Visible);
                 });
                 Assert.Equal("", printer.State.Marking.LastDecision);
@@ -208,15 +187,15 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             try
             {
                 using (PrinterScope printer = new PrinterScope())
-                using (BeldaZaTestForm window = ConnectedWindow())
+                using (BeldaZaTestForm window = Ui.ConnectedWindow())
                 {
                     Directory.SetCurrentDirectory(printer.Folder);
                     Ui.WithDialog<NotificationReadingForm>(window, "buttonNotificationReading", form =>
                     {
                         Assert.Equal("3", Ui.Find<TextBox>(form, "textBoxNumbersOfNotifications").Text);
 
-                        Assert.Equal(new[] { Text("E_SUCCESS") }, Ui.Answering(() => Ui.Click(form, "buttonReadNotify")));
-                        Assert.Equal(new[] { Text("E_NO_NOTIFY_FOR_READ") }, Ui.Answering(() => Ui.Click(form, "buttonReadNotify")));
+                        Assert.Equal(new[] { Ui.Text("E_SUCCESS") }, Ui.Press(form, "buttonReadNotify"));
+                        Assert.Equal(new[] { Ui.Text("E_NO_NOTIFY_FOR_READ") }, Ui.Press(form, "buttonReadNotify"));
                     });
                     Assert.Empty(printer.State.MCNotifications);
 
@@ -247,7 +226,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void GenericCommandToFmSendsHexAndRejectsOtherText()
         {
             using (new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<GenericCommandToFMForm>(window, "buttonGenericCommandToFM", form =>
                 {
@@ -260,7 +239,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
 
                     command.Text = "XYZ1";
                     string before = log.Text;
-                    Assert.Equal(new[] { Text("E_WRONG_DATA_1275") }, Ui.Answering(() => Ui.Click(form, "buttonSendCommand")));
+                    Assert.Equal(new[] { Ui.Text("E_WRONG_DATA_1275") }, Ui.Press(form, "buttonSendCommand"));
                     Assert.Equal(before, log.Text);
                 });
             }

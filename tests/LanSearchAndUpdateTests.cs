@@ -42,17 +42,17 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 TextBox address = Ui.Find<TextBox>(window, "textBoxAddress");
                 address.Text = "";
 
-                Assert.Equal(new[] { "No printer answered on the LAN." }, Ui.Answering(() => Ui.Click(window, "buttonSearchLan")));
+                Assert.Equal(new[] { "No printer answered on the LAN." }, Ui.Press(window, "buttonSearchLan"));
                 Assert.Empty(found.Items);
 
                 using (new LanPrinter.Responder("Q3X-F 00000001", IPAddress.Loopback))
                 {
-                    Assert.Empty(Ui.Answering(() => Ui.Click(window, "buttonSearchLan")));
+                    Assert.Empty(Ui.Press(window, "buttonSearchLan"));
                 }
                 Assert.Equal("127.0.0.1  Q3X-F 00000001", found.Items.Cast<string>().Single());
                 Assert.Equal("127.0.0.1", address.Text);
 
-                Assert.Empty(Ui.Answering(() => Ui.Click(window, "buttonConnect")));
+                Assert.Empty(Ui.Press(window, "buttonConnect"));
                 Assert.True(window.PrinterAPI.PortIsOpened);
             }
         }
@@ -65,7 +65,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             {
                 WithList(printer, "app_version.xml", File.ReadAllText(Path.Combine(ShippedLists, "app_version.xml")), () =>
                 {
-                    string message = Ui.Answering(() => Ui.Click(window, "buttonCheckUpdate")).Single();
+                    string message = Ui.Press(window, "buttonCheckUpdate").Single();
                     Assert.Contains("1.1.0.0", message);
                     Assert.Contains("http://127.0.0.1:18089/RUSProtocolTEST-1.1.0.0.zip", message);
                     Assert.Contains("Search for printers on the LAN", message);
@@ -73,7 +73,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
 
                 WithList(printer, "app_version.xml", "<fiscalTestApp><version>0.9.0.0</version><url>http://127.0.0.1/old.zip</url><features>Old</features></fiscalTestApp>", () =>
                 {
-                    Assert.Equal(new[] { "No newer version than 1.0.0.0 is available." }, Ui.Answering(() => Ui.Click(window, "buttonCheckUpdate")));
+                    Assert.Equal(new[] { "No newer version than 1.0.0.0 is available." }, Ui.Press(window, "buttonCheckUpdate"));
                 });
             }
         }
@@ -86,16 +86,14 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             {
                 WithList(printer, "fw_version.xml", File.ReadAllText(Path.Combine(ShippedLists, "fw_version.xml")), () =>
                 {
-                    string message = Ui.Answering(() => Ui.Click(window, "buttonConnect"), DialogResult.Cancel).Single();
+                    string message = Ui.Press(window, "buttonConnect", DialogResult.Cancel).Single();
                     Assert.Contains("Q3X-F", message);
                     Assert.Contains("5.01.00", message);
                     Assert.Contains("5.2.0", message);
                     Assert.Contains("http://127.0.0.1:18089/Q3X-F_5.02.00.bin", message);
 
-                    Custom.Fiscal.RUSProtocolAPI.SimulatedPrinter state = printer.State;
-                    state.Version = "5.02.00";
-                    state.Save();
-                    Assert.Empty(Ui.Answering(() => Ui.Click(window, "buttonConnect"), DialogResult.Cancel));
+                    printer.Change(p => p.Version = "5.02.00");
+                    Assert.Empty(Ui.Press(window, "buttonConnect", DialogResult.Cancel));
                     Assert.True(window.PrinterAPI.PortIsOpened);
                 });
             }

@@ -6,16 +6,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
 {
     public class MainWindowTests
     {
-        private static BeldaZaTestForm OpenWindow()
-        {
-            return Ui.Show(new BeldaZaTestForm());
-        }
-
         [Fact]
         public void EthernetConnectShowsThePrinterAndDisconnectClosesThePort()
         {
             using (PrinterScope printer = new PrinterScope(p => { p.Model = "VKP80III-FA"; p.Version = "4.01.40"; p.SerialNumber = "1234567890"; }))
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm()))
             {
                 Ui.Click(window, "buttonConnect");
 
@@ -36,11 +31,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void ConnectWhereNoPrinterIsAttachedShowsTheErrorAndLeavesThePortClosed()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm()))
             {
                 Ui.Find<TextBox>(window, "textBoxAddress").Text = "127.0.0.2";
 
-                var messages = Ui.Answering(() => Ui.Click(window, "buttonConnect"));
+                var messages = Ui.Press(window, "buttonConnect");
 
                 Assert.False(window.PrinterAPI.PortIsOpened);
                 Assert.Single(messages);
@@ -52,7 +47,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void SerialConnectOnCom1()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm()))
             {
                 Ui.Find<RadioButton>(window, "radioButtonSerial").Checked = true;
                 Ui.Find<TextBox>(window, "textBoxSerialPort").Text = "com1";
@@ -67,14 +62,14 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void AccessLevelPasswordsSetServiceAdminOrUser()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = OpenWindow())
+            using (BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm()))
             {
                 foreach (var entry in new[] { ("123123", "Service", 0), ("147896325", "Admin", 0), ("000", "User", 1) })
                 {
                     Ui.WithDialog<AccessLevelForm>(window, "buttonAccessLevel", form =>
                     {
                         Ui.Find<TextBox>(form, "textBoxEnterPassword").Text = entry.Item1;
-                        var messages = Ui.Answering(() => Ui.Click(form, "buttonConfirmPassword"));
+                        var messages = Ui.Press(form, "buttonConfirmPassword");
                         Assert.Equal(entry.Item3, messages.Count);
                         if (entry.Item3 == 1)
                         {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using Custom.Fiscal.RUSProtocolAPI;
 using Xunit;
@@ -14,26 +13,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
     /// </summary>
     public class PrinterSettingsTests
     {
-        private static readonly string[] UpdateOk = { Custom.Fiscal.RUSProtocolTEST.Multilang.Re6Cache.Current.GetTextElement("UPDATE_OK") };
-
-        private static BeldaZaTestForm ConnectedWindow()
-        {
-            BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm());
-            Ui.Click(window, "buttonConnect");
-            Assert.True(window.PrinterAPI.PortIsOpened);
-            return window;
-        }
+        private static readonly string[] UpdateOk = { Ui.Text("UPDATE_OK") };
 
         private static CheckBox Box(Control form, string name)
         {
             return Ui.Find<CheckBox>(form, name);
-        }
-
-        /// <summary>Clicks the Save button cell of a grid row, as the user's click raises it.</summary>
-        private static void ClickCell(DataGridView grid, int column, int row)
-        {
-            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(column, row) });
         }
 
         private static int Col(DataGridView grid, string name)
@@ -47,7 +31,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void PrinterParamsShowThePrinterValuesAndUpdateStoresTheChangedOnes()
         {
             using (PrinterScope printer = new PrinterScope(p => { p.PrinterParams.PrintEnergy = 4; p.PrinterParams.PrintSpeed = 80; }))
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<PrinterParamsForm>(window, "buttonPrinterParams", form =>
                 {
@@ -59,7 +43,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<ComboBox>(form, "comboBoxPrinterSpeed").SelectedIndex = 7;
                     Box(form, "checkBoxBit2").Checked = true;
                     Box(form, "checkBoxBit25").Checked = true;
-                    var messages = Ui.Answering(() => Ui.Click(form, "buttonUpdate"));
+                    var messages = Ui.Press(form, "buttonUpdate");
                     Assert.Equal(UpdateOk, messages);
                 });
 
@@ -85,7 +69,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             foreach (var printerKind in new[] { ("TK302-F", "5.02.00"), ("Q3X-F", "4.01.20"), ("VKP80III-FA", "4.01.40"), ("Q3X-F", "4.02.00") })
             {
                 using (PrinterScope printer = new PrinterScope(p => { p.Model = printerKind.Item1; p.Version = printerKind.Item2; p.PrinterParams.CutterEnabled = 0; p.PrinterParams.TicketFormat = 1; }))
-                using (BeldaZaTestForm window = ConnectedWindow())
+                using (BeldaZaTestForm window = Ui.ConnectedWindow())
                 {
                     Ui.WithDialog<PrinterParamsForm>(window, "buttonPrinterParams", form =>
                     {
@@ -93,7 +77,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                         Ui.Find<ComboBox>(form, "comboBoxPrintEnergy").SelectedIndex = 3;
                         Box(form, "checkBoxBit16").Checked = true;
                         Box(form, "checkBoxCutterEnabled").Checked = true;
-                        Assert.Equal(UpdateOk, Ui.Answering(() => Ui.Click(form, "buttonUpdate")));
+                        Assert.Equal(UpdateOk, Ui.Press(form, "buttonUpdate"));
                     });
                     Ui.WithDialog<PrinterParamsForm>(window, "buttonPrinterParams", form =>
                     {
@@ -112,13 +96,13 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         {
             // Font 1 and the mode "never print the number" (value 2) on the printer.
             using (PrinterScope printer = new PrinterScope(p => p.PrinterParams.TicketFormat = (1u << 22) | 2u))
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<PrinterParamsForm>(window, "buttonPrinterParams", form =>
                 {
                     Assert.Equal(1, Ui.Find<ComboBox>(form, "comboBoxFontType").SelectedIndex);
                     Assert.Equal(2, Ui.Find<ComboBox>(form, "comboBoxPrintingMode").SelectedValue);
-                    Assert.Equal(UpdateOk, Ui.Answering(() => Ui.Click(form, "buttonUpdate")));
+                    Assert.Equal(UpdateOk, Ui.Press(form, "buttonUpdate"));
                 });
                 Assert.Equal((1u << 22) | 2u, printer.State.PrinterParams.TicketFormat);
             }
@@ -133,7 +117,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         {
             // A 302 on 60 mm paper: the preview is drawn text, not blank placeholders.
             using (PrinterScope printer = new PrinterScope(p => { p.Model = "TK302-F"; p.TK302Paper.PaperWidth = 11; }))
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<PrinterParamsForm>(window, "buttonPrinterParams", form =>
                 {
@@ -152,7 +136,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void PreviewSaveWritesAPngAndCopyPutsItOnTheClipboard()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 string file = Path.Combine(printer.Folder, "preview.png");
                 Ui.WithDialog<PrinterParamsForm>(window, "buttonPrinterParams", form =>
@@ -163,7 +147,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     menu.Items["PreviewCheckMenuCopy"].PerformClick();
                     Assert.True(Clipboard.ContainsImage());
 
-                    AnsweringFileDialog(file, () => menu.Items["PreviewCheckMenuSave"].PerformClick());
+                    Ui.ChoosingFile(() => menu.Items["PreviewCheckMenuSave"].PerformClick(), file);
                 });
                 byte[] head = File.ReadAllBytes(file).Take(8).ToArray();
                 Assert.Equal(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A }, head);
@@ -189,42 +173,6 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             return true;
         }
 
-        /// <summary>Runs action and answers the file dialog it opens with fileName.</summary>
-        private static void AnsweringFileDialog(string fileName, Action action)
-        {
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
-                if (dialog == null)
-                {
-                    return;
-                }
-                timer.Stop();
-                // Mono's file dialog: the file name box sits on the row of its label.
-                Label label = dialog.Controls.OfType<Label>().FirstOrDefault(l => l.Text == "File name:");
-                ComboBox name = dialog.Controls.OfType<ComboBox>().FirstOrDefault(c => label != null && c.GetType() == typeof(ComboBox) && Math.Abs(c.Top - label.Top) < 10);
-                Button save = dialog.Controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
-                if (name == null || save == null)
-                {
-                    dialog.DialogResult = DialogResult.Cancel;
-                    return;
-                }
-                name.Text = fileName;
-                save.PerformClick();
-            };
-            timer.Start();
-            try
-            {
-                action();
-                Application.DoEvents();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-        }
-
         #endregion
 
         #region General settings and fonts
@@ -233,7 +181,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void GeneralSettingsRefreshShowsThePrinterValuesAndUpdateStoresTheChangedOnes()
         {
             using (PrinterScope printer = new PrinterScope(p => { p.GeneralConfiguration.FPUMode = 2; p.GeneralConfiguration.ExtraInfo = 7; }))
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<PrinterGeneralSettingsForm>(window, "buttonPrinterGeneralSettings", form =>
                 {
@@ -244,7 +192,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<ComboBox>(form, "comboBoxDrawerVoltage").SelectedIndex = 1;
                     Box(form, "checkBoxMandatorySubtotal").Checked = true;
                     Ui.Find<NumericUpDown>(form, "numericExtraInfo").Value = 200;
-                    Assert.Equal(UpdateOk, Ui.Answering(() => Ui.Click(form, "buttonUpdate")));
+                    Assert.Equal(UpdateOk, Ui.Press(form, "buttonUpdate"));
                 });
                 SimulatedPrinter.GeneralConfigurationState stored = printer.State.GeneralConfiguration;
                 Assert.Equal(1, stored.CashDrawerVoltage);
@@ -258,7 +206,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void FontSettingsRefreshShowsThePrinterFontsAndUpdateStoresTheChangedOnes()
         {
             using (PrinterScope printer = new PrinterScope(p => p.FontGroups = new uint[] { 0x00430000, 0, 0x00020000, 0, 0 }))
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<FontSettingsForm>(window, "buttonFontSettings", form =>
                 {
@@ -268,7 +216,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
 
                     Ui.Find<ComboBox>(form, "comboBoxFontSizeGroup2").SelectedIndex = 4;
                     Box(form, "checkBoxHelfHeightGroup1").Checked = false;
-                    Assert.Equal(UpdateOk, Ui.Answering(() => Ui.Click(form, "buttonUpdate")));
+                    Assert.Equal(UpdateOk, Ui.Press(form, "buttonUpdate"));
                 });
                 Assert.Equal(new uint[] { 0x00030000, 0x00040000, 0x00020000, 0, 0 }, printer.State.FontGroups);
             }
@@ -284,7 +232,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             foreach (string version in new[] { "5.02.00", "4.01.40" })
             {
                 using (PrinterScope printer = new PrinterScope(p => { p.Version = version; p.Payments[2].PaymentIndexRedirection = 1; }))
-                using (BeldaZaTestForm window = ConnectedWindow())
+                using (BeldaZaTestForm window = Ui.ConnectedWindow())
                 {
                     Ui.WithDialog<PaymentSettingsForm>(window, "buttonPaymentSettings", form =>
                     {
@@ -295,7 +243,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                         grid[Col(grid, "ColumnDescription"), 2].Value = "QR";
                         grid[Col(grid, "ColumnEnabled"), 2].Value = "1";
                         grid[Col(grid, "ColumnPaymentIndexRedirection"), 2].Value = "2";
-                        var messages = Ui.Answering(() => ClickCell(grid, Col(grid, "ColumnUpdate"), 2));
+                        var messages = Ui.PressCell(grid, "ColumnUpdate", 2);
                         Assert.Equal(UpdateOk, messages);
                     });
                     SimulatedPrinter.PaymentRow stored = printer.State.Payments[2];
@@ -311,14 +259,14 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void ANonNumberInANumericCellShowsTheErrorAndStoresNothing()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<PaymentSettingsForm>(window, "buttonPaymentSettings", form =>
                 {
                     DataGridView grid = Ui.Find<DataGridView>(form, "dataGridViewPaymentSettings");
                     grid[Col(grid, "ColumnDescription"), 0].Value = "CASH";
                     grid[Col(grid, "ColumnMaxAmount"), 0].Value = "abc";
-                    var messages = Ui.Answering(() => ClickCell(grid, Col(grid, "ColumnUpdate"), 0));
+                    var messages = Ui.PressCell(grid, "ColumnUpdate", 0);
                     Assert.Single(messages);
                     Assert.Contains("format", messages[0]);
                 });
@@ -327,7 +275,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     DataGridView grid = Ui.Find<DataGridView>(form, "dataGridViewDept");
                     grid[Col(grid, "ColumnDescription"), 0].Value = "MILK";
                     grid[Col(grid, "ColumnPrice"), 0].Value = "1,5";
-                    var messages = Ui.Answering(() => ClickCell(grid, Col(grid, "ColumnUpdate"), 0));
+                    var messages = Ui.PressCell(grid, "ColumnUpdate", 0);
                     Assert.Single(messages);
                     Assert.Contains("format", messages[0]);
                 });
@@ -340,7 +288,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void DepartmentRowSaveStoresItAndTheCheckBoxShowsTheExtraColumns()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = ConnectedWindow())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<DeptTableForm>(window, "buttonDeptTable", form =>
                 {
@@ -352,7 +300,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     grid[Col(grid, "ColumnDescription"), 4].Value = "BREAD";
                     grid[Col(grid, "ColumnPrice"), 4].Value = "4500";
                     grid[Col(grid, "ColumnVatCode"), 4].Value = "2";
-                    Assert.Equal(UpdateOk, Ui.Answering(() => ClickCell(grid, Col(grid, "ColumnUpdate"), 4)));
+                    Assert.Equal(UpdateOk, Ui.PressCell(grid, "ColumnUpdate", 4));
                 });
                 SimulatedPrinter.DepartmentRow stored = printer.State.Departments[4];
                 Assert.Equal("BREAD", stored.Description);
@@ -384,8 +332,8 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             using (PrinterScope printer = new PrinterScope())
             using (BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm()))
             {
-                string expected = Custom.Fiscal.RUSProtocolTEST.Multilang.Re6Cache.Current.GetTextElement("E_PORT_NOT_OPENED");
-                Action<Form> refresh = form => Assert.Equal(new[] { expected }, Ui.Answering(() => Ui.Click(form, "buttonRefresh")));
+                string expected = Ui.Text("E_PORT_NOT_OPENED");
+                Action<Form> refresh = form => Assert.Equal(new[] { expected }, Ui.Press(form, "buttonRefresh"));
                 Ui.WithDialog<PrinterParamsForm>(window, "buttonPrinterParams", refresh);
                 Ui.WithDialog<PrinterGeneralSettingsForm>(window, "buttonPrinterGeneralSettings", refresh);
                 Ui.WithDialog<FontSettingsForm>(window, "buttonFontSettings", refresh);

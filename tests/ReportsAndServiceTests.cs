@@ -1,4 +1,3 @@
-using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -14,53 +13,6 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
     {
         #region Helpers
 
-        private static BeldaZaTestForm Connected()
-        {
-            BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm());
-            Ui.Click(window, "buttonConnect");
-            return window;
-        }
-
-        /// <summary>Runs action and answers the file dialog it opens with path (Mono's dialog form).</summary>
-        private static void AnsweringFileDialog(Action action, string path)
-        {
-            bool seen = false;
-            Timer timer = new Timer { Interval = 20 };
-            timer.Tick += (s, e) =>
-            {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                if (dialog == null)
-                {
-                    return;
-                }
-                timer.Stop();
-                seen = true;
-                dialog.Controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
-                dialog.Controls.OfType<Button>().First(b => b.Text == "Save" || b.Text == "Open").PerformClick();
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            Assert.True(seen, "no file dialog");
-        }
-
-        private static void WaitUntil(Func<bool> done)
-        {
-            Stopwatch watch = Stopwatch.StartNew();
-            while (!done())
-            {
-                Assert.True(watch.Elapsed.TotalSeconds < 30, "timed out");
-                Application.DoEvents();
-                System.Threading.Thread.Sleep(10);
-            }
-        }
-
         private static string Text(Control form, string name)
         {
             return Ui.Find<Control>(form, name).Text;
@@ -75,7 +27,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         private static void Play(MacrosForm form)
         {
             Ui.Click(form, "buttonPlayMacros");
-            WaitUntil(() => Ui.Find<Button>(form, "buttonPlayMacros").Enabled);
+            Ui.WaitUntil(() => Ui.Find<Button>(form, "buttonPlayMacros").Enabled);
         }
 
         #endregion
@@ -86,7 +38,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void ReportsFillTheTextAndTheLogAndPrintTickedPrintsThem()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = Connected())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<AdvancedReportForm1>(window, "buttonAdvancedReport", form =>
                 {
@@ -134,14 +86,14 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void RangeReportsRejectNumbersThatAreNotNumbersAndRangesWithoutDocuments()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = Connected())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<AdvancedReportForm1>(window, "buttonAdvancedReport", form =>
                 {
                     Type(form, "textBoxFirstTicket", "x2");
-                    Assert.Equal(new[] { "Incorrect format" }, Ui.Answering(() => Ui.Click(form, "buttonFMReport_784")));
+                    Assert.Equal(new[] { "Incorrect format" }, Ui.Press(form, "buttonFMReport_784"));
                     Type(form, "textBoxLastTicket_conf", "1a");
-                    Assert.Equal(new[] { "Incorrect format" }, Ui.Answering(() => Ui.Click(form, "buttonOFDReport_787")));
+                    Assert.Equal(new[] { "Incorrect format" }, Ui.Press(form, "buttonOFDReport_787"));
                     Assert.Equal("", Text(form, "textBoxAdvRepLog"));
 
                     Type(form, "textBoxFirstTicket", "7");
@@ -151,7 +103,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
 
                     Type(form, "textBoxFirstTicket_conf", "7");
                     Type(form, "textBoxLastTicket_conf", "9");
-                    var messages = Ui.Answering(() => Ui.Click(form, "buttonOFDReport_787"));
+                    var messages = Ui.Press(form, "buttonOFDReport_787");
                     Assert.Contains("No fiscal document in 7..9", Assert.Single(messages));
                     Assert.Equal("", Text(form, "textBoxCOMLog"));
                 });
@@ -162,7 +114,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void LastSavedFdIsReadFromTheDeviceSavedToAFileAndCleared()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = Connected())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 string file = Path.Combine(printer.Folder, "report.txt");
                 Ui.WithDialog<AdvancedReportForm1>(window, "buttonAdvancedReport", form =>
@@ -176,7 +128,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Assert.Equal(text.Split('\n').Select(l => l.TrimEnd()), spool.Split('\n').Select(l => l.TrimEnd()));
                     Assert.Contains("Get Last Saved FD:", Text(form, "textBoxAdvRepLog"));
 
-                    AnsweringFileDialog(() => Ui.Click(form, "buttonSaveToFile"), file);
+                    Ui.ChoosingFile(() => Ui.Click(form, "buttonSaveToFile"), file);
                     Assert.Equal(Encoding.UTF8.GetBytes(text), File.ReadAllBytes(file));
 
                     Ui.Click(form, "buttonClearLog");
@@ -202,13 +154,13 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             foreach (var c in cases)
             {
                 using (PrinterScope printer = new PrinterScope())
-                using (BeldaZaTestForm window = Connected())
+                using (BeldaZaTestForm window = Ui.ConnectedWindow())
                 {
                     Ui.WithDialog<DeleteFiscalMemories>(window, "buttonDeleteFiscalMemories", form =>
                     {
                         Assert.True(Ui.Find<CheckBox>(form, "checkBoxSaveData").Enabled);
                         Ui.Find<CheckBox>(form, "checkBoxSaveData").Checked = c.Keep;
-                        var messages = Ui.Answering(() => Ui.Click(form, c.Button), DialogResult.Yes);
+                        var messages = Ui.Press(form, c.Button, DialogResult.Yes);
                         Assert.Equal(new[] { "Do you confirm the operation?", "Update completed" }, messages);
                     });
                     SimulatedPrinter state = printer.State;
@@ -224,20 +176,20 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void OldFirmwareDeletesWithoutKeepingSavedDataAndNoOrAClosedPortDeleteNothing()
         {
             using (PrinterScope printer = new PrinterScope(p => p.Version = "4.01.30"))
-            using (BeldaZaTestForm window = Connected())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<DeleteFiscalMemories>(window, "buttonDeleteFiscalMemories", form =>
                 {
                     Assert.False(Ui.Find<CheckBox>(form, "checkBoxSaveData").Enabled);
-                    Assert.Single(Ui.Answering(() => Ui.Click(form, "buttonAction1"), DialogResult.No));
+                    Assert.Single(Ui.Press(form, "buttonAction1", DialogResult.No));
                     Assert.Equal(6, printer.State.FMDocuments.Length);
 
-                    Ui.Answering(() => Ui.Click(form, "buttonAction1"), DialogResult.Yes);
+                    Ui.Press(form, "buttonAction1", DialogResult.Yes);
                     Assert.Empty(printer.State.FMDocuments);
                     Assert.Null(printer.State.FindDeviceFile("tck.spl"));
 
                     window.PrinterAPI.CloseConnection();
-                    Assert.Equal(new[] { "Port not opened" }, Ui.Answering(() => Ui.Click(form, "buttonAction2"), DialogResult.Yes));
+                    Assert.Equal(new[] { "Port not opened" }, Ui.Press(form, "buttonAction2", DialogResult.Yes));
                     Assert.Equal(6, printer.State.InternalFMDocuments.Length);
                 });
             }
@@ -251,13 +203,13 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void MacroLoadedFromAFilePlaysTwiceWithADelay()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = Connected())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 string file = Path.Combine(printer.Folder, "macro.rxm");
                 File.WriteAllText(file, "01\r\n02 ; last FD number\r\n10 48 65 6C 6C 6F\r\n#DELAY(1)\r\n");
                 Ui.WithDialog<MacrosForm>(window, "buttonMacros", form =>
                 {
-                    AnsweringFileDialog(() => Ui.Click(form, "buttonLoadFile"), file);
+                    Ui.ChoosingFile(() => Ui.Click(form, "buttonLoadFile"), file);
                     Assert.StartsWith("01", Text(form, "richTextBoxMacros"));
                     Type(form, "macrosCount", "2");
                     Type(form, "macrosDelay", "100");
@@ -282,7 +234,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void StopEndsARun()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = Connected())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<MacrosForm>(window, "buttonMacros", form =>
                 {
@@ -290,9 +242,9 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Type(form, "macrosCount", "100");
                     Type(form, "macrosDelay", "50");
                     Ui.Click(form, "buttonPlayMacros");
-                    WaitUntil(() => Text(form, "textBoxMacrosLog").Contains(" -> 12 -> "));
+                    Ui.WaitUntil(() => Text(form, "textBoxMacrosLog").Contains(" -> 12 -> "));
                     Ui.Click(form, "buttonStopMacros");
-                    WaitUntil(() => Ui.Find<Button>(form, "buttonPlayMacros").Enabled);
+                    Ui.WaitUntil(() => Ui.Find<Button>(form, "buttonPlayMacros").Enabled);
                     Assert.NotEqual("Run: 100 / 100", Text(form, "currentMacrosCount"));
                 });
                 Assert.InRange(printer.State.PaperCuts, 1, 99);
@@ -303,7 +255,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void StopOnErrorStopsAtAnUnknownCommandWithItsMessage()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = Connected())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<MacrosForm>(window, "buttonMacros", form =>
                 {
@@ -325,17 +277,17 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         public void SavedMacroRunsFromAFile()
         {
             using (PrinterScope printer = new PrinterScope())
-            using (BeldaZaTestForm window = Connected())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 string file = Path.Combine(printer.Folder, "saved.rxm");
                 Ui.WithDialog<MacrosForm>(window, "buttonMacros", form =>
                 {
                     Type(form, "richTextBoxMacros", "11 03\n[12]\n7F");
-                    AnsweringFileDialog(() => Ui.Click(form, "buttonSaveMacros"), file);
+                    Ui.ChoosingFile(() => Ui.Click(form, "buttonSaveMacros"), file);
                     Assert.Equal(Encoding.UTF8.GetBytes(Text(form, "richTextBoxMacros")), File.ReadAllBytes(file));
 
                     Ui.Click(form, "buttonClearMacros");
-                    AnsweringFileDialog(() => Ui.Click(form, "baseButtonMacrosFromFile"), file);
+                    Ui.ChoosingFile(() => Ui.Click(form, "baseButtonMacrosFromFile"), file);
                     string log = Text(form, "textBoxMacrosLog");
                     Assert.Contains(" -> 11 -> Result: 0", log);
                     Assert.Contains(" -> 12 -> Result: 0", log);

@@ -1,13 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
-using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using Xunit;
-using Timer = System.Windows.Forms.Timer;
 
 namespace Custom.Fiscal.RUSProtocolTEST.Tests
 {
@@ -16,54 +12,29 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
     /// </summary>
     public class SaveSettingsFormTests
     {
-        private static string Text(string key) => Re6Cache.Current.GetTextElement(key);
-
         private static IEnumerable<Control> All(Control root) => root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
 
         /// <summary>Opens the window, connects and runs inside on the dialog its button opens.</summary>
         private static void WithForm(Action<SaveSettingsToFileForm> inside)
         {
-            using (BeldaZaTestForm window = Ui.Show(new BeldaZaTestForm()))
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
-                Ui.Click(window, "buttonConnect");
                 Ui.WithDialog(window, "buttonSaveSettings", inside);
             }
         }
 
         /// <summary>
-        /// Clicks buttonName, answers the message boxes, types path into a file dialog that opens,
-        /// and pumps until the wait window of a background run is gone; returns the boxes' texts.
+        /// Clicks buttonName, answers the message boxes, types path (where given) into the file dialog
+        /// that opens, and pumps until the wait window of a background run is gone; returns the boxes' texts.
         /// </summary>
-        private static List<string> Run(SaveSettingsToFileForm form, string buttonName, string path = null, DialogResult answer = DialogResult.OK)
+        private static List<string> Run(SaveSettingsToFileForm form, string buttonName, string path = null)
         {
-            Timer fileDialog = new Timer { Interval = 20 };
-            fileDialog.Tick += (s, e) =>
+            Action run = () =>
             {
-                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
-                if (dialog != null)
-                {
-                    All(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                    All(dialog).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save" || b.Text.Replace("&", "") == "Open").PerformClick();
-                }
+                Ui.Click(form, buttonName);
+                Ui.WaitUntil(() => !form.OwnedForms.Any(f => f.Visible));
             };
-            fileDialog.Start();
-            try
-            {
-                return Ui.Answering(() =>
-                {
-                    Ui.Click(form, buttonName);
-                    Stopwatch watch = Stopwatch.StartNew();
-                    while (form.OwnedForms.Any(f => f.Visible) && watch.ElapsedMilliseconds < 60000)
-                    {
-                        Application.DoEvents();
-                        Thread.Sleep(5);
-                    }
-                }, answer);
-            }
-            finally
-            {
-                fileDialog.Dispose();
-            }
+            return path == null ? Ui.Answering(run) : Ui.ChoosingFile(run, path);
         }
 
         /// <summary>Runs action and returns the groups' states shown by the ResultForm it opens.</summary>
@@ -106,8 +77,8 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             {
                 Ui.Find<CheckBox>(form, untick).Checked = false;
             }
-            Assert.Equal(new[] { Text("LOAD_DATA_OK") }, Run(form, "buttonRefresh"));
-            Assert.Equal(new[] { Text("E_SUCCESS") }, Run(form, "buttonSaveToFile", path));
+            Assert.Equal(new[] { Ui.Text("LOAD_DATA_OK") }, Run(form, "buttonRefresh"));
+            Assert.Equal(new[] { Ui.Text("E_SUCCESS") }, Run(form, "buttonSaveToFile", path));
         }
 
         [Fact]
@@ -119,7 +90,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 {
                     SelectAll(form);
 
-                    Assert.Equal(new[] { Text("LOAD_DATA_OK") }, Run(form, "buttonRefresh"));
+                    Assert.Equal(new[] { Ui.Text("LOAD_DATA_OK") }, Run(form, "buttonRefresh"));
 
                     string log = Ui.Find<TextBox>(form, "textBoxData").Text;
                     foreach (string group in new[] { "HEADER", "FOOTER", "OPERATORS", "PRINTER PARAMS", "OFD", "ETHERNET PARAMS", "TICKET CONFIGURATION PARAMS", "DEPARTMENTS", "USB PROFILE", "COMMUNICATION PARAMS", "LOGO LIST" })
@@ -185,10 +156,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 string path = Path.Combine(printer.Folder, "settings.xml");
                 WithForm(form => LoadFromDeviceAndSave(form, path));
                 byte[] logo = printer.State.FindDeviceFile("bico002.bmp").Data;
-                var changed = printer.State;
-                changed.Header[0].Text = "ДРУГАЯ ШАПКА";
-                changed.Departments[0].Description = "ДРУГОЙ ОТДЕЛ";
-                changed.Save();
+                printer.Change(p =>
+                {
+                    p.Header[0].Text = "ДРУГАЯ ШАПКА";
+                    p.Departments[0].Description = "ДРУГОЙ ОТДЕЛ";
+                });
 
                 WithForm(form =>
                 {
@@ -198,9 +170,9 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
 
                     Dictionary<string, string> result = ResultOf(() => Run(form, "buttonUpdate"));
 
-                    Assert.All(new[] { "Header", "Footer", "Operators", "PrinterParams", "ETH", "Ticket", "Depts", "USB", "Comm", "Logo" }, group => Assert.Equal(Text("UPD_COMPLETE"), result[group]));
-                    Assert.Equal(Text("IGNORED"), result["OFD"]);
-                    Assert.Equal(Text("E_UNSUPPORTED"), result["Paper"]);
+                    Assert.All(new[] { "Header", "Footer", "Operators", "PrinterParams", "ETH", "Ticket", "Depts", "USB", "Comm", "Logo" }, group => Assert.Equal(Ui.Text("UPD_COMPLETE"), result[group]));
+                    Assert.Equal(Ui.Text("IGNORED"), result["OFD"]);
+                    Assert.Equal(Ui.Text("E_UNSUPPORTED"), result["Paper"]);
                 });
 
                 Assert.Equal("ООО \"РОМАШКА\"", printer.State.Header[0].Text);
@@ -223,7 +195,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     SelectAll(form);
                     Run(form, "buttonLoadFromFile", path);
 
-                    Assert.Equal(new[] { Text("E_MODELS_NOT_MATCH") }, Run(form, "buttonUpdate"));
+                    Assert.Equal(new[] { Ui.Text("E_MODELS_NOT_MATCH") }, Run(form, "buttonUpdate"));
                 });
 
                 Assert.Equal("СПАСИБО ЗА ПОКУПКУ!", printer.State.Footer[0].Text);

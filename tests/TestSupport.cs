@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -7,6 +8,7 @@ using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Custom.Fiscal.RUSProtocolAPI;
 using Custom.Fiscal.RUSProtocolAPI.Enums;
+using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using Xunit;
 
 // One X display and one simulated printer state file per process: tests run one at a time.
@@ -26,12 +28,18 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable(SimulatedPrinter.StateFileVariable, Path.Combine(Folder, "printer.xml"));
             GlobalConfiguration.LOG_PATH = Path.Combine(Folder, "Log");
-            SimulatedPrinter printer = SimulatedPrinter.Load();
-            change?.Invoke(printer);
-            printer.Save();
+            Change(printer => change?.Invoke(printer));
         }
 
         public SimulatedPrinter State => SimulatedPrinter.Load();
+
+        /// <summary>Loads the printer's state, changes it and saves it.</summary>
+        public void Change(Action<SimulatedPrinter> change)
+        {
+            SimulatedPrinter printer = SimulatedPrinter.Load();
+            change(printer);
+            printer.Save();
+        }
 
         /// <summary>A ProtocolAPI connected over Ethernet to the simulated printer.</summary>
         public ProtocolAPI Connect()
@@ -56,6 +64,21 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
     /// </summary>
     public static class Ui
     {
+        /// <summary>Opens the main window and connects it to the simulated printer.</summary>
+        public static BeldaZaTestForm ConnectedWindow()
+        {
+            BeldaZaTestForm window = Show(new BeldaZaTestForm());
+            Click(window, "buttonConnect");
+            Assert.True(window.PrinterAPI.PortIsOpened);
+            return window;
+        }
+
+        /// <summary>The program's text for key in the current language.</summary>
+        public static string Text(string key)
+        {
+            return Re6Cache.Current.GetTextElement(key);
+        }
+
         public static T Find<T>(Control root, string name) where T : Control
         {
             Control[] found = root.Controls.Find(name, true);
@@ -107,6 +130,81 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 timer.Dispose();
             }
             return texts;
+        }
+
+        /// <summary>Clicks buttonName and answers its message boxes with answer; returns their texts.</summary>
+        public static List<string> Press(Control root, string buttonName, DialogResult answer = DialogResult.OK)
+        {
+            return Answering(() => Click(root, buttonName), answer);
+        }
+
+        /// <summary>
+        /// Clicks the button cell of one grid row, as the user's click raises it, and answers its
+        /// message boxes; returns their texts.
+        /// </summary>
+        public static List<string> PressCell(DataGridView grid, string columnName, int row)
+        {
+            MethodInfo raise = typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            return Answering(() => raise.Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns[columnName].Index, row) }));
+        }
+
+        /// <summary>
+        /// Runs action, types path into the open or save file dialog it shows and confirms it; answers
+        /// every message box with answer and returns their texts. Under Mono the dialog is a form in
+        /// Application.OpenForms whose owner is the FileDialog.
+        /// </summary>
+        public static List<string> ChoosingFile(Action action, string path, DialogResult answer = DialogResult.OK)
+        {
+            ExceptionDispatchInfo error = null;
+            bool seen = false;
+            Timer timer = new Timer { Interval = 20 };
+            timer.Tick += (s, e) =>
+            {
+                Form form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().Name == "DialogForm");
+                if (form == null)
+                {
+                    return;
+                }
+                timer.Stop();
+                seen = true;
+                try
+                {
+                    object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+                    FieldInfo Field(string name) => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                    ((ComboBox)Field("fileNameComboBox").GetValue(dialog)).Text = path;
+                    ((Button)Field("openSaveButton").GetValue(dialog)).PerformClick();
+                }
+                catch (Exception ex)
+                {
+                    error = ExceptionDispatchInfo.Capture(ex);
+                    form.DialogResult = DialogResult.Cancel;
+                }
+            };
+            timer.Start();
+            List<string> texts;
+            try
+            {
+                texts = Answering(action, answer);
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            error?.Throw();
+            Assert.True(seen, "no file dialog");
+            return texts;
+        }
+
+        /// <summary>Pumps the window messages until done is true; fails after a minute.</summary>
+        public static void WaitUntil(Func<bool> done)
+        {
+            Stopwatch watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                Assert.True(watch.Elapsed.TotalSeconds < 60, "timed out");
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
         }
 
         /// <summary>
