@@ -14,9 +14,12 @@ dotnet build tests/Tests.csproj -c Release -nologo -v quiet
 packages="$(dotnet nuget locals global-packages -l | sed 's/^global-packages: //')"
 runner="$packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 result="$(mktemp -d)/result.xml"
+# A home of its own, so that what Mono's file dialog remembers of earlier runs (~/.mono/mwf_config,
+# such as a last folder of Desktop://, where a typed path is not taken) does not reach the tests.
+test_home="$(mktemp -d)"
 
 set +e
-MONO_IOMAP=all xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Release/net48/RUSProtocolTEST.Tests.dll -noshadow -xml "$result"
+HOME="$test_home" MONO_IOMAP=all timeout 1500 xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" tests/bin/Release/net48/RUSProtocolTEST.Tests.dll -noshadow -xml "$result"
 status=$?
 set -e
 

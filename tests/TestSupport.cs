@@ -157,6 +157,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         {
             ExceptionDispatchInfo error = null;
             bool seen = false;
+            int ticks = 0;
             Timer timer = new Timer { Interval = 20 };
             timer.Tick += (s, e) =>
             {
@@ -165,10 +166,19 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 {
                     return;
                 }
-                timer.Stop();
                 seen = true;
+                // The name is given once; a dialog that is still up ten seconds later, with no
+                // message box over it, did not take it and is cancelled.
+                if (ticks++ > 0 && (ticks < 500 || Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "MessageBoxForm")))
+                {
+                    return;
+                }
                 try
                 {
+                    if (ticks > 1)
+                    {
+                        throw new TimeoutException("the file dialog did not take " + path);
+                    }
                     object dialog = form.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
                     FieldInfo Field(string name) => typeof(FileDialog).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
                     ((ComboBox)Field("fileNameComboBox").GetValue(dialog)).Text = path;
@@ -176,6 +186,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 }
                 catch (Exception ex)
                 {
+                    timer.Stop();
                     error = ExceptionDispatchInfo.Capture(ex);
                     form.DialogResult = DialogResult.Cancel;
                 }
