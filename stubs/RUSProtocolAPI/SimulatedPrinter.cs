@@ -3,6 +3,7 @@
 // file, so the window, a second run and the command line all see what the last one wrote.
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml.Serialization;
 
 namespace Custom.Fiscal.RUSProtocolAPI
@@ -19,6 +20,9 @@ namespace Custom.Fiscal.RUSProtocolAPI
         public const string StateFileVariable = "RUSPROTOCOL_SIM_STATE";
 
         private static readonly object fileLock = new object();
+
+        /// <summary>The state file's bytes as loaded: Save writes only a state that differs.</summary>
+        private byte[] loadedBytes;
 
         #region Identity and attachment
 
@@ -48,32 +52,46 @@ namespace Custom.Fiscal.RUSProtocolAPI
             lock (fileLock)
             {
                 SimulatedPrinter printer = null;
+                byte[] bytes = null;
                 if (File.Exists(StatePath))
                 {
-                    using (FileStream stream = File.OpenRead(StatePath))
+                    bytes = File.ReadAllBytes(StatePath);
+                    using (MemoryStream stream = new MemoryStream(bytes))
                     {
                         printer = (SimulatedPrinter)new XmlSerializer(typeof(SimulatedPrinter)).Deserialize(stream);
                     }
                 }
                 printer = printer ?? new SimulatedPrinter();
+                printer.loadedBytes = bytes;
                 printer.FillDefaults();
                 return printer;
             }
         }
 
+        /// <summary>
+        /// Writes the state file, unless the state is what was loaded: a call that only reads writes
+        /// nothing, so it cannot put back an older state over another program's change.
+        /// </summary>
         public void Save()
         {
             lock (fileLock)
             {
-                string folder = Path.GetDirectoryName(Path.GetFullPath(StatePath));
-                Directory.CreateDirectory(folder);
-                string temp = StatePath + ".tmp";
-                using (FileStream stream = File.Create(temp))
+                byte[] bytes;
+                using (MemoryStream stream = new MemoryStream())
                 {
                     new XmlSerializer(typeof(SimulatedPrinter)).Serialize(stream, this);
+                    bytes = stream.ToArray();
                 }
+                if (loadedBytes != null && loadedBytes.SequenceEqual(bytes))
+                {
+                    return;
+                }
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(StatePath)));
+                string temp = StatePath + ".tmp";
+                File.WriteAllBytes(temp, bytes);
                 File.Copy(temp, StatePath, true);
                 File.Delete(temp);
+                loadedBytes = bytes;
             }
         }
 
