@@ -53,8 +53,6 @@ namespace Custom.Fiscal.RUSProtocolTEST
         public static ECRInfoData ECRInfo = new ECRInfoData();
         public static MKDataSet MKData = new MKDataSet();
 
-        private const int ETHERNET_PORT = 9100;
-
         /// <summary>How long the LAN search waits for printers to answer.</summary>
         private const int LAN_SEARCH_WAIT_MS = 1000;
 
