@@ -302,7 +302,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     grid[Col(grid, "ColumnVatCode"), 4].Value = "2";
                     Assert.Equal(UpdateOk, Ui.PressCell(grid, "ColumnUpdate", 4));
                 });
-                SimulatedPrinter.DepartmentRow stored = printer.State.Departments[4];
+                Custom.Fiscal.RUSProtocolAPI.BeldaZa.APIDepartment stored = printer.State.Departments[4];
                 Assert.Equal("BREAD", stored.Description);
                 Assert.Equal(4500, stored.Price);
                 Assert.Equal(2, stored.VatCode);

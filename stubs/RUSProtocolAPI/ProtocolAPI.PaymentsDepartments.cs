@@ -121,27 +121,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 {
                     return RowError<APIGetDepartmentTableRowResponse>(index, printer.Departments.Length);
                 }
-                SimulatedPrinter.DepartmentRow row = printer.Departments[index - 1];
-                return new APIGetDepartmentTableRowResponse
-                {
-                    Item = new APIDepartment
-                    {
-                        Description = row.Description,
-                        Price = row.Price,
-                        VatCode = row.VatCode,
-                        SingleItemReceipt = row.SingleItemReceipt,
-                        WriteOffsOperatorType = row.WriteOffsOperatorType,
-                        VoidOperatorType = row.VoidOperatorType,
-                        DiscMarkupOperatorType = row.DiscMarkupOperatorType,
-                        DepartmentOperatorType = row.DepartmentOperatorType,
-                        MinAmount = row.MinAmount,
-                        MaxAmount = row.MaxAmount,
-                        DiscMarkupMode = row.DiscMarkupMode,
-                        Macro = row.Macro,
-                        Price1 = row.Price1,
-                        DepartmentGroup = row.DepartmentGroup
-                    }
-                };
+                return new APIGetDepartmentTableRowResponse { Item = printer.Departments[index - 1] };
             });
         }
 
@@ -157,23 +137,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 {
                     return Error<APIBaseResponse>(ERR_BAD_PARAMETER, "No department given");
                 }
-                printer.Departments[index - 1] = new SimulatedPrinter.DepartmentRow
-                {
-                    Description = item.Description ?? "",
-                    Price = item.Price,
-                    VatCode = item.VatCode,
-                    SingleItemReceipt = item.SingleItemReceipt,
-                    WriteOffsOperatorType = item.WriteOffsOperatorType,
-                    VoidOperatorType = item.VoidOperatorType,
-                    DiscMarkupOperatorType = item.DiscMarkupOperatorType,
-                    DepartmentOperatorType = item.DepartmentOperatorType,
-                    MinAmount = item.MinAmount,
-                    MaxAmount = item.MaxAmount,
-                    DiscMarkupMode = item.DiscMarkupMode,
-                    Macro = item.Macro,
-                    Price1 = item.Price1,
-                    DepartmentGroup = item.DepartmentGroup
-                };
+                printer.Departments[index - 1] = item;
                 return new APIBaseResponse(0);
             });
         }
@@ -199,29 +163,11 @@ namespace Custom.Fiscal.RUSProtocolAPI
             public int PaymentIndexRedirection;
         }
 
-        public class DepartmentRow
-        {
-            public string Description = "";
-            public long Price;
-            public int VatCode;
-            public int SingleItemReceipt;
-            public int WriteOffsOperatorType;
-            public int VoidOperatorType;
-            public int DiscMarkupOperatorType;
-            public int DepartmentOperatorType;
-            public long MinAmount;
-            public long MaxAmount;
-            public int DiscMarkupMode;
-            public int Macro;
-            public long Price1;
-            public int DepartmentGroup;
-        }
-
         /// <summary>The payment table, 10 rows: row 1 cash, row 2 card, the rest unused.</summary>
         public PaymentRow[] Payments;
 
         /// <summary>The department table, 20 rows.</summary>
-        public DepartmentRow[] Departments;
+        public APIDepartment[] Departments;
 
         private void DefaultsPaymentsDepartments()
         {
@@ -238,7 +184,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
             }
             if (Departments == null)
             {
-                Departments = Enumerable.Range(1, 20).Select(i => new DepartmentRow
+                Departments = Enumerable.Range(1, 20).Select(i => new APIDepartment
                 {
                     Description = "ОТДЕЛ " + i,
                     VatCode = 1,
