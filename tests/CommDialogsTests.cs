@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Custom.Fiscal.RUSProtocolAPI;
+using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
 using Custom.Fiscal.RUSProtocolAPI.Enums;
 using Xunit;
 
@@ -265,7 +266,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Assert.Equal(new[] { Ui.Text("UPDATE_OK") }, Ui.PressCell(grid, "ColumnUpdate", 1));
                 });
 
-                SimulatedPrinter.EjectorRow row = printer.State.EjectorTable[1];
+                APIEjector row = printer.State.EjectorTable[1];
                 Assert.Equal(new[] { 3, 50, 30, 0 }, new[] { row.TicketMode, row.Presentation, row.Ejection, row.Direction });
                 Assert.Equal(0, printer.State.RebootCount);
             }

@@ -53,16 +53,12 @@ namespace Custom.Fiscal.RUSProtocolAPI
         {
             return Run<APIGetEjectorTableRowResponse>(printer =>
             {
-                SimulatedPrinter.EjectorRow[] table = printer.EjectorTable;
+                APIEjector[] table = printer.EjectorTable;
                 if (index < 1 || index > table.Length)
                 {
                     return RowError<APIGetEjectorTableRowResponse>(index, table.Length);
                 }
-                SimulatedPrinter.EjectorRow row = table[index - 1];
-                return new APIGetEjectorTableRowResponse
-                {
-                    Item = new APIEjector { TicketMode = row.TicketMode, Presentation = row.Presentation, Ejection = row.Ejection, Direction = row.Direction }
-                };
+                return new APIGetEjectorTableRowResponse { Item = table[index - 1] };
             });
         }
 
@@ -71,7 +67,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
         {
             return Run<APIBaseResponse>(printer =>
             {
-                SimulatedPrinter.EjectorRow[] table = printer.EjectorTable;
+                APIEjector[] table = printer.EjectorTable;
                 if (index < 1 || index > table.Length)
                 {
                     return RowError<APIBaseResponse>(index, table.Length);
@@ -85,13 +81,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 {
                     return Error<APIBaseResponse>(ERR_OUT_OF_RANGE, "Ejector row value out of range");
                 }
-                table[index - 1] = new SimulatedPrinter.EjectorRow
-                {
-                    TicketMode = ejector.TicketMode,
-                    Presentation = ejector.Presentation,
-                    Ejection = ejector.Ejection,
-                    Direction = ejector.Direction
-                };
+                table[index - 1] = ejector;
                 return new APIBaseResponse(0);
             });
         }
@@ -109,28 +99,20 @@ namespace Custom.Fiscal.RUSProtocolAPI
             public int Direction;
         }
 
-        public class EjectorRow
-        {
-            public int TicketMode = 1;
-            public int Presentation = 20;
-            public int Ejection = 30;
-            public int Direction;
-        }
-
         public EjectorState Ejector;
 
         /// <summary>Rows 1..5: fiscal tickets, fiscal reports, non-fiscal, two reserved.</summary>
-        public EjectorRow[] EjectorTable;
+        public APIEjector[] EjectorTable;
 
         private void DefaultsEjector()
         {
             Ejector = Ejector ?? new EjectorState();
             if (EjectorTable == null)
             {
-                EjectorTable = new EjectorRow[5];
+                EjectorTable = new APIEjector[5];
                 for (int i = 0; i < EjectorTable.Length; i++)
                 {
-                    EjectorTable[i] = new EjectorRow();
+                    EjectorTable[i] = new APIEjector { TicketMode = 1, Presentation = 20, Ejection = 30 };
                 }
             }
         }
