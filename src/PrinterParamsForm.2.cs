@@ -26,6 +26,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 // GetPrinterParameters fails. The branch for firmware 50200 and above also uses
                 // this same text to choose the table number.
                 baseLabelPrinterModelValue.Text = PrinterModel;
+                // The automatic font gives the full printing mode list, so the mode read below
+                // can always be selected; the font read afterwards narrows the list again.
+                comboBoxFontType.SelectedIndex = 0;
 
                 // Oldest firmware. Every control tied to a later feature is disabled here:
                 // printing mode, file naming, font, and bits 25 to 30. checkBoxTf2Bit0 is the only

@@ -103,8 +103,15 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Assert.Equal(1, Ui.Find<ComboBox>(form, "comboBoxFontType").SelectedIndex);
                     Assert.Equal(2, Ui.Find<ComboBox>(form, "comboBoxPrintingMode").SelectedValue);
                     Assert.Equal(UpdateOk, Ui.Press(form, "buttonUpdate"));
+                    Assert.Equal((1u << 22) | 2u, printer.State.PrinterParams.TicketFormat);
+
+                    // The automatic font and "print the number with lines limited" (value 0, the
+                    // fourth row) are read while Font 1 has narrowed the list to two rows.
+                    printer.Change(p => p.PrinterParams.TicketFormat = 0);
+                    Assert.Empty(Ui.Press(form, "buttonRefresh"));
+                    Assert.Equal(0, Ui.Find<ComboBox>(form, "comboBoxFontType").SelectedIndex);
+                    Assert.Equal(0, Ui.Find<ComboBox>(form, "comboBoxPrintingMode").SelectedValue);
                 });
-                Assert.Equal((1u << 22) | 2u, printer.State.PrinterParams.TicketFormat);
             }
         }
 
