@@ -408,9 +408,27 @@ namespace Custom.Fiscal.RUSProtocolTEST
                             int lineSpacing = int.Parse(this.xmlLoaded.serializationResult.SettingsParam.PrinterParams[0].InterlineCompression);
                             uint ticketFormat = uint.Parse(this.xmlLoaded.serializationResult.SettingsParam.PrinterParams[0].TicketFormat);
                             uint ticketFormat2 = 0;
-                            // TicketFormat2 is optional. A null value becomes "0", and text that
-                            // does not parse also leaves it 0 through TryParse.
-                            uint.TryParse((this.xmlLoaded.serializationResult.SettingsParam.PrinterParams[0].TicketFormat2 ?? "0"), out ticketFormat2);
+                            // TicketFormat2 is optional; text that does not parse leaves it 0
+                            // through TryParse. Where the file has none, as the files this program
+                            // writes, it is built from the four flags written beside it, bits 0 to
+                            // 3 as the printer reported them.
+                            PrinterParamsXML printerParamsXml = this.xmlLoaded.serializationResult.SettingsParam.PrinterParams[0];
+                            if (printerParamsXml.TicketFormat2 == null)
+                            {
+                                string[] ticketFormat2Flags = { printerParamsXml.TicketFormat2NoTag_1291, printerParamsXml.TicketFormat2NoTag_RUB, printerParamsXml.TicketFormat2YesTag_1013, printerParamsXml.TicketFormat2NoTag_1084 };
+                                for (int bit = 0; bit < ticketFormat2Flags.Length; bit++)
+                                {
+                                    bool flag;
+                                    if (bool.TryParse(ticketFormat2Flags[bit], out flag) && flag)
+                                    {
+                                        ticketFormat2 |= 1u << bit;
+                                    }
+                                }
+                            }
+                            else
+                            {
+                                uint.TryParse(printerParamsXml.TicketFormat2, out ticketFormat2);
+                            }
                             int cutterEnabled = int.Parse(this.xmlLoaded.serializationResult.SettingsParam.PrinterParams[0].CutterEnabled);
 
                             // Enum.Parse takes either the enum member name or a numeric string. An
@@ -506,8 +524,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                         configuration,
                                         OISMWebSiteUrl,
                                         OISMWebSitePort,
-                                        OISMTimeout,
                                         notifyTimeout,
+                                        OISMTimeout,
                                         ASOKPWebSiteUrl,
                                         ASOKPWebSitePort,
                                         ASOKPTimeout,
@@ -535,8 +553,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                         configuration,
                                         OISMWebSiteUrl,
                                         OISMWebSitePort,
-                                        OISMTimeout,
                                         notifyTimeout,
+                                        OISMTimeout,
                                         ASOKPWebSiteUrl,
                                         ASOKPWebSitePort,
                                         ASOKPTimeout,

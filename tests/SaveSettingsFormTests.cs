@@ -151,7 +151,8 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         [Fact]
         public void SaveToDeviceRestoresThePrinterAndShowsEachGroup()
         {
-            using (PrinterScope printer = new PrinterScope())
+            // Ticket format 2 bits 0, 2 and 3 reach the file as four flags only.
+            using (PrinterScope printer = new PrinterScope(p => p.PrinterParams.TicketFormat2 = 0b1101))
             {
                 string path = Path.Combine(printer.Folder, "settings.xml");
                 WithForm(form => LoadFromDeviceAndSave(form, path));
@@ -160,24 +161,29 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 {
                     p.Header[0].Text = "ДРУГАЯ ШАПКА";
                     p.Departments[0].Description = "ДРУГОЙ ОТДЕЛ";
+                    p.PrinterParams.TicketFormat2 = 0;
+                    p.OFD.OismTimeout1 = 1;
+                    p.OFD.OismTimeout2 = 2;
                 });
 
                 WithForm(form =>
                 {
                     SelectAll(form);
-                    Ui.Find<CheckBox>(form, "checkBoxOFDParameters").Checked = false;
+                    Ui.Find<CheckBox>(form, "checkBoxUSBProfile").Checked = false;
                     Run(form, "buttonLoadFromFile", path);
 
                     Dictionary<string, string> result = ResultOf(() => Run(form, "buttonUpdate"));
 
-                    Assert.All(new[] { "Header", "Footer", "Operators", "PrinterParams", "ETH", "Ticket", "Depts", "USB", "Comm", "Logo" }, group => Assert.Equal(Ui.Text("UPD_COMPLETE"), result[group]));
-                    Assert.Equal(Ui.Text("IGNORED"), result["OFD"]);
+                    Assert.All(new[] { "Header", "Footer", "Operators", "PrinterParams", "OFD", "ETH", "Ticket", "Depts", "Comm", "Logo" }, group => Assert.Equal(Ui.Text("UPD_COMPLETE"), result[group]));
+                    Assert.Equal(Ui.Text("IGNORED"), result["USB"]);
                     Assert.Equal(Ui.Text("E_UNSUPPORTED"), result["Paper"]);
                 });
 
                 Assert.Equal("ООО \"РОМАШКА\"", printer.State.Header[0].Text);
                 Assert.Equal("ОТДЕЛ 1", printer.State.Departments[0].Description);
                 Assert.Equal(logo, printer.State.FindDeviceFile("bico002.bmp").Data);
+                Assert.Equal(0b1101u, printer.State.PrinterParams.TicketFormat2);
+                Assert.Equal(new[] { 30, 60 }, new[] { printer.State.OFD.OismTimeout1, printer.State.OFD.OismTimeout2 });
             }
         }
 
