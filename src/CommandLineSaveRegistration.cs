@@ -514,10 +514,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     fillBytesBuffer(xmlLoaded.serializationResult.RegistrationParam.DataOfRegReport);
                 }
 
-                // The seven literal false values stand where the register's reading gives
                 // Attorney, BankAgent, BankSubAgent, PayingAgent, PayingSubAgent, CommissionAgent
-                // and Agent. So the values copied into resTAX for those flags above never reach
-                // the register here.
+                // and Agent are sent as the register's reading gives them, overwritten by the
+                // file where it holds them.
                 PrinterAPI.RegistrationOpen(OperatorPassword, true, true,
                     resTAX.FFDVersion, resTAX.RegistrationType, resTAX.RegistrationReason,
                     resTAX.PaymentAddress, resTAX.PlaceOfPayment,
@@ -525,7 +524,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     resTAX.Encoding, resTAX.OfflineMode,
                     resTAX.TaxAuthWebsite, resTAX.Fdo, resTAX.OfdInn, resTAX.CheckSenderEmail,
                     resTAX.AutomaticMode, resTAX.AutomaticNumber,
-                    resTAX.ServHumanSph, resTAX.StrictAccForm, resTAX.Wm05, resTAX.UseInAutoDev, resTAX.ExisableGoodsSelling, resTAX.Gambling, resTAX.Lottery, false, false, false, false, false, false, false,
+                    resTAX.ServHumanSph, resTAX.StrictAccForm, resTAX.Wm05, resTAX.UseInAutoDev, resTAX.ExisableGoodsSelling, resTAX.Gambling, resTAX.Lottery, resTAX.Attorney, resTAX.BankAgent, resTAX.BankSubAgent, resTAX.PayingAgent, resTAX.PayingSubAgent, resTAX.CommissionAgent, resTAX.Agent,
                     resTAX.Traditional, resTAX.LightIncome, resTAX.LightIncomeNoExp, resTAX.SingleTax, resTAX.AgriculturalTax, resTAX.PatentTaxSys, resTAX.EnableMK, resTAX.PawnShop, resTAX.Insurance,
                     resTAX.PropOfRegReport,
                     addDataBuffer

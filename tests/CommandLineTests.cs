@@ -64,7 +64,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         [Fact]
         public void WriteRegistrationGivesThePrinterTheFilesData()
         {
-            using (PrinterScope printer = new PrinterScope(p => { p.Registration.PropOfRegReport = "Реквизит"; p.Registration.DataOfRegReport = "0A1F"; p.Registration.LightIncome = true; }))
+            using (PrinterScope printer = new PrinterScope(p => { p.Registration.PropOfRegReport = "Реквизит"; p.Registration.DataOfRegReport = "0A1F"; p.Registration.LightIncome = true; p.Registration.BankSubAgent = true; p.Registration.Agent = true; }))
             using (ExeFile file = new ExeFile())
             {
                 RunExe("ReadRegistration", "--file", file.Name, "--point", "127.0.0.1");
@@ -81,6 +81,8 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 Assert.Equal("Реквизит", registration.PropOfRegReport);
                 Assert.Equal("0A1F", registration.DataOfRegReport);
                 Assert.True(registration.LightIncome);
+                Assert.True(registration.BankSubAgent);
+                Assert.True(registration.Agent);
             }
         }
 
