@@ -178,6 +178,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonSaveMacrosLog.Text = "Save Log";
             this.buttonSaveMacrosLog.Translatable = true;
             this.buttonSaveMacrosLog.UseVisualStyleBackColor = true;
+            this.buttonSaveMacrosLog.Click += new System.EventHandler(this.buttonSaveMacrosLog_Click);
             // 
             // tableLayoutPanel2
             // 

@@ -848,6 +848,24 @@ namespace Custom.Fiscal.RUSProtocolTEST
             }
         }
 
+        // save log
+        private void buttonSaveMacrosLog_Click(object sender, EventArgs e)
+        {
+            using (SaveFileDialog saveFileDialog1 = new SaveFileDialog())
+            {
+                saveFileDialog1.Filter = "txt files (*.txt)|*.txt| All files (*.*)|*.*";
+                saveFileDialog1.RestoreDirectory = true;
+
+                if (saveFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    using (FileStream fs = (FileStream)saveFileDialog1.OpenFile())
+                    {
+                        AddText(fs, textBoxMacrosLog.Text);
+                    }
+                }
+            }
+        }
+
         // save macros
         // write
         private static void AddText(FileStream fs, string value)
