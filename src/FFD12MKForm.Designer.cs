@@ -525,6 +525,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.buttonCalculate.Text = "Calculate\r\nOLD Variant";
             this.buttonCalculate.Translatable = true;
             this.buttonCalculate.UseVisualStyleBackColor = true;
+            this.buttonCalculate.Visible = false;
             this.buttonCalculate.Click += new System.EventHandler(this.buttonCalculate_Click);
             // 
             // labelField92Position

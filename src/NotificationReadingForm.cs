@@ -581,7 +581,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                             {
                                 Type arrayType = dict.ElementAt(i).Value.GetType();
                                 value = String.Empty;
-                                for (int j = 0; j < ((Array)(dict.ElementAt(i).Value)).Length - 1; j++)
+                                for (int j = 0; j < ((Array)(dict.ElementAt(i).Value)).Length; j++)
                                 {
                                     // Byte arrays are printed as two-digit hex separated by
                                     // spaces. Other arrays use each element's ToString.
@@ -660,7 +660,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                             {
                                 Type arrayType = dict.ElementAt(i).Value.GetType();
                                 value = String.Empty;
-                                for (int j = 0; j < ((Array)(dict.ElementAt(i).Value)).Length - 1; j++)
+                                for (int j = 0; j < ((Array)(dict.ElementAt(i).Value)).Length; j++)
                                 {
                                     if (arrayType == typeof(byte[]) || arrayType == typeof(byte[]))
                                     {

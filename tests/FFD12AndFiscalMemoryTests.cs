@@ -31,7 +31,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         }
 
         [Fact]
-        public void CalculateGs1AndCheckMkReadAGs1CodeWithA44CharacterTail()
+        public void CheckMkAndTheParserReadAGs1CodeWithA44CharacterTail()
         {
             using (new PrinterScope())
             using (BeldaZaTestForm window = Ui.ConnectedWindow())
@@ -39,13 +39,6 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 WithMarkingForm(window, Code, form =>
                 {
                     TextBox result = Ui.Find<TextBox>(form, "textBoxCalcResult");
-
-                    Ui.Click(form, "buttonCalculate");
-                    Assert.Contains("GTIN: " + Gtin + " Serial: " + Serial, result.Text);
-                    Assert.Contains("Code Len: 44     FM", result.Text);
-                    Assert.Equal(4, Ui.Find<ComboBox>(form, "comboBoxMKCodeType_tag2100").SelectedIndex);
-                    Assert.Equal("32", Ui.Find<TextBox>(form, "textBoxField91Position").Text);
-                    Assert.Equal("39", Ui.Find<TextBox>(form, "textBoxField92Position").Text);
 
                     Ui.Click(form, "buttonCheckMC");
                     Assert.Contains("AI Found: 4", result.Text);
@@ -190,11 +183,13 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 using (BeldaZaTestForm window = Ui.ConnectedWindow())
                 {
                     Directory.SetCurrentDirectory(printer.Folder);
+                    string[] logs = null;
                     Ui.WithDialog<NotificationReadingForm>(window, "buttonNotificationReading", form =>
                     {
                         Assert.Equal("3", Ui.Find<TextBox>(form, "textBoxNumbersOfNotifications").Text);
 
                         Assert.Equal(new[] { Ui.Text("E_SUCCESS") }, Ui.Press(form, "buttonReadNotify"));
+                        logs = new[] { Ui.Find<TextBox>(form, "textBoxNotificatoinLog").Text, Ui.Find<TextBox>(form, "textBoxNotificationReady").Text };
                         Assert.Equal(new[] { Ui.Text("E_NO_NOTIFY_FOR_READ") }, Ui.Press(form, "buttonReadNotify"));
                     });
                     Assert.Empty(printer.State.MCNotifications);
@@ -214,6 +209,9 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                         Assert.Equal(210, BitConverter.ToUInt16(records, i));
                     }
                     Assert.Equal(3, count);
+                    // Both logs show each reply whole: the first body and the byte after it.
+                    string firstReply = string.Concat(records.Skip(4).Take(BitConverter.ToUInt16(records, 2)).Select(b => b.ToString("X2") + " ")) + "00 ";
+                    Assert.All(logs, log => Assert.Contains(firstReply, log));
                 }
             }
             finally
