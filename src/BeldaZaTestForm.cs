@@ -98,6 +98,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 int port;
                 if (!int.TryParse(textBoxTcpPort.Text.Trim(), out port))
                 {
+                    ShowDisconnected();
                     using (new DialogCenteringService(this))
                     {
                         MessageBox.Show(this, Re6Cache.Current.GetTextElement("E_INCORRECT_FORMAT"), Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
