@@ -1757,7 +1757,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     }
                                     else
                                     {
-                                        Font = Int32.Parse(xmlLoaded.serializationResult.SettingsParam.Footer[i].Style);
+                                        Font = Int32.Parse(xmlLoaded.serializationResult.SettingsParam.Footer[i].Font);
                                     }
                                     string Text = xmlLoaded.serializationResult.SettingsParam.Footer[i].Footer;
 

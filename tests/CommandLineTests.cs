@@ -108,7 +108,8 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         [Fact]
         public void LoadSettingsRestoresEachPrinterOfTheList()
         {
-            using (PrinterScope printer = new PrinterScope())
+            // The first footer row has style 0 and font 2: its font must come from the font column.
+            using (PrinterScope printer = new PrinterScope(p => { p.Footer[0].LayoutType = 0; p.Footer[0].Font = 2; }))
             using (ExeFile file = new ExeFile())
             {
                 RunExe("ReadAllSettings", "--file", file.Name, "--point", "127.0.0.1", "--fw", "50200");
@@ -116,6 +117,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 {
                     p.Header[0].Text = "ДРУГАЯ ШАПКА";
                     p.Operators[1].Description = "ДРУГОЙ КАССИР";
+                    p.Footer[0].Font = 0;
                 });
                 string list = Path.Combine(printer.Folder, "list.txt");
                 File.WriteAllLines(list, new[]
@@ -129,6 +131,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 Assert.Equal(3, output.Split(new[] { "Заголовки обновлены" }, StringSplitOptions.None).Length);
                 Assert.Equal("ООО \"РОМАШКА\"", printer.State.Header[0].Text);
                 Assert.Equal("КАССИР 2", printer.State.Operators[1].Description);
+                Assert.Equal(2, printer.State.Footer[0].Font);
             }
         }
 
