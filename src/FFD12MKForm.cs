@@ -535,9 +535,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
             Regex patOismX5_Len88_FM_Check = new Regex(@"^(?:01)\d{14}(?:21)\S{0,20}(?:91)\S{4}(?:92)\S{45,88}$");
             Regex patOismX5_Len4_OISM_Check = new Regex(@"^(?:01)\d{14}(?:21)\S{0,20}(?:93)\S{4}$");
 
-            // The brackets form one character class, so this accepts any 29 characters. Any
-            // 29-character input that reaches this test is classed as KT here.
-            Regex patKT = new Regex(@"^[\d{14}\S{11}\D{4}]{29}$"); //Проверка на Код Товара для 17.11.1.
+            // This accepts 29 characters: 14 digits, then 15 non-space characters. A 29-character
+            // input of that shape that reaches this test is classed as KT here.
+            Regex patKT = new Regex(@"^\d{14}\S{15}$"); //Проверка на Код Товара для 17.11.1.
             Regex DataMatrix200 = new Regex(@"^(?:01)\d{14}(?:21)\S{0,20}(?:8005)\d{0,8}\S{0,4}$"); //16.11.2 с ценой.
             Regex shortCode = new Regex(@"^\S{2}(?:-)\d{6}(?:-)\S{10}"); //17.11.2 Код товара с коротким кодом
             Regex EGAIS20 = new Regex(@"^\S{68}$"); //17.11.2 EGAIS 2.0
@@ -757,10 +757,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     if ((inputCode.Substring(0, 2) == "01") && (inputCode.Substring(16, 2) == "21")) { gtin = inputCode.Substring(2, gtinLen); }
 
                     int id91_Pos = 0;
-                    // This scans the first 20 positions after "21" and keeps the last "91" found.
+                    // This scans positions 0..20 after "21" and keeps the last "91" found.
                     // That position is the serial length, and if no "91" is found the serial is
                     // empty.
-                    for (int i = 0; i < serialMaxLen; i++)
+                    for (int i = 0; i <= serialMaxLen; i++)
                     {
                         if (inputCode.Substring(gtinLen + 4 + i, 2) == id91)
                         {
@@ -1129,7 +1129,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                 MKParser.MK.offset92,
                                 Int32.Parse(textBoxCodeType_13XX.Text),
                                 true,
-                                comboBoxCodeMeasureType_tag2108.SelectedIndex,
+                                (int)((MCMeasure_2108Enum)comboBoxCodeMeasureType_tag2108.SelectedValue),
                                 Numerator,
                                 Denominator);
                     LogResponseToTextbox.LogResponse(textBoxLog, "CheckKM", apiCheckKMResponse);
