@@ -278,7 +278,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
             var rowNew = this.tableMCPlanedStatus_2109.NewRow();
             // Statuses run from 1 to 4, and 255 means not changed. The combo is bound to these
-            // values, but CheckMK receives the SelectedIndex, which runs from 0 to 4.
+            // values, and CheckMK receives the selected value.
             rowNew[COMBO_VALUE_MEMBER_LABEL] = 1;
             rowNew[COMBO_DISPLAY_MEMBER_LABEL] = Re6Cache.Current.GetTextElement("PcsRealized");
             this.tableMCPlanedStatus_2109.Rows.Add(rowNew);
@@ -384,7 +384,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                        false,
                                        "",
                                        false,
-                                       this.comboBoxPlanedStatus_tag2003.SelectedIndex,
+                                       (int)rptPlanedStatus,
                                        numeratorTag1293,   //decimal 2
                                        denominatorTag1294, //decimal 2
                                        codeMeasureType,
