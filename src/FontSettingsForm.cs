@@ -67,7 +67,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // up the port error. A manual Refresh still shows it.
             if (PrinterAPI.PortIsOpened)
             {
-                buttonRefresh.PerformClick();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
             }
         }
 
