@@ -32,27 +32,27 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
         private void buttonCencelItem_Click(object sender, EventArgs e)
         {
-            // The result of this call is ignored, so completion is reported and the form closes
-            // even if the printer returned an error.
-            PrinterAPI.MCConfirmationForMC(OperatorPassword, MCConfirmationEnum.CancelGoodsCodeInReceipt);
-            using (new DialogCenteringService(this))
+            // Completion is reported and the form closes only when the printer returns
+            // a zero ErrorCode.
+            if (PrinterAPI.MCConfirmationForMC(OperatorPassword, MCConfirmationEnum.CancelGoodsCodeInReceipt).ErrorCode == 0)
+                using (new DialogCenteringService(this))
 
-            {
-                MessageBox.Show(Multilang.Re6Cache.Current.GetTextElement("UPD_COMPLETE"), Multilang.Re6Cache.Current.GetTextElement("TitleInfo"), MessageBoxButtons.OK);
-                this.Close();
-            }
+                {
+                    MessageBox.Show(Multilang.Re6Cache.Current.GetTextElement("UPD_COMPLETE"), Multilang.Re6Cache.Current.GetTextElement("TitleInfo"), MessageBoxButtons.OK);
+                    this.Close();
+                }
         }
 
         private void buttonCancelTCK_Click(object sender, EventArgs e)
         {
-            // As with item cancel, the error code is not checked before reporting completion.
-            PrinterAPI.MCConfirmationForMC(OperatorPassword, MCConfirmationEnum.CancelGoodsCode);
-            using (new DialogCenteringService(this))
+            // As with item cancel, completion is reported only when the error code is zero.
+            if (PrinterAPI.MCConfirmationForMC(OperatorPassword, MCConfirmationEnum.CancelGoodsCode).ErrorCode == 0)
+                using (new DialogCenteringService(this))
 
-            {
-                MessageBox.Show(Multilang.Re6Cache.Current.GetTextElement("UPD_COMPLETE"), Multilang.Re6Cache.Current.GetTextElement("TitleInfo"), MessageBoxButtons.OK);
-                this.Close();
-            }
+                {
+                    MessageBox.Show(Multilang.Re6Cache.Current.GetTextElement("UPD_COMPLETE"), Multilang.Re6Cache.Current.GetTextElement("TitleInfo"), MessageBoxButtons.OK);
+                    this.Close();
+                }
         }
 
         private void buttonClose_Click(object sender, EventArgs e)

@@ -159,15 +159,18 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         }
 
         [Fact]
-        public void ConfirmMcWithNoCodeAwaitingShowsNothingAndKeepsTheDialogOpen()
+        public void McConfirmationButtonsWithNoCodeAwaitingShowNothingAndKeepTheDialogOpen()
         {
             using (PrinterScope printer = new PrinterScope())
             using (BeldaZaTestForm window = Ui.ConnectedWindow())
             {
                 Ui.WithDialog<MCConfirmationForm>(window, "buttonMCConfirmation", form =>
                 {
-                    Assert.Empty(Ui.Press(form, "buttonConfirmMC"));
-                    Assert.True(form.Visible);
+                    foreach (string button in new[] { "buttonConfirmMC", "buttonCencelItem", "buttonCancelTCK" })
+                    {
+                        Assert.Empty(Ui.Press(form, button));
+                        Assert.True(form.Visible);
+                    }
                 });
                 Assert.Equal("", printer.State.Marking.LastDecision);
             }
