@@ -36,7 +36,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Multilang
         /// </summary>
         private void FindControls(Control ctrl, ref List<Control> list, string findStr)
         {
-            Control[] controls = ctrl.Controls.Find(findStr, true);
+            Control[] controls = ctrl.Controls.Find(findStr, false);
             if (controls != null)
             {
                 foreach (Control ctr in controls)
