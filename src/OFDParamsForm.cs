@@ -96,7 +96,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // The automatic refresh runs only when the port is open. With a closed port the form
             // opens with designer defaults and no error box.
             if(PrinterAPI.PortIsOpened)
-                buttonRefresh.PerformClick();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
         }
 
         void buttonRefresh_Click(object sender, EventArgs e)
