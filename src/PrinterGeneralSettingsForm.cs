@@ -25,9 +25,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
         {
             if (PrinterAPI.PortIsOpened)
             {
-                // PerformClick runs the same handler as the button. The open-port check beforehand
+                // Calls the button's handler directly. The open-port check beforehand
                 // means no "port not opened" box appears when the form loads.
-                buttonRefresh.PerformClick();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
             }
         }
 
