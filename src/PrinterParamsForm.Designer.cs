@@ -271,7 +271,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 case "saleLine2v1":
                     bitmap = new Bitmap(width, 13);
                     Graphics base2 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 35, 220, 13);
+                    line11 = new Rectangle(1, 1, 220, 13);
                     line112 = new Rectangle(0, 0, width, 13);
                     base2.FillRectangle(whiteBrush, line112);
                     base2.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
