@@ -150,8 +150,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
             if (PrinterAPI.PortIsOpened)
             {
                 labelPaperWidth.Text = "Paper: " + paperWidth.ToString() + "mm";
-                buttonRefresh.PerformClick();
-                buttonPreviewCheck.PerformClick();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
+                buttonPreviewCheck_Click(buttonPreviewCheck, EventArgs.Empty);
             }
         }
 
