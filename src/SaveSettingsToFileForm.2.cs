@@ -32,6 +32,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             if (PrinterAPI.PortIsOpened == true)
             {
                 backgroundWorker = new BackgroundWorker();
+                this.loadOk = false;
                 backgroundWorker.WorkerSupportsCancellation = true;
                 backgroundWorker.WorkerReportsProgress = true;
                 backgroundWorker.ProgressChanged += new ProgressChangedEventHandler(BackgroundWorker_ProgressChanged);
@@ -759,28 +760,29 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     }
                                 }
 
-                                // On this branch, the logging and the flags come after the success
-                                // check, not inside it. Unlike the other sections, this code runs
-                                // whether or not the read succeeded.
-                                StringList.Clear();
-                                StringList.Add("-----ETHERNET PARAMS----");
-
-
-                                // Reading Rows[0] depends on the row having been added above.
-                                for (int i = 0; i < EthernetParametersTable.Rows[0].ItemArray.Count(); i++)
+                                // The logging and the flags run only when the read succeeded.
+                                if (res != null && res.ErrorCode == 0)
                                 {
-                                    StringList.Add(EthernetParametersTable.Rows[0].ItemArray[i].ToString());
+                                    StringList.Clear();
+                                    StringList.Add("-----ETHERNET PARAMS----");
 
+
+                                    // Reading Rows[0] depends on the row having been added above.
+                                    for (int i = 0; i < EthernetParametersTable.Rows[0].ItemArray.Count(); i++)
+                                    {
+                                        StringList.Add(EthernetParametersTable.Rows[0].ItemArray[i].ToString());
+
+                                    }
+
+                                    for (int i = 0; i < StringList.Count(); i++)
+                                    {
+                                        LogMessage(StringList[i]);
+                                        this.backgroundWorker.ReportProgress(((i + 1) / StringList.Count()) * 100);
+                                    }
+
+                                    this.loadETHParams = true;
+                                    this.loadOk = true;
                                 }
-
-                                for (int i = 0; i < StringList.Count(); i++)
-                                {
-                                    LogMessage(StringList[i]);
-                                    this.backgroundWorker.ReportProgress(((i + 1) / StringList.Count()) * 100);
-                                }
-
-                                this.loadETHParams = true;
-                                this.loadOk = true;
                             }
 
 
@@ -1377,9 +1379,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 // every ticked section succeeded.
                 backgroundWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler((snd, ea) =>
                 {
-                    // loadOk is never reset at the start of a click, so a true value from an
-                    // earlier run carries over into this one.
-                    if (this.loadOk)
+                    // loadOk is reset at the start of each click, so only this run's sections
+                    // count. An exception in the worker is reported as a failure.
+                    if (this.loadOk && ea.Error == null)
                     {
                         using (new DialogCenteringService(this))
                         {
