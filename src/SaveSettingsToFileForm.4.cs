@@ -33,6 +33,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     LogMessage(StringList[i]);
                 }
             }
+            else
+            {
+                return;
+            }
             if (xmlLoaded.serializationResult.SettingsParam.Header != null)
             {
                 // Clearing the rows before the columns lets the schema be redefined each load.
