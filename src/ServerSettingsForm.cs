@@ -208,7 +208,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             {
                 // Reuses the Refresh handler so that the initial fill and a manual refresh go
                 // through the same field mapping.
-                buttonRefresh.PerformClick();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
             }
         }
 
