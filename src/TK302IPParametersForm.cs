@@ -54,12 +54,12 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
         private void TK302IPParametersForm_Load(object sender, EventArgs e)
         {
-            // PerformClick runs the same handler as a user click, so a dialog opened on a live
-            // port shows the printer's values, while a closed port keeps the designer defaults
-            // with no error box.
+            // The refresh handler is called directly, as a user click would run it, so a dialog
+            // opened on a live port shows the printer's values, while a closed port keeps the
+            // designer defaults with no error box.
             if (this.PrinterAPI.PortIsOpened)
             {
-                this.buttonRefresh.PerformClick();
+                this.buttonRefresh_Click(this.buttonRefresh, EventArgs.Empty);
             }
         }
 
