@@ -311,9 +311,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
             int parity = this.getComboBoxParityValue();
             int busyCondition = this.getComboBoxBusyConditionValue();
             int buf = 0;
-            // The parsed number is not used. The check only stops the update when the bit-number
-            // text is not an integer, as with an empty selection.
-            if (!int.TryParse(comboBoxBitNumber.Text, out buf))
+            // The parsed number is not used. The check stops the update when the bit-number
+            // text is not an integer, as with an empty selection, or when no listed speed is selected.
+            if (!int.TryParse(comboBoxBitNumber.Text, out buf) || baudrate == 0)
             {
                isIntegerFormatOK = false;
             }

@@ -373,6 +373,23 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         }
 
         [Fact]
+        public void TK302RS232WithNoListedSpeedStoresNothing()
+        {
+            // Speed code 3 is in no list item, so the refresh selects no speed.
+            using (PrinterScope printer = new PrinterScope(p => p.TK302RS232.Baudrate = 3))
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
+            {
+                Ui.WithDialog<TK302RS232ParametersForm>(window, "buttonTK302RS232", form =>
+                {
+                    Assert.Equal(new[] { Ui.Text("E_INCORRECT_FORMAT") }, Ui.Press(form, "buttonRS232Update"));
+                });
+
+                Assert.Equal(3, printer.State.TK302RS232.Baudrate);
+                Assert.Equal(0, printer.State.RebootCount);
+            }
+        }
+
+        [Fact]
         public void VkpEjectorRowOutOfRangeIsRefusedAndATextIsNotANumber()
         {
             using (PrinterScope printer = new PrinterScope())
