@@ -201,7 +201,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.UpdateChecker
                 if (!m.Success) return false;
             }
 
-            var token = m.Value;
+            var token = m.Value.Contains(".") ? m.Value : m.Value + ".0";
 
             // Version не принимает больше 4 компонентов — ужмём при необходимости
             var parts = token.Split('.');
