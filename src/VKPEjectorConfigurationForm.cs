@@ -153,7 +153,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 // connected printer
                 APIPrinterInfoResponse infoResponse = PrinterAPI.GetPrinterInfo(OperatorPassword);
                 // Trim drops the padding around the model name so the label shows only the text.
-                this.labelConnectedPrinter.Text = infoResponse.Model.Trim();
+                if (infoResponse != null)
+                    this.labelConnectedPrinter.Text = infoResponse.Model.Trim();
 
                 APIGetEjectorConfigResponse resp = PrinterAPI.GetEjectorConfig(OperatorPassword);
                 // The controls change only when the read succeeds; on failure they keep their
