@@ -28,7 +28,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
         private void AccessLevelForm_Load(object sender, EventArgs e)
         {
-            buttonLoadSettings.PerformClick();
+            buttonLoad_Click(buttonLoadSettings, EventArgs.Empty);
         }
 
         private void buttonConfirmPassword_Click(object sender, EventArgs e)

@@ -49,10 +49,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
             textBoxTableLength.Text = PrinterAPI.CapDepartmentTableRowCount.ToString();
             if (PrinterAPI.PortIsOpened)
             {
-                // The initial load goes through the Refresh button so that it follows the same
+                // The initial load calls the Refresh handler so that it follows the same
                 // path and error handling as a manual refresh. It is skipped when the port is
                 // closed to avoid a "port not opened" message on open.
-                buttonRefresh.PerformClick();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
             }
         }
 

@@ -31,9 +31,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // form opens empty and shows no error; the error appears only on an explicit Refresh.
             if (PrinterAPI.PortIsOpened)
             {
-                // PerformClick reuses the Refresh handler, so the load and the manual refresh
+                // The Refresh handler is called directly, so the load and the manual refresh
                 // always follow the same firmware branching.
-                buttonRefresh.PerformClick();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
             }
 
         }

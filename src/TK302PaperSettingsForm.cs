@@ -54,7 +54,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
         {
             if (PrinterAPI.PortIsOpened)
             {
-                buttonRefresh.PerformClick();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
             }
         }
 

@@ -66,9 +66,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
          if (PrinterAPI.PortIsOpened)
          {
             // The refresh runs only when the port is open, so opening the form with a closed port
-            // shows no error box. PerformClick goes through the same handler as the Refresh
+            // shows no error box. The call goes straight to the same handler as the Refresh
             // button.
-            buttonRS232Refresh.PerformClick();
+            buttonRS232Refresh_Click(buttonRS232Refresh, EventArgs.Empty);
          }
          
       }

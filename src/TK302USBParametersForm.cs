@@ -39,9 +39,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // Try to read USB param only when port is opened
             if (PrinterAPI.PortIsOpened)
             {
-                // PerformClick runs the refresh handler, which would show an error dialog on a
+                // The refresh handler would show an error dialog on a
                 // closed port; the check keeps the form opening silently in that case.
-                buttonUSBRefresh.PerformClick();
+                buttonUSBRefresh_Click(buttonUSBRefresh, EventArgs.Empty);
             }          
         }
 

@@ -35,7 +35,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             // box.
             if (this.PrinterAPI.PortIsOpened)
             {
-                this.buttonRefresh.PerformClick();
+                this.buttonRefresh_Click(this.buttonRefresh, EventArgs.Empty);
             }
         }
 

@@ -35,7 +35,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
         {
             if (PrinterAPI.PortIsOpened)
             {
-                buttonRefresh.PerformClick();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
             }
         }
 
