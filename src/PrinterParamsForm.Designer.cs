@@ -1,929 +1,1072 @@
-using Microsoft.Win32;
-using System.Drawing;
-using System.Drawing.Imaging;
-using System.IO.Ports;
-
 namespace Custom.Fiscal.RUSProtocolTEST
 {
-    public partial class PrinterParamsForm : Multilang.BaseForm
+    using System.Drawing;
+    using System.Windows.Forms;
+
+    using Custom.Fiscal.RUSProtocolTEST.Multilang;
+
+    public partial class PrinterParamsForm : BaseForm
     {
-        private System.Drawing.Bitmap makeBitmap(string bitmapName, int paperWidth)
+        private void InitializeComponent()
         {
-            int width = 0;
-            if (paperWidth == 60)
-            {
-                width = 220;
-                
-            }
-            else
-            {
-                width = 340;
-            }
-            Bitmap bitmap = new Bitmap(width, 1);
-            Font font1 = new Font("Concolas", 9, FontStyle.Regular, GraphicsUnit.Point);
-            Font font1s = new Font("Concolas", 6, FontStyle.Regular, GraphicsUnit.Point);
-            Font font1c = new Font("Concolas", 7, FontStyle.Regular, GraphicsUnit.Point);
-            Font fontFN = new Font("Consolas", 11, FontStyle.Bold | FontStyle.Italic, GraphicsUnit.Point);
-            SolidBrush whiteBrush = new SolidBrush(Color.White);
-            SolidBrush grayBrush = new SolidBrush(Color.LightGray);
-            StringFormat center = new StringFormat
-            {
-                Alignment = StringAlignment.Center
-            , LineAlignment = StringAlignment.Center
-            };
-            StringFormat left = new StringFormat
-            {
-                Alignment = StringAlignment.Near,
-            };
-            StringFormat right = new StringFormat
-            {
-                Alignment = StringAlignment.Far,
-            };
-
-            string line11_1 = "ООО \"РОМАШКА\"";
-            string line12_1 = "ККТ ДЕМО Q3X-Ф";
-            string line13_1 = "Россия, Москва";
-            string line14_1 = "ул. Примерная, д. 1";
-            string line15_1 = "КАССОВЫЙ ЧЕК";
-            string line16_1 = "СНО: ОСН, ПРИХОД";
-            string line16_1v1 = "СНО: ОСН";
-            string line16_1v2 = "ПРИХОД";
-            string line21_1 = "01.01.2020 11:00";
-            string line31_1 = "КАССИР: КАССИР01";
-            string line31_2 = "СМЕНА:00";
-            string line31_3 = "ЧЕК: 0";
-            string line111_1 = "1. Булка";
-            string line111_2 = "Булка";
-            string line211_1 = "1.000 X       10.00=10.00";
-            string line211_2 = "1.000 X 10.00 ≡10.00 РУБ";
-            string line211_3 = "≡10.00 РУБ";
-            string line212_1 = "ОТДЕЛ 01";
-            string line212_2 = "НДС 20%";
-            string line31_4 = "ИТОГ";
-            string line31_5 = "≡10.00 РУБ";
-            string line31_6 = "СДАЧА";
-            string line31_7 = "≡40.00 РУБ";
-            string line31_8 = "ОПЛАЧЕНО";
-            string line31_9 = "≡50.00 РУБ";
-            string line31_10 = "НАЛИЧНЫМИ";
-            string line31_11 = "≡10.00 РУБ";
-            string line31_12 = "СУММА НДС 20%";
-            string line31_13 = "≡1.67 РУБ";
-            string line31_14 = "ЭЛ.АДРЕС ОТПРАВИТЕЛЯ";
-            string line31_15 = "info@shop.example";
-            string line31_16 = "САЙТ ФНС";
-            string line31_17 = "www.nalog.ru";
-            string line31_18 = "ООО \"РОМАШКА\"";
-            string line31_19 = "г. Москва";
-            string line31_20 = "ул. Примерная";
-            string line31_21 = "д. 1";
-            string line31_22 = "МЕСТО РАСЧЕТОВ";
-            string line31_23 = "ОФИС";
-            string line31_24 = "РН ККТ: 0000000001034980";
-            string line31_25 = "ИНН: 0000000000";
-            string line31_26 = "ФН: 9999078900009030";
-            string line31_27 = "ФД: 125";
-            string line31_28 = "ФП: 2559705459";
-            string line41_1 = "СПАСИБО ЗА ПОКУПКУ!";
-
-            string line21_2 = "---------------------------------------------------";
-            Rectangle line11, line12, line13, line14, line15, line16, line17, line18, line19, line110, line111;
-            Rectangle line112, line113, line114, line115, line116, line117, line118, line119, line120, line121, line122, line123, line124;
-            switch (bitmapName)
-            {
-                case "noFiscalLogo":
-                    bitmap = new Bitmap(width, 1);
-                    Graphics bmo = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(0, 0, width, 1);
-                    bmo.FillRectangle(whiteBrush, line11);
-                    break;
-                case "FiscalLogo":
-                    bitmap = new Bitmap(width, 21);
-                    Graphics bmf = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(0, 0, width, 21);
-                    bmf.FillRectangle(grayBrush, line11);
-                    bmf.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf.DrawString("ФН", fontFN, Brushes.Black, line11, center);
-                    break;
-                case "headerCompressed":
-                    bitmap = new Bitmap(width, 108);
-                    Graphics bmc = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 6, 220, 11);
-                    line12 = new Rectangle(1, 19, 220, 11);
-                    line13 = new Rectangle(1, 32, 220, 11);
-                    line14 = new Rectangle(1, 45, 220, 11);
-                    line15 = new Rectangle(1, 58, 220, 11);
-                    line16 = new Rectangle(1, 71, 220, 11);
-                    line17 = new Rectangle(1, 84, 220, 11);
-                    line18 = new Rectangle(1, 97, 220, 11);
-                    line19 = new Rectangle(150, 71, 70, 11);
-                    line113 = new Rectangle(150, 84, 70, 11);
-                    line114 = new Rectangle(0, 0, width, 108);
-                    bmc.FillRectangle(whiteBrush, line114);
-                    bmc.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmc.DrawString(line11_1, font1, Brushes.Black, line11, center);
-                    bmc.DrawString(line12_1, font1, Brushes.Black, line12, center);
-                    bmc.DrawString(line13_1, font1, Brushes.Black, line13, center);
-                    bmc.DrawString(line14_1, font1, Brushes.Black, line14, center);
-                    bmc.DrawString(line15_1, font1s, Brushes.Black, line15, center);
-                    bmc.DrawString(line16_1, font1s, Brushes.Black, line16, left);
-                    bmc.DrawString(line21_1, font1s, Brushes.Black, line17, left);
-                    bmc.DrawString(line31_1, font1s, Brushes.Black, line18, left);
-                    bmc.DrawString(line31_2, font1s, Brushes.Black, line19, right);
-                    bmc.DrawString(line31_3, font1s, Brushes.Black, line113, right);
-                    break;
-                case "headerStandard":
-                    bitmap = new Bitmap(width, 133);
-                    Graphics bmd = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 6, 220, 11);
-                    line12 = new Rectangle(1, 24, 220, 11);
-                    line13 = new Rectangle(1, 40, 220, 11);
-                    line14 = new Rectangle(1, 54, 220, 11);
-                    line15 = new Rectangle(1, 74, 220, 11);
-                    line16 = new Rectangle(1, 91, 220, 11);
-                    line17 = new Rectangle(1, 106, 220, 11);
-                    line18 = new Rectangle(1, 121, 220, 11);
-                    line19 = new Rectangle(150, 91, 70, 11);
-                    line113 = new Rectangle(150, 106, 70, 11);
-                    line114 = new Rectangle(0, 0, width, 133);
-                    bmd.FillRectangle(whiteBrush, line114);
-                    bmd.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmd.DrawString(line11_1, font1, Brushes.Black, line11, center);
-                    bmd.DrawString(line12_1, font1, Brushes.Black, line12, center);
-                    bmd.DrawString(line13_1, font1, Brushes.Black, line13, center);
-                    bmd.DrawString(line14_1, font1, Brushes.Black, line14, center);
-                    bmd.DrawString(line15_1, font1, Brushes.Black, line15, center);
-                    bmd.DrawString(line16_1, font1, Brushes.Black, line16, left);
-                    bmd.DrawString(line21_1, font1, Brushes.Black, line17, left);
-                    bmd.DrawString(line31_1, font1, Brushes.Black, line18, left);
-                    bmd.DrawString(line31_2, font1, Brushes.Black, line19, right);
-                    bmd.DrawString(line31_3, font1, Brushes.Black, line113, right);
-                    break;
-                case "headerShort":
-                    bitmap = new Bitmap(width, 100);
-                    Graphics bme = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 6, 220, 11);
-                    line12 = new Rectangle(1, 24, 220, 11);
-                    line13 = new Rectangle(1, 40, 220, 11);
-                    line14 = new Rectangle(1, 54, 220, 11);
-                    line15 = new Rectangle(1, 74, 220, 11);
-                    line16 = new Rectangle(1, 91, 220, 11);
-                    line112 = new Rectangle(0, 0, width, 100);
-                    bme.FillRectangle(whiteBrush, line112);
-                    bme.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bme.DrawString(line11_1, font1, Brushes.Black, line11, center);
-                    bme.DrawString(line12_1, font1, Brushes.Black, line12, center);
-                    bme.DrawString(line13_1, font1, Brushes.Black, line13, center);
-                    bme.DrawString(line14_1, font1, Brushes.Black, line14, center);
-                    bme.DrawString(line15_1, font1, Brushes.Black, line15, center);
-                    bme.DrawString(line31_1, font1, Brushes.Black, line16, left);
-                    break;
-                case "headerShortCompressed":
-                    bitmap = new Bitmap(width, 100);
-                    Graphics bmf4 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 6, 220, 11);
-                    line12 = new Rectangle(1, 24, 220, 11);
-                    line13 = new Rectangle(1, 40, 220, 11);
-                    line14 = new Rectangle(1, 54, 220, 11);
-                    line15 = new Rectangle(1, 74, 220, 11);
-                    line16 = new Rectangle(1, 91, 220, 11);
-                    line112 = new Rectangle(0, 0, width, 100);
-                    bmf4.FillRectangle(whiteBrush, line112);
-                    bmf4.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf4.DrawString(line11_1, font1, Brushes.Black, line11, center);
-                    bmf4.DrawString(line12_1, font1, Brushes.Black, line12, center);
-                    bmf4.DrawString(line13_1, font1, Brushes.Black, line13, center);
-                    bmf4.DrawString(line14_1, font1, Brushes.Black, line14, center);
-                    bmf4.DrawString(line15_1, font1c, Brushes.Black, line15, center);
-                    bmf4.DrawString(line31_1, font1c, Brushes.Black, line16, left);
-                    break;
-                case "saleLine1Default":
-                    bitmap = new Bitmap(width, 22);
-                    Graphics bmf5 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 11, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 22);
-                    bmf5.FillRectangle(whiteBrush, line112);
-                    bmf5.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf5.DrawString(line111_1, font1, Brushes.Black, line11, left);
-                    break;
-                case "saleLine1Compressed":
-                    bitmap = new Bitmap(width, 22);
-                    Graphics bmf8 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 11, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 22);
-                    bmf8.FillRectangle(whiteBrush, line112);
-                    bmf8.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf8.DrawString(line111_1, font1c, Brushes.Black, line11, left);
-                    break;
-                case "saleLine1SpaceCompressLine2":
-                    bitmap = new Bitmap(width, 22);
-                    Graphics bmf10 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 11, 220, 13);
-                    line12 = new Rectangle(50, 11, 170, 13);
-                    line112 = new Rectangle(0, 0, width, 22);
-                    bmf10.FillRectangle(whiteBrush, line112);
-                    bmf10.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf10.DrawString(line111_2, font1, Brushes.Black, line11, left);
-                    bmf10.DrawString(line211_2, font1, Brushes.Black, line12, right);
-                    break;
-                case "saleLine1CompressLine2":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics bmf12 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line12 = new Rectangle(100, 1, 120, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    bmf12.FillRectangle(whiteBrush, line112);
-                    bmf12.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf12.DrawString(line111_2, font1, Brushes.Black, line11, left);
-                    bmf12.DrawString(line211_2, font1, Brushes.Black, line12, right);
-                    break;
-                case "saleLine1CompressLine2Compressed":
-                    bitmap = new Bitmap(width, 10);
-                    Graphics bmf13 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 10);
-                    line12 = new Rectangle(100, 1, 120, 10);
-                    line112 = new Rectangle(0, 0, width, 10);
-                    bmf13.FillRectangle(whiteBrush, line112);
-                    bmf13.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf13.DrawString(line111_2, font1c, Brushes.Black, line11, left);
-                    bmf13.DrawString(line211_2, font1c, Brushes.Black, line12, right);
-                    break;
-                case "saleLine1SpaceCompressLine2Compressed":
-                    bitmap = new Bitmap(width, 22);
-                    Graphics bmf15 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 11, 220, 13);
-                    line12 = new Rectangle(50, 11, 170, 13);
-                    line112 = new Rectangle(0, 0, width, 22);
-                    bmf15.FillRectangle(whiteBrush, line112);
-                    bmf15.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf15.DrawString(line111_2, font1c, Brushes.Black, line11, left);
-                    bmf15.DrawString(line211_2, font1c, Brushes.Black, line12, right);
-                    break;
-                case "saleLine11111":
-                    bitmap = new Bitmap(width, 22);
-                    Graphics base1 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 11, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 22);
-                    base1.FillRectangle(whiteBrush, line112);
-                    base1.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base1.DrawString(line111_1, font1, Brushes.Black, line11, left);
-                    break;
-                case "saleLine2v1":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics base2 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    base2.FillRectangle(whiteBrush, line112);
-                    base2.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base2.DrawString(line211_1, font1, Brushes.Black, line11, right);
-                    break;
-                case "saleLine2SumCompressed":
-                    bitmap = new Bitmap(width, 10);
-                    Graphics base3 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 10);
-                    line112 = new Rectangle(0, 0, width, 10);
-                    base3.FillRectangle(whiteBrush, line112);
-                    base3.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base3.DrawString(line211_1, font1c, Brushes.Black, line11, right);
-                    break;
-                case "saleLine2Sum":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics base4 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    base4.FillRectangle(whiteBrush, line112);
-                    base4.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base4.DrawString(line211_1, font1, Brushes.Black, line11, right);
-                    break;
-                case "saleLine2NoVAT":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics base5 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    base5.FillRectangle(whiteBrush, line112);
-                    base5.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base5.DrawString(line211_1, font1, Brushes.Black, line11, right);
-                    break;
-                case "saleLine2NoVATCompressed":
-                    bitmap = new Bitmap(width, 10);
-                    Graphics base6 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 10);
-                    line112 = new Rectangle(0, 0, width, 10);
-                    base6.FillRectangle(whiteBrush, line112);
-                    base6.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base6.DrawString(line211_1, font1c, Brushes.Black, line11, right);
-                    break;
-                case "saleLine2CompressLine2":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics base7 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    base7.FillRectangle(whiteBrush, line112);
-                    base7.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base7.DrawString(line212_2, font1, Brushes.Black, line11, left);
-                    break;
-                case "saleLine2CompressLine2Compressed":
-                    bitmap = new Bitmap(width, 10);
-                    Graphics base8 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 10);
-                    line112 = new Rectangle(0, 0, width, 10);
-                    base8.FillRectangle(whiteBrush, line112);
-                    base8.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base8.DrawString(line212_2, font1c, Brushes.Black, line11, left);
-                    break;
-                case "saleLine3-Department":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics base9 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line12 = new Rectangle(150, 1, 70, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    base9.FillRectangle(whiteBrush, line112);
-                    base9.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base9.DrawString(line212_1, font1, Brushes.Black, line11, left);
-                    base9.DrawString(line211_3, font1, Brushes.Black, line12, right);
-                    break;
-                case "saleLine1":
-                    bitmap = new Bitmap(width, 22);
-                    Graphics bmfg = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 11, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 22);
-                    bmfg.FillRectangle(whiteBrush, line112);
-                    bmfg.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmfg.DrawString(line111_1, font1, Brushes.Black, line11, left);
-                    break;
-                case "saleLine2Vat":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics bmf11 = Graphics.FromImage(bitmap);
-                    line12 = new Rectangle(50, 1, 170, 13);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    bmf11.FillRectangle(whiteBrush, line112);
-                    bmf11.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf11.DrawString(line211_1, font1, Brushes.Black, line12, right);
-                    bmf11.DrawString(line212_2, font1, Brushes.Black, line11, left);
-                    break;
-                case "saleLine2VatCompressed":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics bmf9 = Graphics.FromImage(bitmap);
-                    line12 = new Rectangle(50, 1, 170, 13);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    bmf9.FillRectangle(whiteBrush, line112);
-                    bmf9.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf9.DrawString(line211_1, font1c, Brushes.Black, line12, right);
-                    bmf9.DrawString(line212_2, font1c, Brushes.Black, line11, left);
-                    break;
-                case "saleLine3Department":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics bmfy = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line12 = new Rectangle(150, 1, 70, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    bmfy.FillRectangle(whiteBrush, line112);
-                    bmfy.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmfy.DrawString(line212_1, font1, Brushes.Black, line11, left);
-                    bmfy.DrawString(line211_3, font1, Brushes.Black, line12, right);
-                    break;
-                case "saleLine3DepartmentCompressed":
-                    bitmap = new Bitmap(width, 10);
-                    Graphics bmf14 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 10);
-                    line12 = new Rectangle(150, 1, 70, 10);
-                    line112 = new Rectangle(0, 0, width, 10);
-                    bmf14.FillRectangle(whiteBrush, line112);
-                    bmf14.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf14.DrawString(line212_1, font1c, Brushes.Black, line11, left);
-                    bmf14.DrawString(line211_3, font1c, Brushes.Black, line12, right);
-                    break;
-                case "saleLine4Vat":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics bmf17 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    bmf17.FillRectangle(whiteBrush, line112);
-                    bmf17.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf17.DrawString(line212_2, font1, Brushes.Black, line11, right);
-                    break;
-                case "saleLine4VatCompressed":
-                    bitmap = new Bitmap(width, 10);
-                    Graphics bmf16 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 10);
-                    line112 = new Rectangle(0, 0, width, 10);
-                    bmf16.FillRectangle(whiteBrush, line112);
-                    bmf16.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf16.DrawString(line212_2, font1c, Brushes.Black, line11, right);
-                    break;
-                case "saleLine1Short":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics bmf18 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    bmf18.FillRectangle(whiteBrush, line112);
-                    bmf18.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf18.DrawString(line111_1, font1, Brushes.Black, line11, left);
-                    break;
-                case "saleLine1ShortCompressed":
-                    bitmap = new Bitmap(width, 13);
-                    Graphics bmf19 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 13);
-                    line112 = new Rectangle(0, 0, width, 13);
-                    bmf19.FillRectangle(whiteBrush, line112);
-                    bmf19.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf19.DrawString(line111_1, font1c, Brushes.Black, line11, left);
-                    break;
-                case "bodyVATQRMixed":
-                    bitmap = new Bitmap(width, 181);
-                    Graphics bmf20 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 4);
-                    line12 = new Rectangle(1, 14, 220, 11);
-                    line13 = new Rectangle(150, 14, 70, 11);
-                    line14 = new Rectangle(1, 27, 220, 11);
-                    line15 = new Rectangle(150, 27, 70, 11);
-                    line16 = new Rectangle(1, 40, 220, 11);
-                    line17 = new Rectangle(150, 40, 70, 11);
-                    line18 = new Rectangle(1, 53, 220, 11);
-                    line19 = new Rectangle(150, 53, 70, 11);
-                    line110 = new Rectangle(1, 66, 220, 11);
-                    line111 = new Rectangle(150, 66, 70, 11);
-                    line112 = new Rectangle(1, 79, 220, 11);
-                    line113 = new Rectangle(150, 79, 70, 11);
-                    line114 = new Rectangle(1, 92, 220, 11);
-                    line115 = new Rectangle(150, 92, 70, 11);
-                    line116 = new Rectangle(1, 105, 220, 11);
-                    line117 = new Rectangle(1, 118, 220, 11);
-                    line118 = new Rectangle(1, 131, 220, 11);
-                    line119 = new Rectangle(1, 144, 220, 11);
-                    line120 = new Rectangle(1, 157, 220, 11);
-                    line121 = new Rectangle(150, 157, 70, 11);
-                    line122 = new Rectangle(1, 170, 220, 11);
-                    line123 = new Rectangle(1, 170, 220, 11);
-                    line124 = new Rectangle(0, 0, width, 181);
-                    bmf20.FillRectangle(whiteBrush, line124);
-                    bmf20.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf20.DrawString(line21_2, font1, Brushes.Black, line11, center);
-                    bmf20.DrawString(line31_4, font1, Brushes.Black, line12, left);
-                    bmf20.DrawString(line31_5, font1, Brushes.Black, line13, right);
-                    bmf20.DrawString(line31_6, font1, Brushes.Black, line14, left);
-                    bmf20.DrawString(line31_7, font1, Brushes.Black, line15, right);
-                    bmf20.DrawString(line31_8, font1, Brushes.Black, line16, left);
-                    bmf20.DrawString(line31_9, font1, Brushes.Black, line17, right);
-                    bmf20.DrawString(line31_10, font1, Brushes.Black, line18, left);
-                    bmf20.DrawString(line31_11, font1, Brushes.Black, line19, right);
-                    bmf20.DrawString(line31_12, font1, Brushes.Black, line110, left);
-                    bmf20.DrawString(line31_13, font1, Brushes.Black, line111, right);
-                    bmf20.DrawString(line31_14, font1c, Brushes.Black, line112, left);
-                    bmf20.DrawString(line31_15, font1c, Brushes.Black, line113, right);
-                    bmf20.DrawString(line31_16, font1, Brushes.Black, line114, left);
-                    bmf20.DrawString(line31_17, font1, Brushes.Black, line115, right);
-                    bmf20.DrawString(line31_18, font1, Brushes.Black, line116, right);
-                    bmf20.DrawString(line31_19, font1, Brushes.Black, line117, right);
-                    bmf20.DrawString(line31_20, font1, Brushes.Black, line118, right);
-                    bmf20.DrawString(line31_21, font1, Brushes.Black, line119, right);
-                    bmf20.DrawString(line31_22, font1, Brushes.Black, line120, left);
-                    bmf20.DrawString(line31_23, font1, Brushes.Black, line121, right);
-                    bmf20.DrawString(line31_24, font1c, Brushes.Black, line122, left);
-                    bmf20.DrawString(line31_25, font1c, Brushes.Black, line123, right);
-                    break;
-                case "bodyVATQRMixedCompressed":
-                    bitmap = new Bitmap(width, 114);
-                    Graphics bmf21 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 4);
-                    line12 = new Rectangle(1, 5, 220, 10);
-                    line13 = new Rectangle(150, 5, 70, 10);
-                    line14 = new Rectangle(1, 14, 220, 10);
-                    line15 = new Rectangle(150, 14, 70, 10);
-                    line16 = new Rectangle(1, 23, 220, 10);
-                    line17 = new Rectangle(150, 23, 70, 10);
-                    line18 = new Rectangle(1, 32, 220, 10);
-                    line19 = new Rectangle(150, 32, 70, 10);
-                    line110 = new Rectangle(1, 41, 220, 10);
-                    line111 = new Rectangle(150, 41, 70, 10);
-                    line112 = new Rectangle(1, 50, 220, 10);
-                    line113 = new Rectangle(150, 50, 70, 10);
-                    line114 = new Rectangle(1, 59, 220, 10);
-                    line115 = new Rectangle(150, 59, 70, 10);
-                    line117 = new Rectangle(1, 68, 220, 10);
-                    line118 = new Rectangle(1, 77, 220, 10);
-                    line119 = new Rectangle(1, 86, 220, 10);
-                    line120 = new Rectangle(1, 95, 220, 10);
-                    line121 = new Rectangle(150, 95, 70, 10);
-                    line122 = new Rectangle(1, 104, 220, 10);
-                    line123 = new Rectangle(1, 104, 220, 10);
-                    line124 = new Rectangle(0, 0, width, 114);
-                    bmf21.FillRectangle(whiteBrush, line124);
-                    bmf21.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf21.DrawString(line21_2, font1, Brushes.Black, line11, center);
-                    bmf21.DrawString(line31_4, font1c, Brushes.Black, line12, left);
-                    bmf21.DrawString(line31_5, font1c, Brushes.Black, line13, right);
-                    bmf21.DrawString(line31_6, font1c, Brushes.Black, line14, left);
-                    bmf21.DrawString(line31_7, font1c, Brushes.Black, line15, right);
-                    bmf21.DrawString(line31_8, font1c, Brushes.Black, line16, left);
-                    bmf21.DrawString(line31_9, font1c, Brushes.Black, line17, right);
-                    bmf21.DrawString(line31_10, font1c, Brushes.Black, line18, left);
-                    bmf21.DrawString(line31_11, font1c, Brushes.Black, line19, right);
-                    bmf21.DrawString(line31_12, font1c, Brushes.Black, line110, left);
-                    bmf21.DrawString(line31_13, font1c, Brushes.Black, line111, right);
-                    bmf21.DrawString(line31_14, font1c, Brushes.Black, line112, left);
-                    bmf21.DrawString(line31_15, font1c, Brushes.Black, line113, right);
-                    bmf21.DrawString(line31_16, font1c, Brushes.Black, line114, left);
-                    bmf21.DrawString(line31_17, font1c, Brushes.Black, line115, right);
-                    bmf21.DrawString(line31_19, font1c, Brushes.Black, line117, right);
-                    bmf21.DrawString(line31_20, font1c, Brushes.Black, line118, right);
-                    bmf21.DrawString(line31_21, font1c, Brushes.Black, line119, right);
-                    bmf21.DrawString(line31_22, font1c, Brushes.Black, line120, left);
-                    bmf21.DrawString(line31_23, font1c, Brushes.Black, line121, right);
-                    bmf21.DrawString(line31_24, font1c, Brushes.Black, line122, left);
-                    bmf21.DrawString(line31_25, font1c, Brushes.Black, line123, right);
-                    break;
-                case "bodyNoVATQRMixed":
-                    bitmap = new Bitmap(width, 168);
-                    Graphics bmf22 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 4);
-                    line12 = new Rectangle(1, 14, 220, 11);
-                    line13 = new Rectangle(150, 14, 70, 11);
-                    line14 = new Rectangle(1, 27, 220, 11);
-                    line15 = new Rectangle(150, 27, 70, 11);
-                    line16 = new Rectangle(1, 40, 220, 11);
-                    line17 = new Rectangle(150, 40, 70, 11);
-                    line18 = new Rectangle(1, 53, 220, 11);
-                    line19 = new Rectangle(150, 53, 70, 11);
-                    line110 = new Rectangle(1, 66, 220, 11);
-                    line111 = new Rectangle(150, 66, 70, 11);
-                    line112 = new Rectangle(1, 79, 220, 11);
-                    line113 = new Rectangle(150, 79, 70, 11);
-                    line114 = new Rectangle(1, 92, 220, 11);
-                    line115 = new Rectangle(1, 105, 220, 11);
-                    line116 = new Rectangle(1, 118, 220, 11);
-                    line117 = new Rectangle(1, 131, 220, 11);
-                    line118 = new Rectangle(1, 144, 220, 11);
-                    line119 = new Rectangle(150, 144, 70, 11);
-                    line120 = new Rectangle(1, 157, 220, 11);
-                    line121 = new Rectangle(1, 157, 220, 11);
-                    line124 = new Rectangle(0, 0, width, 168);
-                    bmf22.FillRectangle(whiteBrush, line124);
-                    bmf22.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf22.DrawString(line21_2, font1, Brushes.Black, line11, center);
-                    bmf22.DrawString(line31_4, font1, Brushes.Black, line12, left);
-                    bmf22.DrawString(line31_5, font1, Brushes.Black, line13, right);
-                    bmf22.DrawString(line31_6, font1, Brushes.Black, line14, left);
-                    bmf22.DrawString(line31_7, font1, Brushes.Black, line15, right);
-                    bmf22.DrawString(line31_8, font1, Brushes.Black, line16, left);
-                    bmf22.DrawString(line31_9, font1, Brushes.Black, line17, right);
-                    bmf22.DrawString(line31_10, font1, Brushes.Black, line18, left);
-                    bmf22.DrawString(line31_11, font1, Brushes.Black, line19, right);
-                    bmf22.DrawString(line31_14, font1c, Brushes.Black, line110, left);
-                    bmf22.DrawString(line31_15, font1c, Brushes.Black, line111, right);
-                    bmf22.DrawString(line31_16, font1, Brushes.Black, line112, left);
-                    bmf22.DrawString(line31_17, font1, Brushes.Black, line113, right);
-                    bmf22.DrawString(line31_18, font1, Brushes.Black, line114, right);
-                    bmf22.DrawString(line31_19, font1, Brushes.Black, line115, right);
-                    bmf22.DrawString(line31_20, font1, Brushes.Black, line116, right);
-                    bmf22.DrawString(line31_21, font1, Brushes.Black, line117, right);
-                    bmf22.DrawString(line31_22, font1, Brushes.Black, line118, left);
-                    bmf22.DrawString(line31_23, font1, Brushes.Black, line119, right);
-                    bmf22.DrawString(line31_24, font1c, Brushes.Black, line120, left);
-                    bmf22.DrawString(line31_25, font1c, Brushes.Black, line121, right);
-                    break;
-                case "bodyNoVATQRMixedCompressed":
-                    bitmap = new Bitmap(width, 114);
-                    Graphics bmf23 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 4);
-                    line12 = new Rectangle(1, 5, 220, 10);
-                    line13 = new Rectangle(150, 5, 70, 10);
-                    line14 = new Rectangle(1, 14, 220, 10);
-                    line15 = new Rectangle(150, 14, 70, 10);
-                    line16 = new Rectangle(1, 23, 220, 10);
-                    line17 = new Rectangle(150, 23, 70, 10);
-                    line18 = new Rectangle(1, 32, 220, 10);
-                    line19 = new Rectangle(150, 32, 70, 10);
-                    line110 = new Rectangle(1, 41, 220, 10);
-                    line111 = new Rectangle(150, 41, 70, 10);
-                    line112 = new Rectangle(1, 50, 220, 10);
-                    line113 = new Rectangle(150, 50, 70, 10);
-                    line114 = new Rectangle(1, 59, 220, 10);
-                    line115 = new Rectangle(1, 68, 220, 10);
-                    line116 = new Rectangle(1, 77, 220, 10);
-                    line117 = new Rectangle(1, 86, 220, 10);
-                    line118 = new Rectangle(1, 95, 220, 10);
-                    line119 = new Rectangle(150, 95, 70, 10);
-                    line120 = new Rectangle(1, 104, 220, 10);
-                    line121 = new Rectangle(1, 104, 220, 10);
-                    line124 = new Rectangle(0, 0, width, 114);
-                    bmf23.FillRectangle(whiteBrush, line124);
-                    bmf23.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    bmf23.DrawString(line21_2, font1, Brushes.Black, line11, center);
-                    bmf23.DrawString(line31_4, font1c, Brushes.Black, line12, left);
-                    bmf23.DrawString(line31_5, font1c, Brushes.Black, line13, right);
-                    bmf23.DrawString(line31_6, font1c, Brushes.Black, line14, left);
-                    bmf23.DrawString(line31_7, font1c, Brushes.Black, line15, right);
-                    bmf23.DrawString(line31_8, font1c, Brushes.Black, line16, left);
-                    bmf23.DrawString(line31_9, font1c, Brushes.Black, line17, right);
-                    bmf23.DrawString(line31_10, font1c, Brushes.Black, line18, left);
-                    bmf23.DrawString(line31_11, font1c, Brushes.Black, line19, right);
-                    bmf23.DrawString(line31_14, font1c, Brushes.Black, line110, left);
-                    bmf23.DrawString(line31_15, font1c, Brushes.Black, line111, right);
-                    bmf23.DrawString(line31_16, font1c, Brushes.Black, line112, left);
-                    bmf23.DrawString(line31_17, font1c, Brushes.Black, line113, right);
-                    bmf23.DrawString(line31_18, font1c, Brushes.Black, line114, right);
-                    bmf23.DrawString(line31_19, font1c, Brushes.Black, line115, right);
-                    bmf23.DrawString(line31_20, font1c, Brushes.Black, line116, right);
-                    bmf23.DrawString(line31_21, font1c, Brushes.Black, line117, right);
-                    bmf23.DrawString(line31_22, font1c, Brushes.Black, line118, left);
-                    bmf23.DrawString(line31_23, font1c, Brushes.Black, line119, right);
-                    bmf23.DrawString(line31_24, font1c, Brushes.Black, line120, left);
-                    bmf23.DrawString(line31_25, font1c, Brushes.Black, line121, right);
-                    break;
-                case "bodyNoVAT":
-                    bitmap = new Bitmap(width, 168);
-                    Graphics base10 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 4);
-                    line12 = new Rectangle(1, 14, 220, 11);
-                    line13 = new Rectangle(150, 14, 70, 11);
-                    line14 = new Rectangle(1, 27, 220, 11);
-                    line15 = new Rectangle(150, 27, 70, 11);
-                    line16 = new Rectangle(1, 40, 220, 11);
-                    line17 = new Rectangle(150, 40, 70, 11);
-                    line18 = new Rectangle(1, 53, 220, 11);
-                    line19 = new Rectangle(150, 53, 70, 11);
-                    line110 = new Rectangle(1, 66, 220, 11);
-                    line111 = new Rectangle(150, 66, 70, 11);
-                    line112 = new Rectangle(1, 79, 220, 11);
-                    line113 = new Rectangle(150, 79, 70, 11);
-                    line114 = new Rectangle(1, 92, 220, 11);
-                    line115 = new Rectangle(1, 105, 220, 11);
-                    line116 = new Rectangle(1, 118, 220, 11);
-                    line117 = new Rectangle(1, 131, 220, 11);
-                    line118 = new Rectangle(1, 144, 220, 11);
-                    line119 = new Rectangle(150, 144, 70, 11);
-                    line120 = new Rectangle(1, 157, 220, 11);
-                    line121 = new Rectangle(1, 157, 220, 11);
-                    line124 = new Rectangle(0, 0, width, 168);
-                    base10.FillRectangle(whiteBrush, line124);
-                    base10.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base10.DrawString(line21_2, font1, Brushes.Black, line11, center);
-                    base10.DrawString(line31_4, font1, Brushes.Black, line12, left);
-                    base10.DrawString(line31_5, font1, Brushes.Black, line13, right);
-                    base10.DrawString(line31_6, font1, Brushes.Black, line14, left);
-                    base10.DrawString(line31_7, font1, Brushes.Black, line15, right);
-                    base10.DrawString(line31_8, font1, Brushes.Black, line16, left);
-                    base10.DrawString(line31_9, font1, Brushes.Black, line17, right);
-                    base10.DrawString(line31_10, font1, Brushes.Black, line18, left);
-                    base10.DrawString(line31_11, font1, Brushes.Black, line19, right);
-                    base10.DrawString(line31_14, font1c, Brushes.Black, line110, left);
-                    base10.DrawString(line31_15, font1c, Brushes.Black, line111, right);
-                    base10.DrawString(line31_16, font1, Brushes.Black, line112, left);
-                    base10.DrawString(line31_17, font1, Brushes.Black, line113, right);
-                    base10.DrawString(line31_18, font1, Brushes.Black, line114, right);
-                    base10.DrawString(line31_19, font1, Brushes.Black, line115, right);
-                    base10.DrawString(line31_20, font1, Brushes.Black, line116, right);
-                    base10.DrawString(line31_21, font1, Brushes.Black, line117, right);
-                    base10.DrawString(line31_22, font1, Brushes.Black, line118, left);
-                    base10.DrawString(line31_23, font1, Brushes.Black, line119, right);
-                    base10.DrawString(line31_24, font1c, Brushes.Black, line120, left);
-                    base10.DrawString(line31_25, font1c, Brushes.Black, line121, right);
-                    break;
-                case "bodyNoVATCompressed":
-                    bitmap = new Bitmap(width, 114);
-                    Graphics base11 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 4);
-                    line12 = new Rectangle(1, 5, 220, 10);
-                    line13 = new Rectangle(150, 5, 70, 10);
-                    line14 = new Rectangle(1, 14, 220, 10);
-                    line15 = new Rectangle(150, 14, 70, 10);
-                    line16 = new Rectangle(1, 23, 220, 10);
-                    line17 = new Rectangle(150, 23, 70, 10);
-                    line18 = new Rectangle(1, 32, 220, 10);
-                    line19 = new Rectangle(150, 32, 70, 10);
-                    line110 = new Rectangle(1, 41, 220, 10);
-                    line111 = new Rectangle(150, 41, 70, 10);
-                    line112 = new Rectangle(1, 50, 220, 10);
-                    line113 = new Rectangle(150, 50, 70, 10);
-                    line114 = new Rectangle(1, 59, 220, 10);
-                    line115 = new Rectangle(1, 68, 220, 10);
-                    line116 = new Rectangle(1, 77, 220, 10);
-                    line117 = new Rectangle(1, 86, 220, 10);
-                    line118 = new Rectangle(1, 95, 220, 10);
-                    line119 = new Rectangle(150, 95, 70, 10);
-                    line120 = new Rectangle(1, 104, 220, 10);
-                    line121 = new Rectangle(1, 104, 220, 10);
-                    line124 = new Rectangle(0, 0, width, 114);
-                    base11.FillRectangle(whiteBrush, line124);
-                    base11.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base11.DrawString(line21_2, font1, Brushes.Black, line11, center);
-                    base11.DrawString(line31_4, font1c, Brushes.Black, line12, left);
-                    base11.DrawString(line31_5, font1c, Brushes.Black, line13, right);
-                    base11.DrawString(line31_6, font1c, Brushes.Black, line14, left);
-                    base11.DrawString(line31_7, font1c, Brushes.Black, line15, right);
-                    base11.DrawString(line31_8, font1c, Brushes.Black, line16, left);
-                    base11.DrawString(line31_9, font1c, Brushes.Black, line17, right);
-                    base11.DrawString(line31_10, font1c, Brushes.Black, line18, left);
-                    base11.DrawString(line31_11, font1c, Brushes.Black, line19, right);
-                    base11.DrawString(line31_14, font1c, Brushes.Black, line110, left);
-                    base11.DrawString(line31_15, font1c, Brushes.Black, line111, right);
-                    base11.DrawString(line31_16, font1c, Brushes.Black, line112, left);
-                    base11.DrawString(line31_17, font1c, Brushes.Black, line113, right);
-                    base11.DrawString(line31_18, font1c, Brushes.Black, line114, right);
-                    base11.DrawString(line31_19, font1c, Brushes.Black, line115, right);
-                    base11.DrawString(line31_20, font1c, Brushes.Black, line116, right);
-                    base11.DrawString(line31_21, font1c, Brushes.Black, line117, right);
-                    base11.DrawString(line31_22, font1c, Brushes.Black, line118, left);
-                    base11.DrawString(line31_23, font1c, Brushes.Black, line119, right);
-                    base11.DrawString(line31_24, font1c, Brushes.Black, line120, left);
-                    base11.DrawString(line31_25, font1c, Brushes.Black, line121, right);
-                    break;
-                case "bodyVAT":
-                    bitmap = new Bitmap(width, 181);
-                    Graphics baseVAT = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 4);
-                    line12 = new Rectangle(1, 14, 220, 11);
-                    line13 = new Rectangle(150, 14, 70, 11);
-                    line14 = new Rectangle(1, 27, 220, 11);
-                    line15 = new Rectangle(150, 27, 70, 11);
-                    line16 = new Rectangle(1, 40, 220, 11);
-                    line17 = new Rectangle(150, 40, 70, 11);
-                    line18 = new Rectangle(1, 53, 220, 11);
-                    line19 = new Rectangle(150, 53, 70, 11);
-                    line110 = new Rectangle(1, 66, 220, 11);
-                    line111 = new Rectangle(150, 66, 70, 11);
-                    line112 = new Rectangle(1, 79, 220, 11);
-                    line113 = new Rectangle(150, 79, 70, 11);
-                    line114 = new Rectangle(1, 92, 220, 11);
-                    line115 = new Rectangle(150, 92, 70, 11);
-                    line116 = new Rectangle(1, 105, 220, 11);
-                    line117 = new Rectangle(1, 118, 220, 11);
-                    line118 = new Rectangle(1, 131, 220, 11);
-                    line119 = new Rectangle(1, 144, 220, 11);
-                    line120 = new Rectangle(1, 157, 220, 11);
-                    line121 = new Rectangle(150, 157, 70, 11);
-                    line122 = new Rectangle(1, 170, 220, 11);
-                    line123 = new Rectangle(1, 170, 220, 11);
-                    line124 = new Rectangle(0, 0, width, 181);
-                    baseVAT.FillRectangle(whiteBrush, line124);
-                    baseVAT.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    baseVAT.DrawString(line21_2, font1, Brushes.Black, line11, center);
-                    baseVAT.DrawString(line31_4, font1, Brushes.Black, line12, left);
-                    baseVAT.DrawString(line31_5, font1, Brushes.Black, line13, right);
-                    baseVAT.DrawString(line31_6, font1, Brushes.Black, line14, left);
-                    baseVAT.DrawString(line31_7, font1, Brushes.Black, line15, right);
-                    baseVAT.DrawString(line31_8, font1, Brushes.Black, line16, left);
-                    baseVAT.DrawString(line31_9, font1, Brushes.Black, line17, right);
-                    baseVAT.DrawString(line31_10, font1, Brushes.Black, line18, left);
-                    baseVAT.DrawString(line31_11, font1, Brushes.Black, line19, right);
-                    baseVAT.DrawString(line31_12, font1, Brushes.Black, line110, left);
-                    baseVAT.DrawString(line31_13, font1, Brushes.Black, line111, right);
-                    baseVAT.DrawString(line31_14, font1c, Brushes.Black, line112, left);
-                    baseVAT.DrawString(line31_15, font1c, Brushes.Black, line113, right);
-                    baseVAT.DrawString(line31_16, font1, Brushes.Black, line114, left);
-                    baseVAT.DrawString(line31_17, font1, Brushes.Black, line115, right);
-                    baseVAT.DrawString(line31_18, font1, Brushes.Black, line116, right);
-                    baseVAT.DrawString(line31_19, font1, Brushes.Black, line117, right);
-                    baseVAT.DrawString(line31_20, font1, Brushes.Black, line118, right);
-                    baseVAT.DrawString(line31_21, font1, Brushes.Black, line119, right);
-                    baseVAT.DrawString(line31_22, font1, Brushes.Black, line120, left);
-                    baseVAT.DrawString(line31_23, font1, Brushes.Black, line121, right);
-                    baseVAT.DrawString(line31_24, font1c, Brushes.Black, line122, left);
-                    baseVAT.DrawString(line31_25, font1c, Brushes.Black, line123, right);
-                    break;
-                case "bodyVATCompressed":
-                    bitmap = new Bitmap(width, 123);
-                    Graphics base12 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 4);
-                    line12 = new Rectangle(1, 5, 220, 10);
-                    line13 = new Rectangle(150, 5, 70, 10);
-                    line14 = new Rectangle(1, 14, 220, 10);
-                    line15 = new Rectangle(150, 14, 70, 10);
-                    line16 = new Rectangle(1, 23, 220, 10);
-                    line17 = new Rectangle(150, 23, 70, 10);
-                    line18 = new Rectangle(1, 32, 220, 10);
-                    line19 = new Rectangle(150, 32, 70, 10);
-                    line110 = new Rectangle(1, 41, 220, 10);
-                    line111 = new Rectangle(150, 41, 70, 10);
-                    line112 = new Rectangle(1, 50, 220, 10);
-                    line113 = new Rectangle(150, 50, 70, 10);
-                    line114 = new Rectangle(1, 59, 220, 10);
-                    line115 = new Rectangle(150, 59, 70, 10);
-                    line116 = new Rectangle(1, 68, 220, 10);
-                    line117 = new Rectangle(1, 77, 220, 10);
-                    line118 = new Rectangle(1, 86, 220, 10);
-                    line119 = new Rectangle(1, 95, 220, 10);
-                    line120 = new Rectangle(1, 104, 220, 10);
-                    line121 = new Rectangle(150, 104, 70, 10);
-                    line122 = new Rectangle(1, 113, 220, 10);
-                    line123 = new Rectangle(1, 113, 220, 10);
-                    line124 = new Rectangle(0, 0, width, 123);
-                    base12.FillRectangle(whiteBrush, line124);
-                    base12.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base12.DrawString(line21_2, font1, Brushes.Black, line11, center);
-                    base12.DrawString(line31_4, font1c, Brushes.Black, line12, left);
-                    base12.DrawString(line31_5, font1c, Brushes.Black, line13, right);
-                    base12.DrawString(line31_6, font1c, Brushes.Black, line14, left);
-                    base12.DrawString(line31_7, font1c, Brushes.Black, line15, right);
-                    base12.DrawString(line31_8, font1c, Brushes.Black, line16, left);
-                    base12.DrawString(line31_9, font1c, Brushes.Black, line17, right);
-                    base12.DrawString(line31_10, font1c, Brushes.Black, line18, left);
-                    base12.DrawString(line31_11, font1c, Brushes.Black, line19, right);
-                    base12.DrawString(line31_12, font1c, Brushes.Black, line110, left);
-                    base12.DrawString(line31_13, font1c, Brushes.Black, line111, right);
-                    base12.DrawString(line31_14, font1c, Brushes.Black, line112, left);
-                    base12.DrawString(line31_15, font1c, Brushes.Black, line113, right);
-                    base12.DrawString(line31_16, font1c, Brushes.Black, line114, left);
-                    base12.DrawString(line31_17, font1c, Brushes.Black, line115, right);
-                    base12.DrawString(line31_18, font1c, Brushes.Black, line116, right);
-                    base12.DrawString(line31_19, font1c, Brushes.Black, line117, right);
-                    base12.DrawString(line31_20, font1c, Brushes.Black, line118, right);
-                    base12.DrawString(line31_21, font1c, Brushes.Black, line119, right);
-                    base12.DrawString(line31_22, font1c, Brushes.Black, line120, left);
-                    base12.DrawString(line31_23, font1c, Brushes.Black, line121, right);
-                    base12.DrawString(line31_24, font1c, Brushes.Black, line122, left);
-                    base12.DrawString(line31_25, font1c, Brushes.Black, line123, right);
-                    break;
-                case "footerStandard":
-                    bitmap = new Bitmap(width, 168);
-                    Graphics base13 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 11);
-                    line12 = new Rectangle(1, 14, 220, 11);
-                    line13 = new Rectangle(100, 14, 70, 11);
-                    line15 = new Rectangle(1, 132, 220, 11);
-                    line112 = new Rectangle(0, 0, width, 168);
-                    base13.FillRectangle(whiteBrush, line112);
-                    base13.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base13.DrawString(line31_26, font1, Brushes.Black, line11, left);
-                    base13.DrawString(line31_27, font1, Brushes.Black, line12, left);
-                    base13.DrawString(line31_28, font1, Brushes.Black, line13, right);
-                    base13.DrawImage(global::RUSProtocolTEST.Properties.Resources.qr, 58, 27, 90, 90);
-                    base13.DrawString(line41_1, font1, Brushes.Black, line15, center);
-                    break;
-                case "footerCompressBody":
-                    bitmap = new Bitmap(width, 168);
-                    Graphics lbmf = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 11);
-                    line12 = new Rectangle(1, 14, 220, 11);
-                    line13 = new Rectangle(100, 14, 70, 11);
-                    line15 = new Rectangle(1, 132, 220, 11);
-                    line112 = new Rectangle(0, 0, width, 168);
-                    lbmf.FillRectangle(whiteBrush, line112);
-                    lbmf.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    lbmf.DrawString(line31_26, font1c, Brushes.Black, line11, left);
-                    lbmf.DrawString(line31_27, font1c, Brushes.Black, line12, left);
-                    lbmf.DrawString(line31_28, font1c, Brushes.Black, line13, right);
-                    lbmf.DrawImage(global::RUSProtocolTEST.Properties.Resources.qr, 58, 27, 90, 90);
-                    lbmf.DrawString(line41_1, font1, Brushes.Black, line15, center);
-                    break;
-                case "footerQRMixed":
-                    bitmap = new Bitmap(width, 158);
-                    Graphics base14 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 11);
-                    line12 = new Rectangle(93, 24, 127, 11);
-                    line13 = new Rectangle(93, 37, 127, 11);
-                    line14 = new Rectangle(93, 50, 127, 11);
-                    line15 = new Rectangle(93, 63, 127, 11);
-                    line16 = new Rectangle(93, 76, 127, 11);
-                    line19 = new Rectangle(1, 132, 220, 11);
-                    line112 = new Rectangle(0, 0, width, 158);
-                    base14.FillRectangle(whiteBrush, line112);
-                    base14.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base14.DrawString(line31_26, font1, Brushes.Black, line11, left);
-                    base14.DrawString(line16_1v1, font1, Brushes.Black, line12, left);
-                    base14.DrawString(line16_1v2, font1, Brushes.Black, line13, left);
-                    base14.DrawString(line31_2, font1, Brushes.Black, line14, left);
-                    base14.DrawString(line31_27, font1, Brushes.Black, line15, left);
-                    base14.DrawString(line31_28, font1, Brushes.Black, line16, left);
-
-                    base14.DrawImage(global::RUSProtocolTEST.Properties.Resources.qr, 1, 24, 90, 90);
-                    base14.DrawString(line41_1, font1, Brushes.Black, line19, center);
-                    break;
-                case "footerCompressed":
-                    bitmap = new Bitmap(width, 158);
-                    Graphics base15 = Graphics.FromImage(bitmap);
-                    line11 = new Rectangle(1, 1, 220, 11);
-                    line12 = new Rectangle(93, 24, 127, 11);
-                    line13 = new Rectangle(93, 37, 127, 11);
-                    line14 = new Rectangle(93, 50, 127, 11);
-                    line15 = new Rectangle(93, 63, 127, 11);
-                    line16 = new Rectangle(93, 76, 127, 11);
-                    line17 = new Rectangle(93, 89, 127, 11);
-                    line18 = new Rectangle(93, 102, 127, 11);
-                    line19 = new Rectangle(1, 132, 220, 11);
-                    line112 = new Rectangle(0, 0, width, 158);
-                    base15.FillRectangle(whiteBrush, line112);
-                    base15.TextRenderingHint = System.Drawing.Text.TextRenderingHint.AntiAlias;
-                    base15.DrawString(line31_26, font1, Brushes.Black, line11, left);
-                    base15.DrawString(line31_18, font1c, Brushes.Black, line12, left);
-                    base15.DrawString(line21_1, font1c, Brushes.Black, line13, left);
-                    base15.DrawString(line16_1v1, font1c, Brushes.Black, line14, left);
-                    base15.DrawString(line16_1v2, font1c, Brushes.Black, line15, left);
-                    base15.DrawString(line31_2, font1c, Brushes.Black, line16, left);
-                    base15.DrawString(line31_27, font1c, Brushes.Black, line17, left);
-                    base15.DrawString(line31_28, font1c, Brushes.Black, line18, left);
-
-                    base15.DrawImage(global::RUSProtocolTEST.Properties.Resources.qr, 1, 24, 90, 90);
-                    base15.DrawString(line41_1, font1, Brushes.Black, line19, center);
-                    break;
-                case "blank":
-                    bitmap = new Bitmap(width, 1);
-                    break;
-            }
-            return bitmap;
+            this.components = new System.ComponentModel.Container();
+            this.contextMenuStripCheckPreview = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.PreviewCheckMenuCopy = new System.Windows.Forms.ToolStripMenuItem();
+            this.PreviewCheckMenuSave = new System.Windows.Forms.ToolStripMenuItem();
+            this.tableLayoutPanelMain = new System.Windows.Forms.TableLayoutPanel();
+            this.labelPrinterModel = new BaseLabel();
+            this.buttonRefresh = new BaseButton();
+            this.buttonUpdate = new BaseButton();
+            this.labelPrintEnergy = new BaseLabel();
+            this.labelPrinterSpeed = new BaseLabel();
+            this.labelBottomLineFeed = new BaseLabel();
+            this.tableLayoutPanelTicketLayout = new System.Windows.Forms.TableLayoutPanel();
+            this.checkBoxTf2Bit2_tag1013 = new BaseCheckBox();
+            this.checkBoxBit29 = new BaseCheckBox();
+            this.checkBoxBit28 = new BaseCheckBox();
+            this.checkBoxBit27 = new BaseCheckBox();
+            this.checkBoxBit26 = new BaseCheckBox();
+            this.checkBoxBit30 = new BaseCheckBox();
+            this.comboBoxFontType = new System.Windows.Forms.ComboBox();
+            this.labelFontType = new BaseLabel();
+            this.comboBoxFilenameExtension = new System.Windows.Forms.ComboBox();
+            this.labelFileExtensionConfigutation = new BaseLabel();
+            this.comboBoxFilenameConfiguration = new System.Windows.Forms.ComboBox();
+            this.comboBoxDirectoryConfiguration = new System.Windows.Forms.ComboBox();
+            this.labelFileNameConfigutation = new BaseLabel();
+            this.labelDirectoryConfigutation = new BaseLabel();
+            this.labelPrintingMode = new BaseLabel();
+            this.checkBoxBit21 = new BaseCheckBox();
+            this.checkBoxBit20 = new BaseCheckBox();
+            this.checkBoxBit19 = new BaseCheckBox();
+            this.checkBoxBit18 = new BaseCheckBox();
+            this.checkBoxBit17 = new BaseCheckBox();
+            this.checkBoxBit16 = new BaseCheckBox();
+            this.checkBoxBit0 = new BaseCheckBox();
+            this.checkBoxBit1 = new BaseCheckBox();
+            this.checkBoxBit14 = new BaseCheckBox();
+            this.checkBoxBit13 = new BaseCheckBox();
+            this.checkBoxBit12 = new BaseCheckBox();
+            this.checkBoxBit11 = new BaseCheckBox();
+            this.checkBoxBit10 = new BaseCheckBox();
+            this.checkBoxBit9 = new BaseCheckBox();
+            this.checkBoxBit8 = new BaseCheckBox();
+            this.checkBoxBit7 = new BaseCheckBox();
+            this.checkBoxBit6 = new BaseCheckBox();
+            this.checkBoxBit5 = new BaseCheckBox();
+            this.checkBoxBit4 = new BaseCheckBox();
+            this.checkBoxBit3 = new BaseCheckBox();
+            this.checkBoxBit2 = new BaseCheckBox();
+            this.comboBoxPrintingMode = new System.Windows.Forms.ComboBox();
+            this.checkBoxTf2Bit0 = new BaseCheckBox();
+            this.checkBoxTf2Bit1_NoRub = new BaseCheckBox();
+            this.checkBoxBit25 = new BaseCheckBox();
+            this.checkBoxTf2Bit3_notag1084 = new BaseCheckBox();
+            this.labelInterlineCompression = new BaseLabel();
+            this.comboBoxPrintEnergy = new System.Windows.Forms.ComboBox();
+            this.comboBoxPrinterSpeed = new System.Windows.Forms.ComboBox();
+            this.numericBottomLineFeed = new System.Windows.Forms.NumericUpDown();
+            this.numericInterlineCompression = new System.Windows.Forms.NumericUpDown();
+            this.checkBoxCutterEnabled = new BaseCheckBox();
+            this.buttonExit = new BaseButton();
+            this.pictureBoxTicketPreviewHeader = new System.Windows.Forms.PictureBox();
+            this.buttonPreviewCheck = new BaseButton();
+            this.tableLayoutPanel1 = new System.Windows.Forms.TableLayoutPanel();
+            this.labelPaperWidth = new BaseLabel();
+            this.baseLabelPrinterModelValue = new BaseLabel();
+            this.contextMenuStripCheckPreview.SuspendLayout();
+            this.tableLayoutPanelMain.SuspendLayout();
+            this.tableLayoutPanelTicketLayout.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericBottomLineFeed)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericInterlineCompression)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTicketPreviewHeader)).BeginInit();
+            this.tableLayoutPanel1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // contextMenuStripCheckPreview
+            // 
+            this.contextMenuStripCheckPreview.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.PreviewCheckMenuCopy,
+            this.PreviewCheckMenuSave});
+            this.contextMenuStripCheckPreview.Name = "contextMenuStripCheckPreview";
+            this.contextMenuStripCheckPreview.Size = new System.Drawing.Size(103, 48);
+            // 
+            // PreviewCheckMenuCopy
+            // 
+            this.PreviewCheckMenuCopy.Name = "PreviewCheckMenuCopy";
+            this.PreviewCheckMenuCopy.Size = new System.Drawing.Size(102, 22);
+            this.PreviewCheckMenuCopy.Text = "Copy";
+            this.PreviewCheckMenuCopy.Click += new System.EventHandler(this.PreviewCheckMenuCopy_Click);
+            // 
+            // PreviewCheckMenuSave
+            // 
+            this.PreviewCheckMenuSave.Name = "PreviewCheckMenuSave";
+            this.PreviewCheckMenuSave.Size = new System.Drawing.Size(102, 22);
+            this.PreviewCheckMenuSave.Text = "Save";
+            this.PreviewCheckMenuSave.Click += new System.EventHandler(this.PreviewCheckMenuSave_Click);
+            // 
+            // tableLayoutPanelMain
+            // 
+            this.tableLayoutPanelMain.AutoScroll = true;
+            this.tableLayoutPanelMain.AutoScrollMargin = new System.Drawing.Size(4, 4);
+            this.tableLayoutPanelMain.AutoScrollMinSize = new System.Drawing.Size(4, 4);
+            this.tableLayoutPanelMain.ColumnCount = 3;
+            this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanelMain.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 341F));
+            this.tableLayoutPanelMain.Controls.Add(this.labelPrinterModel, 0, 1);
+            this.tableLayoutPanelMain.Controls.Add(this.buttonRefresh, 0, 0);
+            this.tableLayoutPanelMain.Controls.Add(this.buttonUpdate, 1, 0);
+            this.tableLayoutPanelMain.Controls.Add(this.labelPrintEnergy, 0, 2);
+            this.tableLayoutPanelMain.Controls.Add(this.labelPrinterSpeed, 0, 3);
+            this.tableLayoutPanelMain.Controls.Add(this.labelBottomLineFeed, 0, 4);
+            this.tableLayoutPanelMain.Controls.Add(this.tableLayoutPanelTicketLayout, 0, 7);
+            this.tableLayoutPanelMain.Controls.Add(this.labelInterlineCompression, 0, 5);
+            this.tableLayoutPanelMain.Controls.Add(this.comboBoxPrintEnergy, 1, 2);
+            this.tableLayoutPanelMain.Controls.Add(this.comboBoxPrinterSpeed, 1, 3);
+            this.tableLayoutPanelMain.Controls.Add(this.numericBottomLineFeed, 1, 4);
+            this.tableLayoutPanelMain.Controls.Add(this.numericInterlineCompression, 1, 5);
+            this.tableLayoutPanelMain.Controls.Add(this.checkBoxCutterEnabled, 1, 6);
+            this.tableLayoutPanelMain.Controls.Add(this.buttonExit, 0, 8);
+            this.tableLayoutPanelMain.Controls.Add(this.pictureBoxTicketPreviewHeader, 2, 0);
+            this.tableLayoutPanelMain.Controls.Add(this.buttonPreviewCheck, 2, 8);
+            this.tableLayoutPanelMain.Controls.Add(this.tableLayoutPanel1, 1, 1);
+            this.tableLayoutPanelMain.Location = new System.Drawing.Point(0, 0);
+            this.tableLayoutPanelMain.Name = "tableLayoutPanelMain";
+            this.tableLayoutPanelMain.RowCount = 9;
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
+            this.tableLayoutPanelMain.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 35F));
+            this.tableLayoutPanelMain.Size = new System.Drawing.Size(1109, 721);
+            this.tableLayoutPanelMain.TabIndex = 0;
+            // 
+            // labelPrinterModel
+            // 
+            this.labelPrinterModel.AutoSize = true;
+            this.labelPrinterModel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelPrinterModel.Location = new System.Drawing.Point(3, 35);
+            this.labelPrinterModel.Name = "labelPrinterModel";
+            this.labelPrinterModel.Size = new System.Drawing.Size(378, 24);
+            this.labelPrinterModel.TabIndex = 19;
+            this.labelPrinterModel.Text = "Printer Model";
+            this.labelPrinterModel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelPrinterModel.Translatable = true;
+            // 
+            // buttonRefresh
+            // 
+            this.buttonRefresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+            this.buttonRefresh.FlatAppearance.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.buttonRefresh.FlatAppearance.BorderSize = 2;
+            this.buttonRefresh.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonRefresh.Location = new System.Drawing.Point(104, 3);
+            this.buttonRefresh.Name = "buttonRefresh";
+            this.buttonRefresh.Size = new System.Drawing.Size(175, 29);
+            this.buttonRefresh.TabIndex = 4;
+            this.buttonRefresh.Text = "Refresh";
+            this.buttonRefresh.Translatable = true;
+            this.buttonRefresh.UseVisualStyleBackColor = true;
+            this.buttonRefresh.Click += new System.EventHandler(this.buttonRefresh_Click);
+            // 
+            // buttonUpdate
+            // 
+            this.buttonUpdate.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+            this.buttonUpdate.FlatAppearance.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.buttonUpdate.FlatAppearance.BorderSize = 2;
+            this.buttonUpdate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonUpdate.Location = new System.Drawing.Point(488, 3);
+            this.buttonUpdate.Name = "buttonUpdate";
+            this.buttonUpdate.Size = new System.Drawing.Size(175, 29);
+            this.buttonUpdate.TabIndex = 5;
+            this.buttonUpdate.Text = "Update";
+            this.buttonUpdate.Translatable = true;
+            this.buttonUpdate.UseVisualStyleBackColor = true;
+            this.buttonUpdate.Click += new System.EventHandler(this.buttonUpdate_Click);
+            // 
+            // labelPrintEnergy
+            // 
+            this.labelPrintEnergy.AutoSize = true;
+            this.labelPrintEnergy.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelPrintEnergy.Location = new System.Drawing.Point(3, 59);
+            this.labelPrintEnergy.Name = "labelPrintEnergy";
+            this.labelPrintEnergy.Size = new System.Drawing.Size(378, 24);
+            this.labelPrintEnergy.TabIndex = 6;
+            this.labelPrintEnergy.Text = "Print Energy";
+            this.labelPrintEnergy.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelPrintEnergy.Translatable = true;
+            // 
+            // labelPrinterSpeed
+            // 
+            this.labelPrinterSpeed.AutoSize = true;
+            this.labelPrinterSpeed.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelPrinterSpeed.Location = new System.Drawing.Point(3, 83);
+            this.labelPrinterSpeed.Name = "labelPrinterSpeed";
+            this.labelPrinterSpeed.Size = new System.Drawing.Size(378, 24);
+            this.labelPrinterSpeed.TabIndex = 7;
+            this.labelPrinterSpeed.Text = "Printer Speed";
+            this.labelPrinterSpeed.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelPrinterSpeed.Translatable = true;
+            // 
+            // labelBottomLineFeed
+            // 
+            this.labelBottomLineFeed.AutoSize = true;
+            this.labelBottomLineFeed.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelBottomLineFeed.Location = new System.Drawing.Point(3, 107);
+            this.labelBottomLineFeed.Name = "labelBottomLineFeed";
+            this.labelBottomLineFeed.Size = new System.Drawing.Size(378, 24);
+            this.labelBottomLineFeed.TabIndex = 8;
+            this.labelBottomLineFeed.Text = "Bottom Line Feed";
+            this.labelBottomLineFeed.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelBottomLineFeed.Translatable = true;
+            // 
+            // tableLayoutPanelTicketLayout
+            // 
+            this.tableLayoutPanelTicketLayout.BackColor = System.Drawing.SystemColors.InactiveCaption;
+            this.tableLayoutPanelTicketLayout.ColumnCount = 3;
+            this.tableLayoutPanelMain.SetColumnSpan(this.tableLayoutPanelTicketLayout, 2);
+            this.tableLayoutPanelTicketLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanelTicketLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Absolute, 20F));
+            this.tableLayoutPanelTicketLayout.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxTf2Bit2_tag1013, 0, 20);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit29, 0, 18);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit28, 0, 17);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit27, 2, 17);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit26, 2, 16);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit30, 2, 18);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.comboBoxFontType, 2, 0);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.labelFontType, 0, 0);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.comboBoxFilenameExtension, 2, 4);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.labelFileExtensionConfigutation, 0, 4);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.comboBoxFilenameConfiguration, 2, 3);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.comboBoxDirectoryConfiguration, 2, 2);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.labelFileNameConfigutation, 0, 3);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.labelDirectoryConfigutation, 0, 2);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.labelPrintingMode, 0, 1);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit21, 2, 6);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit20, 0, 9);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit19, 2, 7);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit18, 2, 8);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit17, 0, 8);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit16, 2, 9);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit0, 0, 5);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit1, 2, 5);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit14, 0, 15);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit13, 2, 13);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit12, 0, 14);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit11, 2, 12);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit10, 0, 13);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit9, 2, 15);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit8, 0, 12);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit7, 2, 14);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit6, 2, 20);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit5, 0, 16);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit4, 0, 7);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit3, 0, 6);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit2, 0, 10);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.comboBoxPrintingMode, 2, 1);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxTf2Bit0, 0, 19);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxTf2Bit1_NoRub, 2, 19);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxBit25, 2, 10);
+            this.tableLayoutPanelTicketLayout.Controls.Add(this.checkBoxTf2Bit3_notag1084, 0, 11);
+            this.tableLayoutPanelTicketLayout.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.tableLayoutPanelTicketLayout.Location = new System.Drawing.Point(1, 180);
+            this.tableLayoutPanelTicketLayout.Margin = new System.Windows.Forms.Padding(1);
+            this.tableLayoutPanelTicketLayout.Name = "tableLayoutPanelTicketLayout";
+            this.tableLayoutPanelTicketLayout.RowCount = 21;
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 24F));
+            this.tableLayoutPanelTicketLayout.Size = new System.Drawing.Size(766, 505);
+            this.tableLayoutPanelTicketLayout.TabIndex = 10;
+            // 
+            // checkBoxTf2Bit2_tag1013
+            // 
+            this.checkBoxTf2Bit2_tag1013.AutoSize = true;
+            this.checkBoxTf2Bit2_tag1013.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxTf2Bit2_tag1013.Location = new System.Drawing.Point(3, 483);
+            this.checkBoxTf2Bit2_tag1013.Name = "checkBoxTf2Bit2_tag1013";
+            this.checkBoxTf2Bit2_tag1013.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.checkBoxTf2Bit2_tag1013.Size = new System.Drawing.Size(367, 19);
+            this.checkBoxTf2Bit2_tag1013.TabIndex = 39;
+            this.checkBoxTf2Bit2_tag1013.Text = "No tag “заводской номер ККТ”, #1013";
+            this.checkBoxTf2Bit2_tag1013.Translatable = true;
+            this.checkBoxTf2Bit2_tag1013.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit29
+            // 
+            this.checkBoxBit29.AutoSize = true;
+            this.checkBoxBit29.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit29.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit29.Location = new System.Drawing.Point(3, 435);
+            this.checkBoxBit29.Name = "checkBoxBit29";
+            this.checkBoxBit29.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit29.TabIndex = 36;
+            this.checkBoxBit29.Text = "No tag адрес сайта ФНС, #1060";
+            this.checkBoxBit29.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit29.Translatable = true;
+            this.checkBoxBit29.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit28
+            // 
+            this.checkBoxBit28.AutoSize = true;
+            this.checkBoxBit28.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit28.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit28.Location = new System.Drawing.Point(3, 411);
+            this.checkBoxBit28.Name = "checkBoxBit28";
+            this.checkBoxBit28.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit28.TabIndex = 35;
+            this.checkBoxBit28.Text = "No tag применяемая система налогообложения, #1055";
+            this.checkBoxBit28.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit28.Translatable = true;
+            this.checkBoxBit28.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit27
+            // 
+            this.checkBoxBit27.AutoSize = true;
+            this.checkBoxBit27.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit27.Location = new System.Drawing.Point(396, 411);
+            this.checkBoxBit27.Name = "checkBoxBit27";
+            this.checkBoxBit27.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit27.TabIndex = 34;
+            this.checkBoxBit27.Text = "No tag номер чека за смену, #1042";
+            this.checkBoxBit27.Translatable = true;
+            this.checkBoxBit27.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit26
+            // 
+            this.checkBoxBit26.AutoSize = true;
+            this.checkBoxBit26.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit26.Location = new System.Drawing.Point(396, 387);
+            this.checkBoxBit26.Name = "checkBoxBit26";
+            this.checkBoxBit26.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit26.TabIndex = 33;
+            this.checkBoxBit26.Text = "No tag номер смены, #1038";
+            this.checkBoxBit26.Translatable = true;
+            this.checkBoxBit26.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit30
+            // 
+            this.checkBoxBit30.AutoSize = true;
+            this.checkBoxBit30.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit30.Location = new System.Drawing.Point(396, 435);
+            this.checkBoxBit30.Name = "checkBoxBit30";
+            this.checkBoxBit30.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit30.TabIndex = 32;
+            this.checkBoxBit30.Text = "No tag телефон или электронный адрес покупателя, #1008";
+            this.checkBoxBit30.Translatable = true;
+            this.checkBoxBit30.UseVisualStyleBackColor = true;
+            // 
+            // comboBoxFontType
+            // 
+            this.comboBoxFontType.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.comboBoxFontType.DisplayMember = COMBO_DISPLAY_MEMBER_LABEL;
+            this.comboBoxFontType.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxFontType.FormattingEnabled = true;
+            this.comboBoxFontType.Items.AddRange(new object[] {
+            "55%",
+            "70%",
+            "100%"});
+            this.comboBoxFontType.Location = new System.Drawing.Point(396, 3);
+            this.comboBoxFontType.Name = "comboBoxFontType";
+            this.comboBoxFontType.Size = new System.Drawing.Size(218, 21);
+            this.comboBoxFontType.TabIndex = 30;
+            this.comboBoxFontType.ValueMember = COMBO_VALUE_MEMBER_LABEL;
+            this.comboBoxFontType.SelectedIndexChanged += new System.EventHandler(this.comboBoxFontType_SelectedIndexChanged);
+            // 
+            // labelFontType
+            // 
+            this.labelFontType.AutoSize = true;
+            this.labelFontType.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelFontType.Location = new System.Drawing.Point(3, 0);
+            this.labelFontType.Name = "labelFontType";
+            this.labelFontType.Size = new System.Drawing.Size(367, 24);
+            this.labelFontType.TabIndex = 29;
+            this.labelFontType.Text = "Font Type";
+            this.labelFontType.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelFontType.Translatable = true;
+            // 
+            // comboBoxFilenameExtension
+            // 
+            this.comboBoxFilenameExtension.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.comboBoxFilenameExtension.DisplayMember = COMBO_DISPLAY_MEMBER_LABEL;
+            this.comboBoxFilenameExtension.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxFilenameExtension.FormattingEnabled = true;
+            this.comboBoxFilenameExtension.Items.AddRange(new object[] {
+            "55%",
+            "70%",
+            "100%"});
+            this.comboBoxFilenameExtension.Location = new System.Drawing.Point(396, 99);
+            this.comboBoxFilenameExtension.Name = "comboBoxFilenameExtension";
+            this.comboBoxFilenameExtension.Size = new System.Drawing.Size(218, 21);
+            this.comboBoxFilenameExtension.TabIndex = 28;
+            this.comboBoxFilenameExtension.ValueMember = COMBO_VALUE_MEMBER_LABEL;
+            // 
+            // labelFileExtensionConfigutation
+            // 
+            this.labelFileExtensionConfigutation.AutoSize = true;
+            this.labelFileExtensionConfigutation.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelFileExtensionConfigutation.Location = new System.Drawing.Point(3, 96);
+            this.labelFileExtensionConfigutation.Name = "labelFileExtensionConfigutation";
+            this.labelFileExtensionConfigutation.Size = new System.Drawing.Size(367, 24);
+            this.labelFileExtensionConfigutation.TabIndex = 27;
+            this.labelFileExtensionConfigutation.Text = "File name extension";
+            this.labelFileExtensionConfigutation.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelFileExtensionConfigutation.Translatable = true;
+            // 
+            // comboBoxFilenameConfiguration
+            // 
+            this.comboBoxFilenameConfiguration.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.comboBoxFilenameConfiguration.DisplayMember = COMBO_DISPLAY_MEMBER_LABEL;
+            this.comboBoxFilenameConfiguration.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxFilenameConfiguration.FormattingEnabled = true;
+            this.comboBoxFilenameConfiguration.Items.AddRange(new object[] {
+            "55%",
+            "70%",
+            "100%"});
+            this.comboBoxFilenameConfiguration.Location = new System.Drawing.Point(396, 75);
+            this.comboBoxFilenameConfiguration.Name = "comboBoxFilenameConfiguration";
+            this.comboBoxFilenameConfiguration.Size = new System.Drawing.Size(218, 21);
+            this.comboBoxFilenameConfiguration.TabIndex = 26;
+            this.comboBoxFilenameConfiguration.ValueMember = COMBO_VALUE_MEMBER_LABEL;
+            // 
+            // comboBoxDirectoryConfiguration
+            // 
+            this.comboBoxDirectoryConfiguration.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.comboBoxDirectoryConfiguration.DisplayMember = COMBO_DISPLAY_MEMBER_LABEL;
+            this.comboBoxDirectoryConfiguration.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxDirectoryConfiguration.FormattingEnabled = true;
+            this.comboBoxDirectoryConfiguration.Items.AddRange(new object[] {
+            "55%",
+            "70%",
+            "100%"});
+            this.comboBoxDirectoryConfiguration.Location = new System.Drawing.Point(396, 51);
+            this.comboBoxDirectoryConfiguration.Name = "comboBoxDirectoryConfiguration";
+            this.comboBoxDirectoryConfiguration.Size = new System.Drawing.Size(218, 21);
+            this.comboBoxDirectoryConfiguration.TabIndex = 25;
+            this.comboBoxDirectoryConfiguration.ValueMember = COMBO_VALUE_MEMBER_LABEL;
+            // 
+            // labelFileNameConfigutation
+            // 
+            this.labelFileNameConfigutation.AutoSize = true;
+            this.labelFileNameConfigutation.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelFileNameConfigutation.Location = new System.Drawing.Point(3, 72);
+            this.labelFileNameConfigutation.Name = "labelFileNameConfigutation";
+            this.labelFileNameConfigutation.Size = new System.Drawing.Size(367, 24);
+            this.labelFileNameConfigutation.TabIndex = 24;
+            this.labelFileNameConfigutation.Text = "File name configuration";
+            this.labelFileNameConfigutation.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelFileNameConfigutation.Translatable = true;
+            // 
+            // labelDirectoryConfigutation
+            // 
+            this.labelDirectoryConfigutation.AutoSize = true;
+            this.labelDirectoryConfigutation.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelDirectoryConfigutation.Location = new System.Drawing.Point(3, 48);
+            this.labelDirectoryConfigutation.Name = "labelDirectoryConfigutation";
+            this.labelDirectoryConfigutation.Size = new System.Drawing.Size(367, 24);
+            this.labelDirectoryConfigutation.TabIndex = 23;
+            this.labelDirectoryConfigutation.Text = "Directory configuration";
+            this.labelDirectoryConfigutation.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelDirectoryConfigutation.Translatable = true;
+            // 
+            // labelPrintingMode
+            // 
+            this.labelPrintingMode.AutoSize = true;
+            this.labelPrintingMode.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelPrintingMode.Location = new System.Drawing.Point(3, 24);
+            this.labelPrintingMode.Name = "labelPrintingMode";
+            this.labelPrintingMode.Size = new System.Drawing.Size(367, 24);
+            this.labelPrintingMode.TabIndex = 21;
+            this.labelPrintingMode.Text = "Printing Mode";
+            this.labelPrintingMode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelPrintingMode.Translatable = true;
+            // 
+            // checkBoxBit21
+            // 
+            this.checkBoxBit21.AutoSize = true;
+            this.checkBoxBit21.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit21.Location = new System.Drawing.Point(396, 147);
+            this.checkBoxBit21.Name = "checkBoxBit21";
+            this.checkBoxBit21.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit21.TabIndex = 20;
+            this.checkBoxBit21.Text = "compress ticket section “end ticket”";
+            this.checkBoxBit21.Translatable = true;
+            this.checkBoxBit21.UseVisualStyleBackColor = true;
+            this.checkBoxBit21.CheckedChanged += new System.EventHandler(this.checkBoxBit21_CheckedChanged);
+            // 
+            // checkBoxBit20
+            // 
+            this.checkBoxBit20.AutoSize = true;
+            this.checkBoxBit20.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit20.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit20.Location = new System.Drawing.Point(3, 219);
+            this.checkBoxBit20.Name = "checkBoxBit20";
+            this.checkBoxBit20.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit20.TabIndex = 19;
+            this.checkBoxBit20.Text = "compress ticket section “end ticket”, all but not the QRCode";
+            this.checkBoxBit20.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit20.Translatable = true;
+            this.checkBoxBit20.UseVisualStyleBackColor = true;
+            this.checkBoxBit20.CheckedChanged += new System.EventHandler(this.checkBoxBit20_CheckedChanged);
+            // 
+            // checkBoxBit19
+            // 
+            this.checkBoxBit19.AutoSize = true;
+            this.checkBoxBit19.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit19.Location = new System.Drawing.Point(396, 171);
+            this.checkBoxBit19.Name = "checkBoxBit19";
+            this.checkBoxBit19.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit19.TabIndex = 18;
+            this.checkBoxBit19.Text = "Compact sale line 2 (No №№, 20 char)";
+            this.checkBoxBit19.Translatable = true;
+            this.checkBoxBit19.UseVisualStyleBackColor = true;
+            this.checkBoxBit19.CheckedChanged += new System.EventHandler(this.checkBoxBit19_CheckedChanged);
+            // 
+            // checkBoxBit18
+            // 
+            this.checkBoxBit18.AutoSize = true;
+            this.checkBoxBit18.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit18.Location = new System.Drawing.Point(396, 195);
+            this.checkBoxBit18.Name = "checkBoxBit18";
+            this.checkBoxBit18.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit18.TabIndex = 17;
+            this.checkBoxBit18.Text = "compress ticket section “body”, all sale lines except the first";
+            this.checkBoxBit18.Translatable = true;
+            this.checkBoxBit18.UseVisualStyleBackColor = true;
+            this.checkBoxBit18.CheckedChanged += new System.EventHandler(this.checkBoxBit18_CheckedChanged);
+            // 
+            // checkBoxBit17
+            // 
+            this.checkBoxBit17.AutoSize = true;
+            this.checkBoxBit17.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit17.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit17.Location = new System.Drawing.Point(3, 195);
+            this.checkBoxBit17.Name = "checkBoxBit17";
+            this.checkBoxBit17.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit17.TabIndex = 16;
+            this.checkBoxBit17.Text = "compress ticket section “body”, all sale lines small";
+            this.checkBoxBit17.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit17.Translatable = true;
+            this.checkBoxBit17.UseVisualStyleBackColor = true;
+            this.checkBoxBit17.CheckedChanged += new System.EventHandler(this.checkBoxBit17_CheckedChanged);
+            // 
+            // checkBoxBit16
+            // 
+            this.checkBoxBit16.AutoSize = true;
+            this.checkBoxBit16.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit16.Location = new System.Drawing.Point(396, 219);
+            this.checkBoxBit16.Name = "checkBoxBit16";
+            this.checkBoxBit16.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit16.TabIndex = 15;
+            this.checkBoxBit16.Text = "Compress ticket \"header end\"";
+            this.checkBoxBit16.Translatable = true;
+            this.checkBoxBit16.UseVisualStyleBackColor = true;
+            this.checkBoxBit16.CheckedChanged += new System.EventHandler(this.checkBoxBit16_CheckedChanged);
+            // 
+            // checkBoxBit0
+            // 
+            this.checkBoxBit0.AutoSize = true;
+            this.checkBoxBit0.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit0.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit0.Location = new System.Drawing.Point(3, 123);
+            this.checkBoxBit0.Name = "checkBoxBit0";
+            this.checkBoxBit0.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit0.TabIndex = 0;
+            this.checkBoxBit0.Text = "Suppress sale line if needed";
+            this.checkBoxBit0.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit0.Translatable = true;
+            this.checkBoxBit0.UseVisualStyleBackColor = true;
+            this.checkBoxBit0.CheckedChanged += new System.EventHandler(this.checkBoxBit0_CheckedChanged);
+            // 
+            // checkBoxBit1
+            // 
+            this.checkBoxBit1.AutoSize = true;
+            this.checkBoxBit1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit1.Location = new System.Drawing.Point(396, 123);
+            this.checkBoxBit1.Name = "checkBoxBit1";
+            this.checkBoxBit1.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit1.TabIndex = 1;
+            this.checkBoxBit1.Text = "Always suppress sale line number";
+            this.checkBoxBit1.Translatable = true;
+            this.checkBoxBit1.UseVisualStyleBackColor = true;
+            this.checkBoxBit1.CheckedChanged += new System.EventHandler(this.checkBoxBit1_CheckedChanged);
+            // 
+            // checkBoxBit14
+            // 
+            this.checkBoxBit14.AutoSize = true;
+            this.checkBoxBit14.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit14.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit14.Location = new System.Drawing.Point(3, 363);
+            this.checkBoxBit14.Name = "checkBoxBit14";
+            this.checkBoxBit14.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit14.TabIndex = 14;
+            this.checkBoxBit14.Text = "No tag Additional property of check, #1192";
+            this.checkBoxBit14.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit14.Translatable = true;
+            this.checkBoxBit14.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit13
+            // 
+            this.checkBoxBit13.AutoSize = true;
+            this.checkBoxBit13.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit13.Location = new System.Drawing.Point(396, 315);
+            this.checkBoxBit13.Name = "checkBoxBit13";
+            this.checkBoxBit13.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit13.TabIndex = 13;
+            this.checkBoxBit13.Text = "No tag Excise, #1229";
+            this.checkBoxBit13.Translatable = true;
+            this.checkBoxBit13.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit12
+            // 
+            this.checkBoxBit12.AutoSize = true;
+            this.checkBoxBit12.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit12.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit12.Location = new System.Drawing.Point(3, 339);
+            this.checkBoxBit12.Name = "checkBoxBit12";
+            this.checkBoxBit12.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit12.TabIndex = 12;
+            this.checkBoxBit12.Text = "No tag Supplier name, #1226";
+            this.checkBoxBit12.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit12.Translatable = true;
+            this.checkBoxBit12.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit11
+            // 
+            this.checkBoxBit11.AutoSize = true;
+            this.checkBoxBit11.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit11.Location = new System.Drawing.Point(396, 291);
+            this.checkBoxBit11.Name = "checkBoxBit11";
+            this.checkBoxBit11.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit11.TabIndex = 11;
+            this.checkBoxBit11.Text = "No tag Supplier data, #1224";
+            this.checkBoxBit11.Translatable = true;
+            this.checkBoxBit11.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit10
+            // 
+            this.checkBoxBit10.AutoSize = true;
+            this.checkBoxBit10.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit10.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit10.Location = new System.Drawing.Point(3, 315);
+            this.checkBoxBit10.Name = "checkBoxBit10";
+            this.checkBoxBit10.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit10.TabIndex = 10;
+            this.checkBoxBit10.Text = "No tag Agent data, #1223";
+            this.checkBoxBit10.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit10.Translatable = true;
+            this.checkBoxBit10.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit9
+            // 
+            this.checkBoxBit9.AutoSize = true;
+            this.checkBoxBit9.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit9.Location = new System.Drawing.Point(396, 363);
+            this.checkBoxBit9.Name = "checkBoxBit9";
+            this.checkBoxBit9.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit9.TabIndex = 9;
+            this.checkBoxBit9.Text = "No tag Flag of agent by payment subject, #1222";
+            this.checkBoxBit9.Translatable = true;
+            this.checkBoxBit9.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit8
+            // 
+            this.checkBoxBit8.AutoSize = true;
+            this.checkBoxBit8.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit8.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit8.Location = new System.Drawing.Point(3, 291);
+            this.checkBoxBit8.Name = "checkBoxBit8";
+            this.checkBoxBit8.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit8.TabIndex = 8;
+            this.checkBoxBit8.Text = "No tag Additional property of payment subject, #1191";
+            this.checkBoxBit8.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit8.Translatable = true;
+            this.checkBoxBit8.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit7
+            // 
+            this.checkBoxBit7.AutoSize = true;
+            this.checkBoxBit7.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit7.Location = new System.Drawing.Point(396, 339);
+            this.checkBoxBit7.Name = "checkBoxBit7";
+            this.checkBoxBit7.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit7.TabIndex = 7;
+            this.checkBoxBit7.Text = "No tag Code of goods assortment, #1162";
+            this.checkBoxBit7.Translatable = true;
+            this.checkBoxBit7.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit6
+            // 
+            this.checkBoxBit6.AutoSize = true;
+            this.checkBoxBit6.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit6.Location = new System.Drawing.Point(396, 483);
+            this.checkBoxBit6.Name = "checkBoxBit6";
+            this.checkBoxBit6.Size = new System.Drawing.Size(367, 19);
+            this.checkBoxBit6.TabIndex = 6;
+            this.checkBoxBit6.Text = "No tag Way of payment flag, #1214";
+            this.checkBoxBit6.Translatable = true;
+            this.checkBoxBit6.UseVisualStyleBackColor = true;
+            this.checkBoxBit6.Visible = false;
+            // 
+            // checkBoxBit5
+            // 
+            this.checkBoxBit5.AutoSize = true;
+            this.checkBoxBit5.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit5.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit5.Location = new System.Drawing.Point(3, 387);
+            this.checkBoxBit5.Name = "checkBoxBit5";
+            this.checkBoxBit5.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit5.TabIndex = 5;
+            this.checkBoxBit5.Text = "No tag Payment subject flag, #1212";
+            this.checkBoxBit5.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit5.Translatable = true;
+            this.checkBoxBit5.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit4
+            // 
+            this.checkBoxBit4.AutoSize = true;
+            this.checkBoxBit4.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit4.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit4.Location = new System.Drawing.Point(3, 171);
+            this.checkBoxBit4.Name = "checkBoxBit4";
+            this.checkBoxBit4.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit4.TabIndex = 4;
+            this.checkBoxBit4.Text = "Compact sale line (no Department)";
+            this.checkBoxBit4.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit4.Translatable = true;
+            this.checkBoxBit4.UseVisualStyleBackColor = true;
+            this.checkBoxBit4.CheckedChanged += new System.EventHandler(this.checkBoxBit4_CheckedChanged);
+            // 
+            // checkBoxBit3
+            // 
+            this.checkBoxBit3.AutoSize = true;
+            this.checkBoxBit3.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit3.Location = new System.Drawing.Point(3, 147);
+            this.checkBoxBit3.Name = "checkBoxBit3";
+            this.checkBoxBit3.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit3.TabIndex = 3;
+            this.checkBoxBit3.Text = "QRCode mixed with data";
+            this.checkBoxBit3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit3.Translatable = true;
+            this.checkBoxBit3.UseVisualStyleBackColor = true;
+            this.checkBoxBit3.CheckedChanged += new System.EventHandler(this.checkBoxBit3_CheckedChanged);
+            // 
+            // checkBoxBit2
+            // 
+            this.checkBoxBit2.AutoSize = true;
+            this.checkBoxBit2.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit2.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxBit2.Location = new System.Drawing.Point(3, 243);
+            this.checkBoxBit2.Name = "checkBoxBit2";
+            this.checkBoxBit2.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxBit2.TabIndex = 2;
+            this.checkBoxBit2.Text = "Suppress fiscal logo printing";
+            this.checkBoxBit2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit2.Translatable = true;
+            this.checkBoxBit2.UseVisualStyleBackColor = true;
+            this.checkBoxBit2.CheckedChanged += new System.EventHandler(this.checkBoxBit2_CheckedChanged);
+            // 
+            // comboBoxPrintingMode
+            // 
+            this.comboBoxPrintingMode.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.comboBoxPrintingMode.DisplayMember = COMBO_DISPLAY_MEMBER_LABEL;
+            this.comboBoxPrintingMode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPrintingMode.FormattingEnabled = true;
+            this.comboBoxPrintingMode.Items.AddRange(new object[] {
+            "55%",
+            "70%",
+            "100%"});
+            this.comboBoxPrintingMode.Location = new System.Drawing.Point(396, 27);
+            this.comboBoxPrintingMode.Name = "comboBoxPrintingMode";
+            this.comboBoxPrintingMode.Size = new System.Drawing.Size(218, 21);
+            this.comboBoxPrintingMode.TabIndex = 22;
+            this.comboBoxPrintingMode.ValueMember = COMBO_VALUE_MEMBER_LABEL;
+            // 
+            // checkBoxTf2Bit0
+            // 
+            this.checkBoxTf2Bit0.AutoSize = true;
+            this.checkBoxTf2Bit0.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxTf2Bit0.Location = new System.Drawing.Point(3, 459);
+            this.checkBoxTf2Bit0.Name = "checkBoxTf2Bit0";
+            this.checkBoxTf2Bit0.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.checkBoxTf2Bit0.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxTf2Bit0.TabIndex = 37;
+            this.checkBoxTf2Bit0.Text = "No tag ДРОБНАЯ ЧАСТЬ #1291";
+            this.checkBoxTf2Bit0.Translatable = true;
+            this.checkBoxTf2Bit0.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxTf2Bit1_NoRub
+            // 
+            this.checkBoxTf2Bit1_NoRub.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.checkBoxTf2Bit1_NoRub.AutoSize = true;
+            this.checkBoxTf2Bit1_NoRub.Location = new System.Drawing.Point(396, 459);
+            this.checkBoxTf2Bit1_NoRub.Name = "checkBoxTf2Bit1_NoRub";
+            this.checkBoxTf2Bit1_NoRub.Size = new System.Drawing.Size(133, 17);
+            this.checkBoxTf2Bit1_NoRub.TabIndex = 38;
+            this.checkBoxTf2Bit1_NoRub.Text = "No \"RUB\" in print form";
+            this.checkBoxTf2Bit1_NoRub.Translatable = true;
+            this.checkBoxTf2Bit1_NoRub.UseVisualStyleBackColor = true;
+            // 
+            // checkBoxBit25
+            // 
+            this.checkBoxBit25.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.checkBoxBit25.AutoSize = true;
+            this.checkBoxBit25.Location = new System.Drawing.Point(396, 243);
+            this.checkBoxBit25.Name = "checkBoxBit25";
+            this.checkBoxBit25.Size = new System.Drawing.Size(106, 17);
+            this.checkBoxBit25.TabIndex = 31;
+            this.checkBoxBit25.Text = "Always print VAT";
+            this.checkBoxBit25.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxBit25.Translatable = true;
+            this.checkBoxBit25.UseVisualStyleBackColor = true;
+            this.checkBoxBit25.CheckedChanged += new System.EventHandler(this.checkBoxBit25_CheckedChanged);
+            // 
+            // checkBoxTf2Bit3_notag1084
+            // 
+            this.checkBoxTf2Bit3_notag1084.AutoSize = true;
+            this.checkBoxTf2Bit3_notag1084.CheckAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxTf2Bit3_notag1084.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxTf2Bit3_notag1084.Location = new System.Drawing.Point(3, 267);
+            this.checkBoxTf2Bit3_notag1084.Name = "checkBoxTf2Bit3_notag1084";
+            this.checkBoxTf2Bit3_notag1084.Size = new System.Drawing.Size(367, 18);
+            this.checkBoxTf2Bit3_notag1084.TabIndex = 40;
+            this.checkBoxTf2Bit3_notag1084.Text = "No tag #1084";
+            this.checkBoxTf2Bit3_notag1084.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.checkBoxTf2Bit3_notag1084.Translatable = true;
+            this.checkBoxTf2Bit3_notag1084.UseVisualStyleBackColor = true;
+            // 
+            // labelInterlineCompression
+            // 
+            this.labelInterlineCompression.AutoSize = true;
+            this.labelInterlineCompression.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.labelInterlineCompression.Location = new System.Drawing.Point(3, 131);
+            this.labelInterlineCompression.Name = "labelInterlineCompression";
+            this.labelInterlineCompression.Size = new System.Drawing.Size(378, 24);
+            this.labelInterlineCompression.TabIndex = 11;
+            this.labelInterlineCompression.Text = "Interline Compression";
+            this.labelInterlineCompression.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.labelInterlineCompression.Translatable = true;
+            // 
+            // comboBoxPrintEnergy
+            // 
+            this.comboBoxPrintEnergy.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.comboBoxPrintEnergy.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPrintEnergy.FormattingEnabled = true;
+            this.comboBoxPrintEnergy.Items.AddRange(new object[] {
+            "-24%",
+            "-20%",
+            "-16%",
+            "-12%",
+            "-8%",
+            "-4%",
+            "0",
+            "+4%",
+            "+8%",
+            "+12%",
+            "+16%",
+            "+20%",
+            "+24%"});
+            this.comboBoxPrintEnergy.Location = new System.Drawing.Point(387, 62);
+            this.comboBoxPrintEnergy.Name = "comboBoxPrintEnergy";
+            this.comboBoxPrintEnergy.Size = new System.Drawing.Size(121, 21);
+            this.comboBoxPrintEnergy.TabIndex = 12;
+            // 
+            // comboBoxPrinterSpeed
+            // 
+            this.comboBoxPrinterSpeed.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.comboBoxPrinterSpeed.DisplayMember = COMBO_DISPLAY_MEMBER_LABEL;
+            this.comboBoxPrinterSpeed.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.comboBoxPrinterSpeed.FormattingEnabled = true;
+            this.comboBoxPrinterSpeed.Items.AddRange(new object[] {
+            "55%",
+            "60%",
+            "65%",
+            "70%",
+            "75%",
+            "80%",
+            "85%",
+            "90%",
+            "95%",
+            "100%"});
+            this.comboBoxPrinterSpeed.Location = new System.Drawing.Point(387, 86);
+            this.comboBoxPrinterSpeed.Name = "comboBoxPrinterSpeed";
+            this.comboBoxPrinterSpeed.Size = new System.Drawing.Size(121, 21);
+            this.comboBoxPrinterSpeed.TabIndex = 13;
+            this.comboBoxPrinterSpeed.ValueMember = COMBO_VALUE_MEMBER_LABEL;
+            // 
+            // numericBottomLineFeed
+            // 
+            this.numericBottomLineFeed.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.numericBottomLineFeed.Location = new System.Drawing.Point(387, 110);
+            this.numericBottomLineFeed.Maximum = new decimal(new int[] {
+            20,
+            0,
+            0,
+            0});
+            this.numericBottomLineFeed.Name = "numericBottomLineFeed";
+            this.numericBottomLineFeed.Size = new System.Drawing.Size(75, 20);
+            this.numericBottomLineFeed.TabIndex = 14;
+            // 
+            // numericInterlineCompression
+            // 
+            this.numericInterlineCompression.Anchor = System.Windows.Forms.AnchorStyles.Left;
+            this.numericInterlineCompression.Location = new System.Drawing.Point(387, 134);
+            this.numericInterlineCompression.Maximum = new decimal(new int[] {
+            2,
+            0,
+            0,
+            0});
+            this.numericInterlineCompression.Name = "numericInterlineCompression";
+            this.numericInterlineCompression.Size = new System.Drawing.Size(75, 20);
+            this.numericInterlineCompression.TabIndex = 15;
+            // 
+            // checkBoxCutterEnabled
+            // 
+            this.checkBoxCutterEnabled.AutoSize = true;
+            this.checkBoxCutterEnabled.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.checkBoxCutterEnabled.Location = new System.Drawing.Point(387, 158);
+            this.checkBoxCutterEnabled.Name = "checkBoxCutterEnabled";
+            this.checkBoxCutterEnabled.Size = new System.Drawing.Size(378, 18);
+            this.checkBoxCutterEnabled.TabIndex = 16;
+            this.checkBoxCutterEnabled.Text = "Cutter Enabled";
+            this.checkBoxCutterEnabled.Translatable = true;
+            this.checkBoxCutterEnabled.UseVisualStyleBackColor = true;
+            // 
+            // buttonExit
+            // 
+            this.buttonExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+            this.tableLayoutPanelMain.SetColumnSpan(this.buttonExit, 2);
+            this.buttonExit.FlatAppearance.BorderColor = System.Drawing.SystemColors.InactiveCaption;
+            this.buttonExit.FlatAppearance.BorderSize = 2;
+            this.buttonExit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.buttonExit.Location = new System.Drawing.Point(296, 689);
+            this.buttonExit.Name = "buttonExit";
+            this.buttonExit.Size = new System.Drawing.Size(175, 29);
+            this.buttonExit.TabIndex = 0;
+            this.buttonExit.Text = "Exit";
+            this.buttonExit.Translatable = true;
+            this.buttonExit.UseVisualStyleBackColor = true;
+            this.buttonExit.Click += new System.EventHandler(this.buttonExit_Click);
+            // 
+            // pictureBoxTicketPreviewHeader
+            // 
+            this.pictureBoxTicketPreviewHeader.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.pictureBoxTicketPreviewHeader.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.pictureBoxTicketPreviewHeader.ContextMenuStrip = this.contextMenuStripCheckPreview;
+            this.pictureBoxTicketPreviewHeader.InitialImage = null;
+            this.pictureBoxTicketPreviewHeader.Location = new System.Drawing.Point(768, 0);
+            this.pictureBoxTicketPreviewHeader.Margin = new System.Windows.Forms.Padding(0);
+            this.pictureBoxTicketPreviewHeader.Name = "pictureBoxTicketPreviewHeader";
+            this.tableLayoutPanelMain.SetRowSpan(this.pictureBoxTicketPreviewHeader, 8);
+            this.pictureBoxTicketPreviewHeader.Size = new System.Drawing.Size(341, 686);
+            this.pictureBoxTicketPreviewHeader.TabIndex = 17;
+            this.pictureBoxTicketPreviewHeader.TabStop = false;
+            // 
+            // buttonPreviewCheck
+            // 
+            this.buttonPreviewCheck.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
+            this.buttonPreviewCheck.Location = new System.Drawing.Point(827, 689);
+            this.buttonPreviewCheck.Name = "buttonPreviewCheck";
+            this.buttonPreviewCheck.Size = new System.Drawing.Size(222, 29);
+            this.buttonPreviewCheck.TabIndex = 18;
+            this.buttonPreviewCheck.Text = "Check Preview";
+            this.buttonPreviewCheck.Translatable = true;
+            this.buttonPreviewCheck.UseVisualStyleBackColor = true;
+            this.buttonPreviewCheck.Click += new System.EventHandler(this.buttonPreviewCheck_Click);
+            // 
+            // tableLayoutPanel1
+            // 
+            this.tableLayoutPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.tableLayoutPanel1.ColumnCount = 2;
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel1.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel1.Controls.Add(this.labelPaperWidth, 1, 0);
+            this.tableLayoutPanel1.Controls.Add(this.baseLabelPrinterModelValue, 0, 0);
+            this.tableLayoutPanel1.Location = new System.Drawing.Point(385, 36);
+            this.tableLayoutPanel1.Margin = new System.Windows.Forms.Padding(1);
+            this.tableLayoutPanel1.Name = "tableLayoutPanel1";
+            this.tableLayoutPanel1.RowCount = 1;
+            this.tableLayoutPanel1.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 50F));
+            this.tableLayoutPanel1.Size = new System.Drawing.Size(382, 22);
+            this.tableLayoutPanel1.TabIndex = 21;
+            // 
+            // labelPaperWidth
+            // 
+            this.labelPaperWidth.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.labelPaperWidth.AutoSize = true;
+            this.labelPaperWidth.Location = new System.Drawing.Point(194, 0);
+            this.labelPaperWidth.Name = "labelPaperWidth";
+            this.labelPaperWidth.Size = new System.Drawing.Size(0, 22);
+            this.labelPaperWidth.TabIndex = 21;
+            this.labelPaperWidth.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.labelPaperWidth.Translatable = true;
+            // 
+            // baseLabelPrinterModelValue
+            // 
+            this.baseLabelPrinterModelValue.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
+            this.baseLabelPrinterModelValue.AutoSize = true;
+            this.baseLabelPrinterModelValue.Location = new System.Drawing.Point(3, 0);
+            this.baseLabelPrinterModelValue.Name = "baseLabelPrinterModelValue";
+            this.baseLabelPrinterModelValue.Size = new System.Drawing.Size(78, 22);
+            this.baseLabelPrinterModelValue.TabIndex = 20;
+            this.baseLabelPrinterModelValue.Text = "Not connected";
+            this.baseLabelPrinterModelValue.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.baseLabelPrinterModelValue.Translatable = true;
+            // 
+            // PrinterParamsForm
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScroll = true;
+            this.AutoScrollMargin = new System.Drawing.Size(1, 1);
+            this.ClientSize = new System.Drawing.Size(1348, 721);
+            this.ControlBox = false;
+            this.Controls.Add(this.tableLayoutPanelMain);
+            this.Icon = global::RUSProtocolTEST.Properties.Resources.Icon;
+            this.Name = "PrinterParamsForm";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = "Printer Params";
+            this.contextMenuStripCheckPreview.ResumeLayout(false);
+            this.tableLayoutPanelMain.ResumeLayout(false);
+            this.tableLayoutPanelMain.PerformLayout();
+            this.tableLayoutPanelTicketLayout.ResumeLayout(false);
+            this.tableLayoutPanelTicketLayout.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.numericBottomLineFeed)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.numericInterlineCompression)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.pictureBoxTicketPreviewHeader)).EndInit();
+            this.tableLayoutPanel1.ResumeLayout(false);
+            this.tableLayoutPanel1.PerformLayout();
+            this.ResumeLayout(false);
         }
     }
 }
