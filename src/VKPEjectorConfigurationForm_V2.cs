@@ -1,218 +1,166 @@
+using System;
+using System.Windows.Forms;
+using Custom.Fiscal.RUSProtocolAPI;
+using Custom.Fiscal.RUSProtocolAPI.BeldaZa;
+using Custom.Fiscal.RUSProtocolTEST.Multilang;
+
 namespace Custom.Fiscal.RUSProtocolTEST
 {
-    partial class VKPEjectorConfigurationForm_V2
+    public partial class VKPEjectorConfigurationForm_V2 : BaseForm
     {
         /// <summary>
-        /// Required designer variable.
+        /// Must be set before the form loads; the Load handler and both click handlers dereference
+        /// it without a null check.
         /// </summary>
-        private System.ComponentModel.IContainer components = null;
+        public ProtocolAPI PrinterAPI { get; set; }
+        public string OperatorPassword { get; set; }
+
+        public int FWVersion { get; set; }
 
         /// <summary>
-        /// Releases the designer-created components only on an explicit dispose, not from the
-        /// finalizer path, then lets the base form release its own handles.
+        /// The Load handler is attached here so the first refresh runs only after the caller has
+        /// had a chance to assign PrinterAPI and OperatorPassword.
         /// </summary>
-        protected override void Dispose(bool disposing)
+        public VKPEjectorConfigurationForm_V2()
         {
-            if (disposing && (components != null))
+            InitializeComponent();
+            Load += VKPEjectorConfigurationForm_V2_Load;
+        }
+
+        /// <summary>
+        /// With a closed port the grid simply stays empty on open; the port error dialog appears
+        /// only when Refresh is pressed.
+        /// </summary>
+        private void VKPEjectorConfigurationForm_V2_Load(object sender, EventArgs e)
+        {
+            if (PrinterAPI.PortIsOpened)
             {
-                components.Dispose();
+                buttonRefresh_Click(buttonRefresh, EventArgs.Empty);
             }
-            base.Dispose(disposing);
         }
 
         /// <summary>
-        /// Builds the four-row layout: legend labels, Refresh button, the grid filling the
-        /// remaining height, and the Exit button. Column order here fixes the cell indexes the
-        /// handlers read by column.
+        /// Reloads the whole table from the printer. Rows are 1-based and stop at the first failed
+        /// read, so a failure on row 3 leaves rows 1 and 2 shown and nothing after.
         /// </summary>
-        private void InitializeComponent()
+        private void buttonRefresh_Click(object sender, EventArgs e)
         {
-            this.tableLayoutPanelEjectorMine = new System.Windows.Forms.TableLayoutPanel();
-            this.buttonExit = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
-            this.dataGridViewEjector = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseDataGridView();
-            this.buttonRefresh = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton();
-            this.labelMode = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel();
-            this.labelDirection = new Custom.Fiscal.RUSProtocolTEST.Multilang.BaseLabel();
-            this.ColumnIndex = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ColumnGroup = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ColumnTicketMode = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ColumnPresentation = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ColumnEjection = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ColumnDirection = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ColumnUpdate = new System.Windows.Forms.DataGridViewButtonColumn();
-            this.tableLayoutPanelEjectorMine.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEjector)).BeginInit();
-            this.SuspendLayout();
-            // 
-            // tableLayoutPanelEjectorMine
-            // 
-            this.tableLayoutPanelEjectorMine.ColumnCount = 2;
-            this.tableLayoutPanelEjectorMine.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanelEjectorMine.ColumnStyles.Add(new System.Windows.Forms.ColumnStyle(System.Windows.Forms.SizeType.Percent, 50F));
-            this.tableLayoutPanelEjectorMine.Controls.Add(this.buttonExit, 0, 3);
-            this.tableLayoutPanelEjectorMine.Controls.Add(this.dataGridViewEjector, 0, 2);
-            this.tableLayoutPanelEjectorMine.Controls.Add(this.buttonRefresh, 0, 1);
-            this.tableLayoutPanelEjectorMine.Controls.Add(this.labelMode, 0, 0);
-            this.tableLayoutPanelEjectorMine.Controls.Add(this.labelDirection, 1, 0);
-            this.tableLayoutPanelEjectorMine.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.tableLayoutPanelEjectorMine.Location = new System.Drawing.Point(0, 0);
-            this.tableLayoutPanelEjectorMine.Name = "tableLayoutPanelEjectorMine";
-            this.tableLayoutPanelEjectorMine.RowCount = 4;
-            this.tableLayoutPanelEjectorMine.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
-            this.tableLayoutPanelEjectorMine.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
-            this.tableLayoutPanelEjectorMine.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Percent, 100F));
-            this.tableLayoutPanelEjectorMine.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 40F));
-            this.tableLayoutPanelEjectorMine.RowStyles.Add(new System.Windows.Forms.RowStyle(System.Windows.Forms.SizeType.Absolute, 20F));
-            this.tableLayoutPanelEjectorMine.Size = new System.Drawing.Size(704, 441);
-            this.tableLayoutPanelEjectorMine.TabIndex = 1;
-            // 
-            // buttonExit
-            // 
-            this.buttonExit.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
-            this.tableLayoutPanelEjectorMine.SetColumnSpan(this.buttonExit, 2);
-            this.buttonExit.FlatAppearance.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.buttonExit.FlatAppearance.BorderSize = 2;
-            this.buttonExit.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.buttonExit.Location = new System.Drawing.Point(264, 404);
-            this.buttonExit.Name = "buttonExit";
-            this.buttonExit.Size = new System.Drawing.Size(175, 34);
-            this.buttonExit.TabIndex = 0;
-            this.buttonExit.Text = "Exit";
-            this.buttonExit.Translatable = true;
-            this.buttonExit.UseVisualStyleBackColor = true;
-            this.buttonExit.Click += new System.EventHandler(this.buttonExit_Click);
-            // 
-            // dataGridViewEjector
-            // 
-            this.dataGridViewEjector.AllowUserToAddRows = false;
-            this.dataGridViewEjector.AllowUserToDeleteRows = false;
-            this.dataGridViewEjector.AllowUserToResizeRows = false;
-            this.dataGridViewEjector.BackgroundColor = System.Drawing.SystemColors.InactiveBorder;
-            this.dataGridViewEjector.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridViewEjector.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
-            this.ColumnIndex,
-            this.ColumnGroup,
-            this.ColumnTicketMode,
-            this.ColumnPresentation,
-            this.ColumnEjection,
-            this.ColumnDirection,
-            this.ColumnUpdate});
-            this.tableLayoutPanelEjectorMine.SetColumnSpan(this.dataGridViewEjector, 2);
-            this.dataGridViewEjector.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataGridViewEjector.Location = new System.Drawing.Point(3, 83);
-            this.dataGridViewEjector.Name = "dataGridViewEjector";
-            this.dataGridViewEjector.RowHeadersVisible = false;
-            this.dataGridViewEjector.Size = new System.Drawing.Size(698, 315);
-            this.dataGridViewEjector.TabIndex = 1;
-            this.dataGridViewEjector.Translatable = true;
-            this.dataGridViewEjector.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridViewEjector_CellContentClick);
-            // 
-            // buttonRefresh
-            // 
-            this.buttonRefresh.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)));
-            this.tableLayoutPanelEjectorMine.SetColumnSpan(this.buttonRefresh, 2);
-            this.buttonRefresh.FlatAppearance.BorderColor = System.Drawing.SystemColors.InactiveCaption;
-            this.buttonRefresh.FlatAppearance.BorderSize = 2;
-            this.buttonRefresh.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.buttonRefresh.Location = new System.Drawing.Point(264, 43);
-            this.buttonRefresh.Name = "buttonRefresh";
-            this.buttonRefresh.Size = new System.Drawing.Size(175, 34);
-            this.buttonRefresh.TabIndex = 4;
-            this.buttonRefresh.Text = "Refresh";
-            this.buttonRefresh.Translatable = true;
-            this.buttonRefresh.UseVisualStyleBackColor = true;
-            this.buttonRefresh.Click += new System.EventHandler(this.buttonRefresh_Click);
-            // 
-            // labelMode
-            // 
-            this.labelMode.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.labelMode.AutoSize = true;
-            this.labelMode.Location = new System.Drawing.Point(69, 7);
-            this.labelMode.Name = "labelMode";
-            this.labelMode.Size = new System.Drawing.Size(214, 26);
-            this.labelMode.TabIndex = 5;
-            this.labelMode.Text = "Ticket Mode:\r\n01 - Collect, 02 - FeedAway, 03 - LoopAway";
-            this.labelMode.Translatable = true;
-            // 
-            // labelDirection
-            // 
-            this.labelDirection.Anchor = System.Windows.Forms.AnchorStyles.None;
-            this.labelDirection.AutoSize = true;
-            this.labelDirection.Location = new System.Drawing.Point(463, 7);
-            this.labelDirection.Name = "labelDirection";
-            this.labelDirection.Size = new System.Drawing.Size(129, 26);
-            this.labelDirection.TabIndex = 6;
-            this.labelDirection.Text = "Direction:\r\n0 - Forward, 1 - Backward";
-            this.labelDirection.Translatable = true;
-            // 
-            // ColumnIndex
-            // 
-            this.ColumnIndex.HeaderText = "Index";
-            this.ColumnIndex.Name = "ColumnIndex";
-            this.ColumnIndex.ReadOnly = true;
-            // 
-            // ColumnGroup
-            // 
-            this.ColumnGroup.HeaderText = "Group";
-            this.ColumnGroup.Name = "ColumnGroup";
-            this.ColumnGroup.ReadOnly = true;
-            // 
-            // ColumnTicketMode
-            // 
-            this.ColumnTicketMode.HeaderText = "Ticket Mode (1/2/3)";
-            this.ColumnTicketMode.Name = "ColumnTicketMode";
-            // 
-            // ColumnPresentation
-            // 
-            this.ColumnPresentation.HeaderText = "Presentation (step 0..255)";
-            this.ColumnPresentation.Name = "ColumnPresentation";
-            // 
-            // ColumnEjection
-            // 
-            this.ColumnEjection.HeaderText = "Ejection (sec 0..255)";
-            this.ColumnEjection.Name = "ColumnEjection";
-            // 
-            // ColumnDirection
-            // 
-            this.ColumnDirection.HeaderText = "Direction (0/1)";
-            this.ColumnDirection.Name = "ColumnDirection";
-            // 
-            // ColumnUpdate
-            // 
-            this.ColumnUpdate.HeaderText = "Update Printer";
-            this.ColumnUpdate.Name = "ColumnUpdate";
-            this.ColumnUpdate.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.ColumnUpdate.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Automatic;
-            this.ColumnUpdate.Text = "Сохранить";
-            // 
-            // VKPEjectorConfigurationForm_V2
-            // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(704, 441);
-            this.ControlBox = false;
-            this.Controls.Add(this.tableLayoutPanelEjectorMine);
-            this.Name = "VKPEjectorConfigurationForm_V2";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "VKP80III-FA Ejector Configuration";
-            this.tableLayoutPanelEjectorMine.ResumeLayout(false);
-            this.tableLayoutPanelEjectorMine.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEjector)).EndInit();
-            this.ResumeLayout(false);
+            if (PrinterAPI.PortIsOpened)
+            {
+                // Cleared first so repeated refreshes never duplicate rows.
+                dataGridViewEjector.Rows.Clear();
+                for (Int32 i = 1; i <= PrinterAPI.EjectorTableRowCount; i++)
+                {
+                    APIGetEjectorTableRowResponse response = PrinterAPI.GetEjectorTableRow(OperatorPassword, i);
+                    if (response != null && response.ErrorCode == ErrorCode.NoError)
+                    {
+                        // Only rows 1 to 5 get a group label; any higher index shows an empty
+                        // Group cell.
+                        string groupName = null;
+                        if (i == 1) { groupName = "Fiscal tickets"; }
+                        if (i == 2) { groupName = "Fiscal reports"; }
+                        if (i == 3) { groupName = "Non Fiscal"; }
+                        if (i == 4) { groupName = "reserved"; }
+                        if (i == 5) { groupName = "reserved"; }
+                        dataGridViewEjector.Rows.Add(i, groupName, response.Item.TicketMode, response.Item.Presentation, response.Item.Ejection,
+                                                     response.Item.Direction, Re6Cache.Current.GetTextElement("CMD_SAVE"));
+                    }
+                    else
+                    {
+                        using (new DialogCenteringService(this))
+                        {
+                            MessageBox.Show("EjectorTableRowCount error. \n ECR Error: " +
+                                            (response == null ? Re6Cache.Current.GetTextElement("E_UPDATE") : response.ErrorCode + " : " + response.ErrorDescription),
+                                            Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
+
+                        // Stops reading further rows so one error yields one dialog, not one per
+                        // remaining row.
+                        break;
+                    }
+                }
+            }
+            else
+            {
+                using (new DialogCenteringService(this))
+                {
+                    MessageBox.Show(Re6Cache.Current.GetTextElement("E_PORT_NOT_OPENED"), Re6Cache.Current.GetTextElement("TitleError"),
+                                    MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+            }
         }
 
-        private System.Windows.Forms.TableLayoutPanel tableLayoutPanelEjectorMine;
-        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonExit;
-        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseDataGridView dataGridViewEjector;
-        private Custom.Fiscal.RUSProtocolTEST.Multilang.BaseButton buttonRefresh;
-        private Multilang.BaseLabel labelMode;
-        private Multilang.BaseLabel labelDirection;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnIndex;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnGroup;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnTicketMode;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnPresentation;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnEjection;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnDirection;
-        private System.Windows.Forms.DataGridViewButtonColumn ColumnUpdate;
+        /// <summary>
+        /// Handles the Save button in a row: parses the edited cells and writes that row back to
+        /// the printer under the index shown in the row.
+        /// </summary>
+        private void dataGridViewEjector_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Clicks on the header give RowIndex -1 but only Save column clicks are handled; other
+            // cells are edited in place.
+            if (e.ColumnIndex == ColumnUpdate.Index)
+            {
+                if (PrinterAPI.PortIsOpened)
+                {
+                    // Any non-numeric or empty cell makes Int32.Parse throw; the catch below turns
+                    // that into an error dialog and nothing is sent.
+                    try
+                    {
+                        // The row's Index cell, not the grid position, addresses the printer row,
+                        // since the grid may hold fewer rows after a failed refresh.
+                        Int32 index = Int32.Parse(dataGridViewEjector[ColumnIndex.Index, e.RowIndex].FormattedValue.ToString());
+
+                        APIEjector ejector = new APIEjector();
+                        // Values are passed as typed; no range check against the 1/2/3, 0..255 or
+                        // 0/1 limits in the headers is made here.
+                        ejector.TicketMode = Int32.Parse(dataGridViewEjector[ColumnTicketMode.Index, e.RowIndex].FormattedValue.ToString());
+                        ejector.Presentation = Int32.Parse(dataGridViewEjector[ColumnPresentation.Index, e.RowIndex].FormattedValue.ToString());
+                        ejector.Ejection = Int32.Parse(dataGridViewEjector[ColumnEjection.Index, e.RowIndex].FormattedValue.ToString());
+                        ejector.Direction = Int32.Parse(dataGridViewEjector[ColumnDirection.Index, e.RowIndex].FormattedValue.ToString());
+
+                        APIBaseResponse response = PrinterAPI.SetEjectorTableRow(OperatorPassword, index, ejector);
+                        if (response != null && response.ErrorCode == ErrorCode.NoError)
+                        {
+                            using (new DialogCenteringService(this))
+                            {
+                                MessageBox.Show(Re6Cache.Current.GetTextElement("UPDATE_OK"),
+                                                 Re6Cache.Current.GetTextElement("TitleInfo"),
+                                                 MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            }
+                        }
+                        else
+                        {
+                            using (new DialogCenteringService(this))
+                            {
+                                MessageBox.Show(response == null ? Re6Cache.Current.GetTextElement("E_UPDATE") :
+                                                $"Code {(response.ErrorCode)}: {response.ErrorDescription}",
+                                                Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            }
+                        }
+                    }
+                    catch (Exception ex)
+                    {
+                        using (new DialogCenteringService(this))
+                        {
+                            MessageBox.Show(ex.Message,
+                                            Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        }
+                    }
+                }
+                else
+                {
+                    using (new DialogCenteringService(this))
+                    {
+                        MessageBox.Show(Re6Cache.Current.GetTextElement("E_PORT_NOT_OPENED"), Re6Cache.Current.GetTextElement("TitleError"),
+                                        MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+            }
+        }
+
+        private void buttonExit_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }
