@@ -7,7 +7,6 @@ using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Custom.Fiscal.RUSProtocolAPI;
-using Custom.Fiscal.RUSProtocolAPI.Enums;
 using Custom.Fiscal.RUSProtocolTEST.Multilang;
 using Xunit;
 
@@ -39,14 +38,6 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             SimulatedPrinter printer = SimulatedPrinter.Load();
             change(printer);
             printer.Save();
-        }
-
-        /// <summary>A ProtocolAPI connected over Ethernet to the simulated printer.</summary>
-        public ProtocolAPI Connect()
-        {
-            ProtocolAPI api = new ProtocolAPI { ComunicationType = ComunicationTypeEnum.Ethernet, ComunicationParams = new object[] { 9100, "127.0.0.1" } };
-            Assert.Equal(0, api.OpenConnection().ErrorCode);
-            return api;
         }
 
         public void Dispose()

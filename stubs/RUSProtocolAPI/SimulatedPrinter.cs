@@ -106,16 +106,5 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 }
             }
         }
-
-        /// <summary>The firmware as the number of its digits: "5.02.00" gives 50200.</summary>
-        [XmlIgnore]
-        public int FirmwareNumber
-        {
-            get
-            {
-                int number;
-                return int.TryParse(Version.Replace(".", ""), out number) ? number : 0;
-            }
-        }
     }
 }
