@@ -115,7 +115,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             }
 
             APIBaseResponse response = PrinterAPI.OpenConnection();
-            if (response.ErrorCode != 0)
+            if (response.ErrorCode != ErrorCode.NoError)
             {
                 ShowDisconnected();
                 using (new DialogCenteringService(this))
@@ -141,7 +141,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private void ReadPrinterInfo()
         {
             APIPrinterInfoResponse info = PrinterAPI.GetPrinterInfo(OperatorPassword);
-            if (info == null || info.ErrorCode != 0)
+            if (info == null || info.ErrorCode != ErrorCode.NoError)
             {
                 return;
             }
@@ -342,16 +342,16 @@ namespace Custom.Fiscal.RUSProtocolTEST
             {
                 return;
             }
-            APIFMResponse number = PrinterAPI.FMGenericCommand(OperatorPassword, 1, 1, true, false, 300, new List<byte> { 0x31 });
-            if (number.ErrorCode == 0)
+            APIFMResponse numberResponse = PrinterAPI.FMGenericCommand(OperatorPassword, 1, 1, true, false, 300, new List<byte> { 0x31 });
+            if (numberResponse.ErrorCode == ErrorCode.NoError)
             {
-                fmNumber = Encoding.ASCII.GetString(number.FMData).Trim();
+                fmNumber = Encoding.ASCII.GetString(numberResponse.FMData).Trim();
             }
-            APIFMResponse registration = PrinterAPI.FMGenericCommand(OperatorPassword, 1, 1, true, false, 300, new List<byte> { 0x43 });
-            if (registration.ErrorCode == 0 && registration.FMData.Length > 20)
+            APIFMResponse registrationResponse = PrinterAPI.FMGenericCommand(OperatorPassword, 1, 1, true, false, 300, new List<byte> { 0x43 });
+            if (registrationResponse.ErrorCode == ErrorCode.NoError && registrationResponse.FMData.Length > 20)
             {
-                ecrRegNumber = Encoding.ASCII.GetString(registration.FMData, 0, 20).Trim();
-                ffdNumber = registration.FMData[20];
+                ecrRegNumber = Encoding.ASCII.GetString(registrationResponse.FMData, 0, 20).Trim();
+                ffdNumber = registrationResponse.FMData[20];
             }
         }
 

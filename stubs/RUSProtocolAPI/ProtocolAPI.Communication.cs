@@ -48,7 +48,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     PCChannel = pcChannel,
                     PaperMissing = paperMissing
                 };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

@@ -35,7 +35,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     Ejection = ejection,
                     Direction = direction
                 };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 
@@ -82,7 +82,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     return Error<APIBaseResponse>(ERR_OUT_OF_RANGE, "Ejector row value out of range");
                 }
                 table[index - 1] = ejector;
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 

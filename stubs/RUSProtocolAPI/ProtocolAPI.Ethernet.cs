@@ -40,7 +40,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     Port = port,
                     MACAddress = printer.Ethernet.MACAddress
                 };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

@@ -32,7 +32,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     return Error<APIBaseResponse>(ERR_NOT_FOUND, "File not found: " + name);
                 }
                 printer.OpenDeviceFile = new SimulatedPrinter.OpenDeviceFileState { Name = name, Write = write, Size = size, Written = new byte[0] };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 
@@ -85,7 +85,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     return Error<APIBaseResponse>(ERR_OUT_OF_RANGE, "Write past the " + open.Size + " bytes given at open");
                 }
                 open.Written = open.Written.Concat(data).ToArray();
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 
@@ -104,7 +104,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     printer.StoreDeviceFile(open.Name, open.Written);
                 }
                 printer.OpenDeviceFile = null;
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

@@ -83,7 +83,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 printer.Marking.LastDecidedCode = printer.Marking.PendingCode;
                 printer.Marking.LastDecision = confirmation.ToString();
                 printer.Marking.PendingCode = "";
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 

@@ -48,7 +48,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     DisplayBacklight = displayBacklight,
                     DisplayContrast = displayContrast
                 };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 
@@ -104,7 +104,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     }
                 }
                 printer.FontGroups = groups;
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 

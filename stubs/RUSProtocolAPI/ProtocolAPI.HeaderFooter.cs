@@ -79,7 +79,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 }
                 table[i] = new SimulatedPrinter.TextRowState { LayoutType = rows[i].LayoutType, Font = withFont ? rows[i].Font : 0, Text = rows[i].Text };
             }
-            return new APIBaseResponse(0);
+            return new APIBaseResponse(ErrorCode.NoError);
         }
     }
 

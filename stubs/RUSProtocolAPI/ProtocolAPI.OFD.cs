@@ -90,7 +90,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 {
                     return Error<APIBaseResponse>(ERR_OUT_OF_RANGE, "OFD timer or option word out of range");
                 }
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

@@ -40,7 +40,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     return Error<APIBaseResponse>(ERR_BAD_PARAMETER, "No operator given");
                 }
                 printer.Operators[index - 1] = item;
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

@@ -99,7 +99,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 {
                     row.PaymentIndexRedirection = item.PaymentIndexRedirection;
                 }
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 
@@ -138,7 +138,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     return Error<APIBaseResponse>(ERR_BAD_PARAMETER, "No department given");
                 }
                 printer.Departments[index - 1] = item;
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 

@@ -132,7 +132,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 p.DirectoryConfiguration = directoryConfiguration.HasValue ? (int)directoryConfiguration.Value : p.DirectoryConfiguration;
                 p.FilenameConfiguration = filenameConfiguration.HasValue ? (int)filenameConfiguration.Value : p.FilenameConfiguration;
                 p.FilenameExtension = filenameExtension.HasValue ? (int)filenameExtension.Value : p.FilenameExtension;
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

@@ -11,7 +11,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
             return Run<APIBaseResponse>(printer =>
             {
                 printer.RebootCount++;
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

@@ -16,7 +16,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
             return Run(printer =>
             {
                 APIGetRegistrationDataResponse data = printer.Registration;
-                data.ErrorCode = 0;
+                data.ErrorCode = ErrorCode.NoError;
                 data.ErrorDescription = "";
                 return data;
             });
@@ -100,7 +100,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     PropOfRegReport = propOfRegReport,
                     DataOfRegReport = hex.ToString()
                 };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

@@ -88,7 +88,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     FileTimeout = fileTimeout,
                     FileAttempts = fileAttempts
                 };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 

@@ -220,7 +220,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     printer.DeleteDeviceFile("tck.spl");
                     printer.DeleteDeviceFile("tck.txt");
                 }
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 

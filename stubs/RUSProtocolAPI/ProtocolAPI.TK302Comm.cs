@@ -56,7 +56,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 s.DNS1 = dns1.ToString();
                 s.DNS2 = dns2.ToString();
                 s.Port = port;
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 
@@ -94,7 +94,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     Handshake = handshake,
                     BusyCondition = busyCondition
                 };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 
@@ -121,7 +121,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     return Error<APIBaseResponse>(ERR_OUT_OF_RANGE, "USB parameter out of range");
                 }
                 printer.TK302USB = new SimulatedPrinter.TK302USBState { UsbAddress = usbAddress, UsbClass = usbClass };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
 

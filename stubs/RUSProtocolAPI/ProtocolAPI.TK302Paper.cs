@@ -29,7 +29,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     PrintDensity = printDensity,
                     Speed = speed
                 };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

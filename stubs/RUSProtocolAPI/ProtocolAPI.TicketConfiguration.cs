@@ -52,7 +52,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     PrintDetailVat = printDetailVat,
                     SaveTicketBmp = saveTicketBmp
                 };
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

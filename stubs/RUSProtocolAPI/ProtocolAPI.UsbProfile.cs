@@ -21,7 +21,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                     return Error<APIBaseResponse>(ERR_BAD_PARAMETER, "Unknown USB profile " + (int)profile);
                 }
                 printer.UsbProfile = profile;
-                return new APIBaseResponse(0);
+                return new APIBaseResponse(ErrorCode.NoError);
             });
         }
     }

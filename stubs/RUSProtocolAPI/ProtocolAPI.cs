@@ -72,13 +72,13 @@ namespace Custom.Fiscal.RUSProtocolAPI
             {
                 return Remember(Error<APIBaseResponse>(ERR_NO_DEVICE, "No printer answers at " + place));
             }
-            return Remember(new APIBaseResponse(0));
+            return Remember(new APIBaseResponse(ErrorCode.NoError));
         }
 
         public APIBaseResponse CloseConnection()
         {
             portIsOpened = false;
-            return new APIBaseResponse(0);
+            return new APIBaseResponse(ErrorCode.NoError);
         }
 
         #endregion
@@ -119,7 +119,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
                 }
                 SimulatedPrinter printer = SimulatedPrinter.Load();
                 T response = call(printer);
-                if (response.ErrorCode == 0)
+                if (response.ErrorCode == ErrorCode.NoError)
                 {
                     printer.Save();
                 }
@@ -140,7 +140,7 @@ namespace Custom.Fiscal.RUSProtocolAPI
 
         private T Remember<T>(T response) where T : APIBaseResponse
         {
-            if (response.ErrorCode != 0)
+            if (response.ErrorCode != ErrorCode.NoError)
             {
                 lastErrorCode = response.ErrorCode;
                 lastErrorDescription = response.ErrorDescription;
