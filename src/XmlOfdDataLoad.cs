@@ -18,10 +18,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
         {
             try
             {
-                XmlSerializer serializer = new XmlSerializer(typeof(OfdSettings));
                 using (StringReader reader = new StringReader(xmlText))
                 {
-                    serializationResult = (OfdSettings)serializer.Deserialize(reader);
+                    serializationResult = (OfdSettings)new XmlSerializer(typeof(OfdSettings)).Deserialize(reader);
                 }
                 loadOfdDataOk = serializationResult != null;
             }

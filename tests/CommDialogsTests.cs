@@ -22,7 +22,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
             "<OfdServerHost></OfdServerHost><OfdServerIP>10.0.0.2</OfdServerIP><OfdServerPort>7002</OfdServerPort></OfdData>\r\n" +
             "</OfdSettings>\r\n";
 
-        #region Jobs
+        #region Each dialog's update and refresh
 
         [Fact]
         public void OfdParametersAreStoredAndShownWhenReopened()

@@ -8,7 +8,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.CommandLine
 {
     /// <summary>
     /// The command line of the exe: reads and writes settings and registration files without the
-    /// window. Each command hands its options to the class that does the job.
+    /// window. Each command hands its options to CommandLineSaveSettings or CommandLineSaveRegistration.
     /// </summary>
     public static class CommandLineFrontEnd
     {
