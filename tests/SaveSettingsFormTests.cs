@@ -102,6 +102,10 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     {
                         Assert.Equal(printer.State.FindDeviceFile(logo).Data, File.ReadAllBytes(Path.Combine(GlobalConfiguration.LOG_PATH, logo)));
                     }
+
+                    // A second load with no group ticked reads nothing, whatever the first one read.
+                    Ui.Find<CheckBox>(form, "checkBoxSelectAll").Checked = false;
+                    Assert.Equal(new[] { Ui.Text("E_READ_ECR_DATA") }, Run(form, "buttonRefresh"));
                 });
             }
         }
