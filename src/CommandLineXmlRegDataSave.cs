@@ -81,9 +81,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
             model.InnerText = ecrmodel.ToString();
             child.AppendChild(model);
 
-            XmlElement ec30bffwv = doc.CreateElement("FWVersion");
-            ec30bffwv.InnerText = ecrversion.ToString();
-            child.AppendChild(ec30bffwv);
+            XmlElement fwversion = doc.CreateElement("FWVersion");
+            fwversion.InnerText = ecrversion.ToString();
+            child.AppendChild(fwversion);
 
             XmlElement ecrserial = doc.CreateElement("SerialNumber");
             ecrserial.InnerText = SerialNumber.ToString();

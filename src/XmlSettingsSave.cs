@@ -116,9 +116,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 {
                     XmlElement headerElem = doc.CreateElement(XmlConst.xmlNodeHeader);
 
-                    XmlElement typeElem = doc.CreateElement("ID");
-                    typeElem.InnerText = HeaderTable.Rows[row].ItemArray[0].ToString();
-                    headerElem.AppendChild(typeElem);
+                    XmlElement idElem = doc.CreateElement("ID");
+                    idElem.InnerText = HeaderTable.Rows[row].ItemArray[0].ToString();
+                    headerElem.AppendChild(idElem);
 
                     XmlElement styleElem = doc.CreateElement("Style");
                     styleElem.InnerText = HeaderTable.Rows[row].ItemArray[1].ToString();
@@ -146,9 +146,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 {
                     XmlElement footerElem = doc.CreateElement(XmlConst.xmlNodeFooter);
 
-                    XmlElement typeElem = doc.CreateElement("ID");
-                    typeElem.InnerText = FooterTable.Rows[row].ItemArray[0].ToString();
-                    footerElem.AppendChild(typeElem);
+                    XmlElement idElem = doc.CreateElement("ID");
+                    idElem.InnerText = FooterTable.Rows[row].ItemArray[0].ToString();
+                    footerElem.AppendChild(idElem);
 
                     XmlElement styleElem = doc.CreateElement("Style");
                     styleElem.InnerText = FooterTable.Rows[row].ItemArray[1].ToString();
@@ -829,48 +829,47 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     settingsParamElem.AppendChild(usbprofileParamsElem);
                 }
             }
-            // Communication parameters are one record from row 0 with 9 columns. The local
-            // variable names do not match the element names; the element name string and column
-            // index together decide what is written.
+            // Communication parameters are one record from row 0 with 9 columns; the element name
+            // string and column index together decide what is written.
             if (communicationparams == true)
             {
                 XmlElement communicationparamsElem = doc.CreateElement(XmlConst.xmlNodeCommunicationParams);
 
-                XmlElement PrinterFaultElem = doc.CreateElement("Protocol");
-                PrinterFaultElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[0].ToString();
-                communicationparamsElem.AppendChild(PrinterFaultElem);
+                XmlElement ProtocolElem = doc.CreateElement("Protocol");
+                ProtocolElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[0].ToString();
+                communicationparamsElem.AppendChild(ProtocolElem);
 
-                XmlElement PrinterOverheatElem = doc.CreateElement("Baudrate");
-                PrinterOverheatElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[1].ToString();
-                communicationparamsElem.AppendChild(PrinterOverheatElem);
+                XmlElement BaudrateElem = doc.CreateElement("Baudrate");
+                BaudrateElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[1].ToString();
+                communicationparamsElem.AppendChild(BaudrateElem);
 
-                XmlElement EndLineRibbonElem = doc.CreateElement("BitNumber");
-                EndLineRibbonElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[2].ToString();
-                communicationparamsElem.AppendChild(EndLineRibbonElem);
+                XmlElement BitNumberElem = doc.CreateElement("BitNumber");
+                BitNumberElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[2].ToString();
+                communicationparamsElem.AppendChild(BitNumberElem);
 
-                XmlElement PapercutterErrorElem = doc.CreateElement("TXFooter");
-                PapercutterErrorElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[3].ToString();
-                communicationparamsElem.AppendChild(PapercutterErrorElem);
+                XmlElement TXFooterElem = doc.CreateElement("TXFooter");
+                TXFooterElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[3].ToString();
+                communicationparamsElem.AppendChild(TXFooterElem);
 
-                XmlElement PaperIsGladElem = doc.CreateElement("TXEcho");
-                PaperIsGladElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[4].ToString();
-                communicationparamsElem.AppendChild(PaperIsGladElem);
+                XmlElement TXEchoElem = doc.CreateElement("TXEcho");
+                TXEchoElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[4].ToString();
+                communicationparamsElem.AppendChild(TXEchoElem);
 
-                XmlElement GeneralErrorElem = doc.CreateElement("Handshake");
-                GeneralErrorElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[5].ToString();
-                communicationparamsElem.AppendChild(GeneralErrorElem);
+                XmlElement HandshakeElem = doc.CreateElement("Handshake");
+                HandshakeElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[5].ToString();
+                communicationparamsElem.AppendChild(HandshakeElem);
 
-                XmlElement usedLanguageElem = doc.CreateElement("DisplayLine");
-                usedLanguageElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[6].ToString();
-                communicationparamsElem.AppendChild(usedLanguageElem);
+                XmlElement DisplayLineElem = doc.CreateElement("DisplayLine");
+                DisplayLineElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[6].ToString();
+                communicationparamsElem.AppendChild(DisplayLineElem);
 
                 XmlElement PCChannelElem = doc.CreateElement("PCChannel");
                 PCChannelElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[7].ToString();
                 communicationparamsElem.AppendChild(PCChannelElem);
 
-                XmlElement ConnectionElem = doc.CreateElement("PaperMissing");
-                ConnectionElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[8].ToString();
-                communicationparamsElem.AppendChild(ConnectionElem);
+                XmlElement PaperMissingElem = doc.CreateElement("PaperMissing");
+                PaperMissingElem.InnerText = CommunicationParamsTable.Rows[0].ItemArray[8].ToString();
+                communicationparamsElem.AppendChild(PaperMissingElem);
 
                 settingsParamElem.AppendChild(communicationparamsElem);
             }
