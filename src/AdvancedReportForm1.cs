@@ -262,17 +262,17 @@ namespace Custom.Fiscal.RUSProtocolTEST
         //Создаёт DataSource в ComboBox
         private void SetFMDocumentType(object obj)
         {
-            DataColumn subject = new DataColumn();
-            subject.DataType = System.Type.GetType("System.Int32");
-            subject.ColumnName = COMBO_VALUE_MEMBER_LABEL;
+            DataColumn valueColumn = new DataColumn();
+            valueColumn.DataType = System.Type.GetType("System.Int32");
+            valueColumn.ColumnName = COMBO_VALUE_MEMBER_LABEL;
 
-            tableSetReportDocumentTypeEnum.Columns.Add(subject);
+            tableSetReportDocumentTypeEnum.Columns.Add(valueColumn);
 
-            DataColumn subject2 = new DataColumn();
-            subject2.DataType = System.Type.GetType("System.String");
-            subject2.ColumnName = COMBO_DISPLAY_MEMBER_LABEL;
+            DataColumn descriptionColumn = new DataColumn();
+            descriptionColumn.DataType = System.Type.GetType("System.String");
+            descriptionColumn.ColumnName = COMBO_DISPLAY_MEMBER_LABEL;
 
-            tableSetReportDocumentTypeEnum.Columns.Add(subject2);
+            tableSetReportDocumentTypeEnum.Columns.Add(descriptionColumn);
 
             DataRow row = tableSetReportDocumentTypeEnum.NewRow();
             row[COMBO_VALUE_MEMBER_LABEL] = 0;
@@ -297,17 +297,17 @@ namespace Custom.Fiscal.RUSProtocolTEST
         //Создаёт DataSource в ComboBox
         private void SetFDDocumentType(object obj)
         {
-            DataColumn subject = new DataColumn();
-            subject.DataType = System.Type.GetType("System.Int32");
-            subject.ColumnName = COMBO_VALUE_MEMBER_LABEL;
+            DataColumn valueColumn = new DataColumn();
+            valueColumn.DataType = System.Type.GetType("System.Int32");
+            valueColumn.ColumnName = COMBO_VALUE_MEMBER_LABEL;
 
-            tableSetFDReportDocumentTypeEnum.Columns.Add(subject);
+            tableSetFDReportDocumentTypeEnum.Columns.Add(valueColumn);
 
-            DataColumn subject2 = new DataColumn();
-            subject2.DataType = System.Type.GetType("System.String");
-            subject2.ColumnName = COMBO_DISPLAY_MEMBER_LABEL;
+            DataColumn descriptionColumn = new DataColumn();
+            descriptionColumn.DataType = System.Type.GetType("System.String");
+            descriptionColumn.ColumnName = COMBO_DISPLAY_MEMBER_LABEL;
 
-            tableSetFDReportDocumentTypeEnum.Columns.Add(subject2);
+            tableSetFDReportDocumentTypeEnum.Columns.Add(descriptionColumn);
 
             DataRow row = tableSetFDReportDocumentTypeEnum.NewRow();
             row[COMBO_VALUE_MEMBER_LABEL] = 0;

@@ -313,7 +313,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     // IDs are 1-based in the table although the response array is
                                     // 0-based.
                                     HeaderTable.Rows.Add(new object[] {
-                                    (int)(i + 1),
+                                    i + 1,
                                     APIHeaderConfiguration.Rows[i].LayoutType.ToString(),
                                     null,
                                     APIHeaderConfiguration.Rows[i].Text
@@ -358,7 +358,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                 for (int i = 0; i < APIHeaderConfiguration.Rows.Length; i++)
                                 {
                                     HeaderTable.Rows.Add(new object[] {
-                                    (int)(i + 1),
+                                    i + 1,
                                     APIHeaderConfiguration.Rows[i].LayoutType.ToString(),
                                     APIHeaderConfiguration.Rows[i].Font.ToString(),
                                     APIHeaderConfiguration.Rows[i].Text
@@ -410,7 +410,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                 for (int i = 0; i < APIFooterConfiguration.Rows.Length; i++)
                                 {
                                     FooterTable.Rows.Add(new object[] {
-                                    (int)(i + 1),
+                                    i + 1,
                                     APIFooterConfiguration.Rows[i].LayoutType.ToString(),
                                     null,
                                     APIFooterConfiguration.Rows[i].Text
@@ -453,7 +453,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                 for (int i = 0; i < APIFooterConfiguration.Rows.Length; i++)
                                 {
                                     FooterTable.Rows.Add(new object[] {
-                                    (int)(i + 1),
+                                    i + 1,
                                     APIFooterConfiguration.Rows[i].LayoutType.ToString(),
                                     APIFooterConfiguration.Rows[i].Font.ToString(),
                                     APIFooterConfiguration.Rows[i].Text

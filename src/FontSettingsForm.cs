@@ -556,7 +556,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
         /// </summary>
         private UInt32 GetGroupValue(int font, bool halfheight)
         {
-            UInt32 FontGroup1 = 0x00000000;
+            UInt32 groupValue = 0x00000000;
             UInt32 FONT1 = 0x00010000;
             UInt32 FONT2 = 0x00020000;
             UInt32 FONT3 = 0x00040000;
@@ -566,31 +566,31 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
             if (font == 1)
             {
-                FontGroup1 = FontGroup1 + FONT1;
+                groupValue = groupValue + FONT1;
             }
 
             if (font == 2)
             {
-                FontGroup1 = FontGroup1 + FONT2;
+                groupValue = groupValue + FONT2;
             }
 
             if (font == 3)
             {
-                FontGroup1 = FontGroup1 + FONT1;
-                FontGroup1 = FontGroup1 + FONT2;
+                groupValue = groupValue + FONT1;
+                groupValue = groupValue + FONT2;
             }
 
             if (font == 4)
             {
-                FontGroup1 = FontGroup1 + FONT3;
+                groupValue = groupValue + FONT3;
             }
 
             if (halfheight)
             {
-                FontGroup1 = FontGroup1 + HALFHEIGHT;
+                groupValue = groupValue + HALFHEIGHT;
             }
 
-            return FontGroup1;
+            return groupValue;
         }
 
         /// <summary>

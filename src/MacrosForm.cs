@@ -135,7 +135,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 LogMessage(String.Format("Load file completed! Read {0} Byte(s)", macrosFileBytes.Count));
 
                 byte[] bytes = macrosFileBytes.ToArray();
-                string x = ByteArrayToString(bytes);
+                string hexDump = ByteArrayToString(bytes);
                 LogMessage(String.Format("BB:{0:x}", ByteArrayToString(bytes)));
 
                
@@ -147,9 +147,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 // lines, not the lists read above.
                 richTextBoxMacros.LoadFile(fileBrowserDialog.FileName, RichTextBoxStreamType.PlainText);
 
-                if (!string.IsNullOrEmpty(x))
+                if (!string.IsNullOrEmpty(hexDump))
                 {
-                    using (StringReader reader = new StringReader(x))
+                    using (StringReader reader = new StringReader(hexDump))
                     {
                         string line = string.Empty;
                         do
@@ -299,12 +299,12 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                 command = byte.Parse(lineToSend.Substring(0, 2), System.Globalization.NumberStyles.HexNumber);
                                 fillBytesBuffer(lineToSend.Substring(2, lineToSend.Length - 2));
 
-                                APIBaseResponse commandToSend = null;
+                                APIBaseResponse commandResponse = null;
                                 // A thrown exception is always treated as fatal, whatever the
                                 // stop-on-error setting. It shows a message and ends playback.
                                 try
                                 {
-                                    commandToSend = PrinterAPI.PrintByManualCommand(this.OperatorPassword, command, commandBuffer);
+                                    commandResponse = PrinterAPI.PrintByManualCommand(this.OperatorPassword, command, commandBuffer);
                                 }
                                 catch (Exception ex)
                                 {
@@ -319,21 +319,21 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     break;
                                 }
                                 // A null response is still logged, as "NULL".
-                                LogResponse(command.ToString("X"), commandToSend);
+                                LogResponse(command.ToString("X"), commandResponse);
 
                                 // A non-zero printer error code only stops playback when "Stop on
                                 // Error" is checked. Otherwise it is just logged and playback
                                 // continues.
-                                if (stopOnError && commandToSend != null && commandToSend.ErrorCode != 0)
+                                if (stopOnError && commandResponse != null && commandResponse.ErrorCode != 0)
                                 {
                                     this.Invoke(new MethodInvoker(() =>
                                     {
                                         using (new DialogCenteringService(this))
                                         {
-                                            string description = string.IsNullOrEmpty(commandToSend.ErrorDescription) ? "[NULL]" : commandToSend.ErrorDescription;
+                                            string description = string.IsNullOrEmpty(commandResponse.ErrorDescription) ? "[NULL]" : commandResponse.ErrorDescription;
 
                                             MessageBox.Show(string.Format("Command \"0x{0:X2}\" returned error.\r\nCode: {1}\r\nDescription: {2}",
-                                                    command, commandToSend.ErrorCode, description),
+                                                    command, commandResponse.ErrorCode, description),
                                                 "Macro error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                         }
                                     }));
@@ -935,8 +935,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
                                 // Here a failed command, or an exception, is not caught or
                                 // checked. Only the response is logged.
-                                APIBaseResponse commandToSend = PrinterAPI.PrintByManualCommand(OperatorPassword, command, commandBuffer);
-                                LogResponse(command.ToString("X"), commandToSend);
+                                APIBaseResponse commandResponse = PrinterAPI.PrintByManualCommand(OperatorPassword, command, commandBuffer);
+                                LogResponse(command.ToString("X"), commandResponse);
                             }
                         }
 

@@ -466,10 +466,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
             if (response.ErrorCode == 0)
             {
-                var currentNotify1 = response.FMData.Skip(1).Take(2);
-                var currentNotify2 = response.FMData.Skip(3).Take(4);
-                currentNotify = BitConverter.ToUInt32(currentNotify2.ToArray(), 0);
-                result = BitConverter.ToUInt16(currentNotify1.ToArray(), 0);
+                var lengthBytes = response.FMData.Skip(1).Take(2);
+                var numberBytes = response.FMData.Skip(3).Take(4);
+                currentNotify = BitConverter.ToUInt32(numberBytes.ToArray(), 0);
+                result = BitConverter.ToUInt16(lengthBytes.ToArray(), 0);
             }
             return result;
         }
@@ -516,9 +516,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
             if (response.ErrorCode == 0)
             {
-                var currentNotify1 = response.FMData.Skip(1).Take(2);
-                var currentNotify2 = response.FMData.Skip(3).Take(4);
-                result = BitConverter.ToUInt32(currentNotify2.ToArray(), 0);
+                var lengthBytes = response.FMData.Skip(1).Take(2);
+                var numberBytes = response.FMData.Skip(3).Take(4);
+                result = BitConverter.ToUInt32(numberBytes.ToArray(), 0);
             }
             return result;
         }
@@ -843,11 +843,11 @@ namespace Custom.Fiscal.RUSProtocolTEST
         /// </summary>
         private void fillHeader(string str, int length, char fillerType)
         {
-            byte[] bufferR1_1 = Encoding.ASCII.GetBytes(str);
-            for (int i = 0; i < bufferR1_1.Length; i++)
-            { HeaderStruct.Add(bufferR1_1[i]); }
+            byte[] asciiBytes = Encoding.ASCII.GetBytes(str);
+            for (int i = 0; i < asciiBytes.Length; i++)
+            { HeaderStruct.Add(asciiBytes[i]); }
             {
-                for (int i = bufferR1_1.Length; i < length; i++)
+                for (int i = asciiBytes.Length; i < length; i++)
                 { HeaderStruct.Add(Convert.ToByte(fillerType)); }
             }
 

@@ -177,11 +177,11 @@ namespace Custom.Fiscal.RUSProtocolTEST
         /// A code outside 0..31 falls back to "80mm" (code 1), not to code 0. A Refresh followed by
         /// Update would then send 1 rather than the value the printer reported.
         /// </summary>
-        private string SetComboPaperWidthValue(int var)
+        private string SetComboPaperWidthValue(int code)
         {
             string retVal = "80mm";
 
-            switch (var)
+            switch (code)
             {
                 case 0:
                     retVal = "82mm";
@@ -315,11 +315,11 @@ namespace Custom.Fiscal.RUSProtocolTEST
         /// Inverse of GetComboSpeedValue. A code outside 0..2 shows as "Normal", which reads back
         /// as 1.
         /// </summary>
-        private string SetComboSpeedValue(int var)
+        private string SetComboSpeedValue(int code)
         {
             string retVal = "Normal";
 
-            switch (var)
+            switch (code)
             {
                 case 0:
                     retVal = "High Quality";
@@ -373,11 +373,11 @@ namespace Custom.Fiscal.RUSProtocolTEST
         /// Inverse of GetComboPrintDensityValue. A code outside 0..4 shows as "0", which reads back
         /// as code 2.
         /// </summary>
-        private string SetComboPrintDensityValue(int var)
+        private string SetComboPrintDensityValue(int code)
         {
             string retVal = "0";
 
-            switch (var)
+            switch (code)
             {
                 case 0:
                     retVal = "-25%";
@@ -429,11 +429,11 @@ namespace Custom.Fiscal.RUSProtocolTEST
         /// Inverse of GetComboCharsInchValue. A code outside 0..2 shows as "A=15 B=20 cpi", which
         /// reads back as 1.
         /// </summary>
-        private string SetComboCharsInchValue(int var)
+        private string SetComboCharsInchValue(int code)
         {
             string retVal = "A=15 B=20 cpi";
 
-            switch (var)
+            switch (code)
             {
                 case 0:
                     retVal = "A=11 B=15 cpi";

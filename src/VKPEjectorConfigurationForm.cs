@@ -46,33 +46,33 @@ namespace Custom.Fiscal.RUSProtocolTEST
         /// </summary>
         private int GetComboBoxTicketModeValue()
         {
-            int var = 0;
+            int code = 0;
             switch (this.comboBoxTicketMode.Text)
             {
                 case "Normal":
-                    var = 0;
+                    code = 0;
                     break;
                 case "Collect":
-                    var = 1;
+                    code = 1;
                     break;
                 case "FeedAway":
-                    var = 2;
+                    code = 2;
                     break;
                 case "LoopAway":
-                    var = 3;
+                    code = 3;
                     break;
             }
-            return var;
+            return code;
         }
 
         /// <summary>
         /// Inverse of GetComboBoxTicketModeValue. A code outside 0..3 shows as "Normal", so the
         /// dialog can show Normal while the printer holds another value.
         /// </summary>
-        private string SetComboBoxTicketModeValue(int var)
+        private string SetComboBoxTicketModeValue(int code)
         {
             string ret = "Normal";
-            switch (var)
+            switch (code)
             {
                 case 0:
                     ret = "Normal";
@@ -96,17 +96,17 @@ namespace Custom.Fiscal.RUSProtocolTEST
         /// </summary>
         private int GetComboBoxDirectionValue()
         {
-            int var = 0;
+            int code = 0;
             switch (this.comboBoxDirection.Text)
             {
                 case "Forward":
-                    var = 0;
+                    code = 0;
                     break;
                 case "Backward":
-                    var = 1;
+                    code = 1;
                     break;
             }
-            return var;
+            return code;
         }
 
         /// <summary>
@@ -114,10 +114,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
         /// Forward (0). An unknown code read from the printer therefore shows as Backward but is
         /// written back as 1.
         /// </summary>
-        private string SetComboBoxDirectionValue(int var)
+        private string SetComboBoxDirectionValue(int code)
         {
             string ret = "Backward";
-            switch (var)
+            switch (code)
             {
                 case 0:
                     ret = "Forward";

@@ -113,8 +113,8 @@ namespace Custom.Fiscal.RUSProtocolTEST.UpdateChecker
             {
                 // Falls back to the first dotted number in features, e.g. current "FW 3.4" vs
                 // features "ver 3.5" compares 3.4 with 3.5 and gives true.
-                var yToken = ExtractNumericToken(features) ?? "";
-                return CompareNumericToken(ExtractNumericToken(currentFw) ?? "", yToken) < 0;
+                var featuresToken = ExtractNumericToken(features) ?? "";
+                return CompareNumericToken(ExtractNumericToken(currentFw) ?? "", featuresToken) < 0;
             }
 
             // Текущая версия не распознана, а доступная известна — считаем обновлением

@@ -96,16 +96,16 @@ namespace Custom.Fiscal.RUSProtocolTEST.Utils
                 string broadcastIP = "";
                 // Throws inside the try when no IPv4 interface exists (null), and the exception is
                 // swallowed.
-                List<string> ip_pool = lIP.Trim().Split('.').ToList();
-                ip_pool[3] = "255";
-                for (int i = 0; i < ip_pool.Count(); i++)
+                List<string> octets = lIP.Trim().Split('.').ToList();
+                octets[3] = "255";
+                for (int i = 0; i < octets.Count(); i++)
                 {
                     if (i != 3)
                     {
-                        broadcastIP += ip_pool[i] + ".";
+                        broadcastIP += octets[i] + ".";
                     }
                     else
-                        broadcastIP += ip_pool[i];
+                        broadcastIP += octets[i];
                 }
                 // A fresh client on an ephemeral port; replies come back to 15001 only because the
                 // register answers to that fixed port.

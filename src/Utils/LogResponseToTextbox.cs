@@ -99,11 +99,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Utils
                 // next 200 are kept, then the new text is appended.
                 if (textBox.Lines.Length > 200)
                 {
-                    string[] oneLineText = new string[200];
+                    string[] keptLines = new string[200];
                     // Copies lines 1..200 only, so with e.g. 205 lines the last four are also
                     // dropped, not just the oldest one.
-                    System.Array.Copy(textBox.Lines, 1, oneLineText, 0, 200);
-                    textBox.Lines = oneLineText;
+                    System.Array.Copy(textBox.Lines, 1, keptLines, 0, 200);
+                    textBox.Lines = keptLines;
                 }
                 textBox.AppendText(txt);
                 textBox.ScrollToCaret();
@@ -123,9 +123,9 @@ namespace Custom.Fiscal.RUSProtocolTEST.Utils
                 {
                     if (textBox.Lines.Length > 200)
                     {
-                        string[] oneLineText = new string[200];
-                        System.Array.Copy(textBox.Lines, 1, oneLineText, 0, 200);
-                        textBox.Lines = oneLineText;
+                        string[] keptLines = new string[200];
+                        System.Array.Copy(textBox.Lines, 1, keptLines, 0, 200);
+                        textBox.Lines = keptLines;
                     }
                     textBox.AppendText(txt);
                     textBox.ScrollToCaret();
@@ -156,9 +156,9 @@ namespace Custom.Fiscal.RUSProtocolTEST.Utils
             {
                 if (textBox.Lines.Length > 200)
                 {
-                    string[] oneLineText = new string[200];
-                    System.Array.Copy(textBox.Lines, 1, oneLineText, 0, 200);
-                    textBox.Lines = oneLineText;
+                    string[] keptLines = new string[200];
+                    System.Array.Copy(textBox.Lines, 1, keptLines, 0, 200);
+                    textBox.Lines = keptLines;
                 }
                 textBox.AppendText(txt);
                 textBox.ScrollToCaret();
