@@ -1211,10 +1211,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     // The fractional part is padded or truncated to exactly decimalDigits
                     // characters, so the concatenated string keeps the implied scale. For example,
                     // ".5" with 3 digits becomes "500".
-                    var futuraDrob = strArray[1].Length > decimalDigits ? strArray[1].Substring(0, decimalDigits) : strArray[1].PadRight(decimalDigits, '0');
+                    var fractionPart = strArray[1].Length > decimalDigits ? strArray[1].Substring(0, decimalDigits) : strArray[1].PadRight(decimalDigits, '0');
                     // The integer and fractional parts are glued as text, so "-0.5" becomes
                     // "-050", which parses to -50. An empty integer part (".5") gives "50".
-                    if (long.TryParse(string.Format("{0}{1}", strArray[0], futuraDrob), out result))
+                    if (long.TryParse(string.Format("{0}{1}", strArray[0], fractionPart), out result))
                     {
                         complete = true;
                     }

@@ -32,7 +32,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                  // every branch sends the same on-screen state.
                  int printerEnergyValue = GetComboPrinterEnergyValue();
                 int printerSpeedValue = GetComboPrinterSpeedValue();
-                int linesBetween = (int)numericBottomLineFeed.Value;
+                int bottomLineFeed = (int)numericBottomLineFeed.Value;
                 int interLine = (int)numericInterlineCompression.Value;
                 uint ticketFormatBit = GetTicketFormatValue();
                 uint ticketFormatBit2 = GetTicketFormat2Value();
@@ -51,7 +51,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 // one branch.
                 if (FWVersion < 40130)
                 {
-                    response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, linesBetween, interLine, ticketFormatBit, isCutterActive);
+                    response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, bottomLineFeed, interLine, ticketFormatBit, isCutterActive);
                 }
                 else if ((FWVersion >= 40130) && (FWVersion < 50200))
                 {
@@ -60,19 +60,19 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     // takes.
                     if (PrinterModel.Contains("Q3X"))
                     {
-                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, linesBetween, interLine, ticketFormatBit, isCutterActive);
+                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, bottomLineFeed, interLine, ticketFormatBit, isCutterActive);
                     }
                     else if (PrinterModel.Contains("VKP"))
                     {
                         // In this band VKP models get the storage settings but no cutter flag, so
                         // the cutter checkbox state is never sent for them.
-                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, linesBetween, interLine, ticketFormatBit, directoryConfiguration, filenameConfiguration, filenameExtension);
+                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, bottomLineFeed, interLine, ticketFormatBit, directoryConfiguration, filenameConfiguration, filenameExtension);
                     }
                     else
                     {
                         // Models other than Q3X and VKP in this band get both the cutter flag and
                         // the storage settings, but still no second format word.
-                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, linesBetween, interLine, ticketFormatBit, isCutterActive, directoryConfiguration, filenameConfiguration, filenameExtension);
+                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, bottomLineFeed, interLine, ticketFormatBit, isCutterActive, directoryConfiguration, filenameConfiguration, filenameExtension);
                     }
                    
                 }
@@ -82,19 +82,19 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     // "302" branch, which keeps the older ten-value form.
                     if (PrinterModel.Contains("Q3X"))
                     {
-                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, linesBetween, interLine, ticketFormatBit, ticketFormatBit2, isCutterActive, directoryConfiguration, filenameConfiguration, filenameExtension);
+                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, bottomLineFeed, interLine, ticketFormatBit, ticketFormatBit2, isCutterActive, directoryConfiguration, filenameConfiguration, filenameExtension);
                     }
                     else if (PrinterModel.Contains("VKP"))
                     {
-                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, linesBetween, interLine, ticketFormatBit, ticketFormatBit2, directoryConfiguration, filenameConfiguration, filenameExtension);
+                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, bottomLineFeed, interLine, ticketFormatBit, ticketFormatBit2, directoryConfiguration, filenameConfiguration, filenameExtension);
                     }
                     else if (PrinterModel.Contains("302"))
                     {
-                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, linesBetween, interLine, ticketFormatBit, isCutterActive, directoryConfiguration, filenameConfiguration, filenameExtension);
+                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, bottomLineFeed, interLine, ticketFormatBit, isCutterActive, directoryConfiguration, filenameConfiguration, filenameExtension);
                     }
                     else
                     {
-                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, linesBetween, interLine, ticketFormatBit, ticketFormatBit2, isCutterActive, directoryConfiguration, filenameConfiguration, filenameExtension);
+                        response = PrinterAPI.SetPrinterParameters(OperatorPassword, printerEnergyValue, printerSpeedValue, bottomLineFeed, interLine, ticketFormatBit, ticketFormatBit2, isCutterActive, directoryConfiguration, filenameConfiguration, filenameExtension);
                     }
 
                 }

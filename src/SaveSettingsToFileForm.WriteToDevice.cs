@@ -32,7 +32,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             bool doTicket = false;
             bool doDepts = false;
             bool doUSB = false;
-            bool doSettings = false;
+            bool doCommunication = false;
             bool doTKRS232 = false;
             bool doTKPaper = false;
             bool doLogo = false;
@@ -118,7 +118,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
                 if (this.checkBoxCommunicationParameters.Checked && this.xmlLoaded.serializationResult.SettingsParam.CommunicationParams != null)
                 {
-                    doSettings = true;
+                    doCommunication = true;
                     isSet = true;
                 }
 
@@ -758,7 +758,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                 bool pluCode = bool.Parse(this.xmlLoaded.serializationResult.SettingsParam.TicketConfigurations[0].PrintPluCode);
                                 bool printSubtotal = bool.Parse(this.xmlLoaded.serializationResult.SettingsParam.TicketConfigurations[0].PrintSubtotal);
                                 bool printNumberOfPieces = bool.Parse(this.xmlLoaded.serializationResult.SettingsParam.TicketConfigurations[0].PrintNumPieces);
-                                bool printZeroValue = bool.Parse(this.xmlLoaded.serializationResult.SettingsParam.TicketConfigurations[0].PrintOnlyIfNotZero);
+                                bool printOnlyIfNotZero = bool.Parse(this.xmlLoaded.serializationResult.SettingsParam.TicketConfigurations[0].PrintOnlyIfNotZero);
                                 bool periodicalPrint = bool.Parse(this.xmlLoaded.serializationResult.SettingsParam.TicketConfigurations[0].PrintPeriodical);
                                 bool printOperator = bool.Parse(this.xmlLoaded.serializationResult.SettingsParam.TicketConfigurations[0].PrintOperator);
                                 bool showUnitsAndNotCode = bool.Parse(this.xmlLoaded.serializationResult.SettingsParam.TicketConfigurations[0].PrintUnitQty);
@@ -774,7 +774,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     pluCode,
                                     printSubtotal,
                                     printNumberOfPieces,
-                                    printZeroValue,
+                                    printOnlyIfNotZero,
                                     periodicalPrint,
                                     printOperator,
                                     showUnitsAndNotCode,
@@ -917,7 +917,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                         }
 
                         //Communication parameters;
-                        if (doSettings)
+                        if (doCommunication)
                         {
                             this.currentstep = "10/13: Communication Params";
                             this.backgroundWorker.ReportProgress(0);
