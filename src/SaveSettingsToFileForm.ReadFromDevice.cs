@@ -751,18 +751,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     res.DNS,
                                     res.Port,
                                     res.MACAddress });
-                                }
-                                else
-                                {
-                                    using (new DialogCenteringService(this))
-                                    {
-                                        MessageBox.Show("GetEthernetConfiguration error", Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
-                                    }
-                                }
 
-                                // The logging and the flags run only when the read succeeded.
-                                if (res != null && res.ErrorCode == 0)
-                                {
                                     StringList.Clear();
                                     StringList.Add("-----ETHERNET PARAMS----");
 
@@ -782,6 +771,13 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
                                     this.loadETHParams = true;
                                     this.loadOk = true;
+                                }
+                                else
+                                {
+                                    using (new DialogCenteringService(this))
+                                    {
+                                        MessageBox.Show("GetEthernetConfiguration error", Re6Cache.Current.GetTextElement("TitleError"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                                    }
                                 }
                             }
 
