@@ -33,14 +33,14 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
         private void buttonConfirmPassword_Click(object sender, EventArgs e)
         {
-            if (textBoxEnterPassword.Text == "147896325")
+            if (textBoxEnterPassword.Text == AppSettings.AppSettings.GetAppSetting("AdminPassword"))
             {
                 currentACL = AccesLevelEnum.Admin.ToString();
                 AppSettings.AppSettings.SetAppSetting("UserLevel", currentACL.ToString());
 
                 return;
             }
-            else if (textBoxEnterPassword.Text == "123123")
+            else if (textBoxEnterPassword.Text == AppSettings.AppSettings.GetAppSetting("ServicePassword"))
             {
                 currentACL = AccesLevelEnum.Service.ToString();
                 AppSettings.AppSettings.SetAppSetting("UserLevel", currentACL.ToString());

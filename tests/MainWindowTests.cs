@@ -81,6 +81,24 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                         Assert.Equal(entry.Item2, Ui.Find<Label>(form, "labelACL").Text);
                     });
                 }
+
+                // The Admin password is the setting's: once it is changed, the old one is refused.
+                AppSettings.AppSettings.SetAppSetting("AdminPassword", "24680");
+                try
+                {
+                    Ui.WithDialog<AccessLevelForm>(window, "buttonAccessLevel", form =>
+                    {
+                        Ui.Find<TextBox>(form, "textBoxEnterPassword").Text = "147896325";
+                        Assert.Equal(new[] { "Incorrect password" }, Ui.Press(form, "buttonConfirmPassword"));
+                        Ui.Find<TextBox>(form, "textBoxEnterPassword").Text = "24680";
+                        Assert.Empty(Ui.Press(form, "buttonConfirmPassword"));
+                    });
+                    Assert.Equal("Admin", AppSettings.AppSettings.GetAppSetting("UserLevel"));
+                }
+                finally
+                {
+                    AppSettings.AppSettings.SetAppSetting("AdminPassword", "147896325");
+                }
             }
         }
     }
