@@ -50,7 +50,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
             this.writeTicketConf = false;
             this.writeDepartmens = false;
             this.writeUSB = false;
-            this.writeTicketConf = false;
+            this.writeCommunnicationParams = false;
             this.writeTK302rs232Settings = false;
             this.writeTK302PaperSettings = false;
             this.writeLogo = false;
@@ -343,8 +343,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
                             for (int row = 0; row < this.OperatorTable.Rows.Count; row++)
                             {
                                 // A parse error or any other exception fails only this row, and
-                                // the loop goes on to the next one. writeOperators ends up holding
-                                // the outcome of the last row processed, not of all rows.
+                                // the loop goes on to the next one. writeOperators is true only
+                                // when every row was written.
                                 try
                                 {
                                     // Every permission field below must parse as an int. One bad
@@ -377,7 +377,7 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     var resp = PrinterAPI.SetOperatorTableRow(this.OperatorPassword, operatorID, oprtrParams);
                                     if (resp != null && resp.ErrorCode == 0)
                                     {
-                                        this.writeOperators = true;
+                                        this.writeOperators = row == 0 || this.writeOperators;
                                     }
                                     else
                                     {
@@ -829,7 +829,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     this.backgroundWorker.ReportProgress(((row + 1) / this.DepartmentsTable.Rows.Count) * 100);
                                     if (resp != null && resp.ErrorCode == 0)
                                     {
-                                        this.writeDepartmens = true;
+                                        // A row that failed before keeps the group failed.
+                                        this.writeDepartmens = row == 0 || this.writeDepartmens;
                                     }
                                     else
                                     {
@@ -1126,7 +1127,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     APIBaseResponse respWrite = PrinterAPI.FileWrite(this.OperatorPassword, this.imgBytes);
                                     if (respWrite != null && respWrite.ErrorCode == 0)
                                     {
-                                        this.writeLogo = true;
+                                        // A logo that failed before keeps the group failed.
+                                        this.writeLogo = numLogo == 0 || this.writeLogo;
                                     }
                                     else
                                     {
@@ -1134,6 +1136,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     }
 
                                     PrinterAPI.FileClose(this.OperatorPassword);
+                                }
+                                else
+                                {
+                                    this.writeLogo = false;
                                 }
                             }
                         }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Xunit;
 
@@ -181,6 +182,25 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Assert.All(new[] { "Header", "Footer", "Operators", "PrinterParams", "OFD", "ETH", "Ticket", "Depts", "Comm", "Logo" }, group => Assert.Equal(Ui.Text("UPD_COMPLETE"), result[group]));
                     Assert.Equal(Ui.Text("IGNORED"), result["USB"]);
                     Assert.Equal(Ui.Text("E_UNSUPPORTED"), result["Paper"]);
+
+                    // A second run reports only what it wrote: Comm, unticked now, is ignored, and a
+                    // first operator, department or logo that the printer refuses fails its group.
+                    Ui.Find<CheckBox>(form, "checkBoxCommunicationParameters").Checked = false;
+                    File.WriteAllText(path, Regex.Replace(File.ReadAllText(path), @"(<(Operators|Departments)>\s*<ID>)1<", "${1}99<"));
+                    string logoFolder = GlobalConfiguration.LOG_PATH;
+                    byte[] firstLogo = File.ReadAllBytes(Path.Combine(logoFolder, "bico001.bmp"));
+                    File.WriteAllBytes(Path.Combine(logoFolder, "bico001.bmp"), new byte[0]);
+                    Run(form, "buttonLoadFromFile", path);
+
+                    result = ResultOf(() => Run(form, "buttonUpdate"));
+
+                    Assert.Equal(Ui.Text("IGNORED"), result["Comm"]);
+                    Assert.All(new[] { "Operators", "Depts", "Logo" }, group => Assert.Equal(Ui.Text("TitleError"), result[group]));
+
+                    // So does a last logo that the printer refuses to open.
+                    File.WriteAllBytes(Path.Combine(logoFolder, "bico001.bmp"), firstLogo);
+                    File.WriteAllBytes(Path.Combine(logoFolder, "bico002.bmp"), new byte[0]);
+                    Assert.Equal(Ui.Text("TitleError"), ResultOf(() => Run(form, "buttonUpdate"))["Logo"]);
                 });
 
                 Assert.Equal("ООО \"РОМАШКА\"", printer.State.Header[0].Text);
