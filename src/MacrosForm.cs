@@ -373,9 +373,18 @@ namespace Custom.Fiscal.RUSProtocolTEST
 
             // RunWorkerCompleted is raised on the UI thread, so buttons can be touched directly
             // here.
-            playMacrosWorker.RunWorkerCompleted += delegate
+            playMacrosWorker.RunWorkerCompleted += delegate (object o, RunWorkerCompletedEventArgs args)
             {
                 playMacrosWorker.Dispose();
+
+                // A line that the worker could not read, such as "#DELAY(x)", ended the playback.
+                if (args.Error != null)
+                {
+                    using (new DialogCenteringService(this))
+                    {
+                        MessageBox.Show("Exception while playing macros: " + args.Error.Message, "Macro error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
 
                 //enable buttons after work is completed
                 buttonLoadFile.Enabled = true;

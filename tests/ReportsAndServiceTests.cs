@@ -252,7 +252,7 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         }
 
         [Fact]
-        public void StopOnErrorStopsAtAnUnknownCommandWithItsMessage()
+        public void StopOnErrorOrAnUnreadableLineStopsThePlaybackWithItsMessage()
         {
             using (PrinterScope printer = new PrinterScope())
             using (BeldaZaTestForm window = Ui.ConnectedWindow())
@@ -269,6 +269,11 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                     Ui.Find<CheckBox>(form, "checkBoxStopOnError").Checked = false;
                     Assert.Empty(Ui.Answering(() => Play(form)));
                     Assert.Contains(" -> 2 -> Result: 0", Text(form, "textBoxMacrosLog"));
+
+                    // A delay that is no number ends the playback with its message, whatever the setting.
+                    Type(form, "richTextBoxMacros", "#DELAY(x)\n12");
+                    Assert.StartsWith("Exception while playing macros: ", Assert.Single(Ui.Answering(() => Play(form))));
+                    Assert.Equal(0, printer.State.PaperCuts);
                 });
             }
         }
