@@ -1231,8 +1231,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
         private void buttonCheckKT_Click(object sender, EventArgs e)
         {
             inputCode = textBoxMKCode_tag2000.Text.Replace("\\u003d", "=").Replace("\r\n", "").Replace(textBoxGSSymbol.Text.ToString(), '\u001D'.ToString());
-            // With KT checked, the parse is skipped and the values from the last MKParser run are
-            // sent.
+            // With KT checked, the parse is skipped: the code is sent as it was entered, with the
+            // positions and types that the boxes hold.
             if (checkBoxKT.Checked == false)
             {
                 if (inputCode.Contains('\u001D') || inputCode.Contains("\\u001d"))
@@ -1243,6 +1243,10 @@ namespace Custom.Fiscal.RUSProtocolTEST
                 {
                     MKParser.ParseMK(inputCode, false, 0x1D);
                 }
+            }
+            else
+            {
+                MKParser.MK.MKCode2000 = inputCode;
             }
 
             string codeOfGoods_1162_21_GS1_91 = textBoxCodeOfGoods2.Text.Replace("\\u003d", "=").Replace("\r\n", "").Replace(textBoxGSSymbol.Text.ToString(), '\u001D'.ToString());

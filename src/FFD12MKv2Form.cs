@@ -316,8 +316,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
             string MK1 = this.textBox_MK1.Text.Replace(@"\u003d", "=").Replace("\r\n", "");
             string GS_symbol = this.textBoxGSSymbol.Text.ToString();
             MK1 = MK1.Replace(GS_symbol, ((char)0x1D).ToString());
-            // MKParser.ParseMK only runs when KT is unchecked. The later CheckMK call reads
-            // MKParser.MK either way.
+            // MKParser.ParseMK only runs when KT is unchecked. A KT is sent as it was entered,
+            // so the later CheckMK call reads this code from MKParser.MK either way.
             if (this.checkBoxKT.Checked == false)
             {
                 if ((MK1.Contains((char)0x1D)) || (MK1.Contains("\\u001d")))
@@ -329,13 +329,18 @@ namespace Custom.Fiscal.RUSProtocolTEST
                     MKParser.ParseMK(MK1, false, (byte)0x1D);
                 }
             }
+            else
+            {
+                MKParser.MK.MKCode2000 = MK1;
+            }
             string MK2 = this.textBox_MK2.Text.Replace(@"\u003d", "=").Replace("\r\n", "").Replace(this.textBoxGSSymbol.Text.ToString(), ((char)0x1D).ToString());
             string MK3 = this.textBox_MK3.Text.Replace(@"\u003d", "=").Replace("\r\n", "").Replace(this.textBoxGSSymbol.Text.ToString(), ((char)0x1D).ToString());
-            // The code sent to the device is MKParser.MK.MKCode2000, the parser's result, not the
-            // raw MK1 text.
+            // The code sent to the device is MKParser.MK.MKCode2000: the parser's result, or for a
+            // KT the MK1 text.
             var cutomEncodingMK1 = CustomEncoding.GetBytesFromString(MKParser.MK.MKCode2000);
             CodeOfGoodsEnum codeOfGoods = CodeOfGoodsEnum.FullMarkedGoodsCode_43;
-            var receiptType = (ReceiptTypeEnum)this.сomboBoxCheckDocType.SelectedValue;
+            // The document type combo is given no items, so nothing is selected in it.
+            var receiptType = (ReceiptTypeEnum?)this.сomboBoxCheckDocType.SelectedValue;
             // SelectedValue is the boxed Int32 from the Value column. Casting it through the enum
             // back to int needs the combo to be bound already, which happens in Load. With nothing
             // selected the cast throws.

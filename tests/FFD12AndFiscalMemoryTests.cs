@@ -114,6 +114,34 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
         }
 
         [Fact]
+        public void CheckKtWithKtTickedSendsTheCodeAsEnteredNotTheLastParsedOne()
+        {
+            // Codes whose GTIN check digit is wrong: the marking system reports them, and each awaits confirmation.
+            string code = "0104606203090014" + "21" + Serial + "\\u001d91EE06\\u001d92" + FmTail;
+            using (PrinterScope printer = new PrinterScope())
+            using (BeldaZaTestForm window = Ui.ConnectedWindow())
+            {
+                WithMarkingForm(window, Code, form =>
+                {
+                    Ui.Press(form, "buttonMKParser");
+                    Ui.Find<TextBox>(form, "textBoxMKCode_tag2000").Text = code;
+                    Ui.Find<CheckBox>(form, "checkBoxKT").Checked = true;
+                    Assert.Empty(Ui.Press(form, "buttonCheckKT"));
+                });
+                Assert.Equal(code.Replace("\\u001d", "<1D>"), printer.State.Marking.PendingCode);
+
+                using (FFD12MKv2Form form = Ui.Show(new FFD12MKv2Form { PrinterAPI = window.PrinterAPI, OperatorPassword = "999999" }))
+                {
+                    Ui.Find<TextBox>(form, "textBox_MK1").Text = "4606203090014";
+                    Ui.Find<ComboBox>(form, "comboBoxMKCodeType_tag2100").SelectedIndex = 0;
+                    Ui.Find<CheckBox>(form, "checkBoxKT").Checked = true;
+                    Assert.Empty(Ui.Press(form, "buttonCheckKT"));
+                }
+                Assert.Equal("4606203090014", printer.State.Marking.PendingCode);
+            }
+        }
+
+        [Fact]
         public void SaveKeepsTheMkDataForTheNextOpeningAndClearEmptiesIt()
         {
             using (new PrinterScope())
