@@ -1852,10 +1852,9 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     APIBaseResponse APISetOperatorTableRow = PrinterAPI.SetOperatorTableRow("999999", OperatorID, Oper);
                                     if (APISetOperatorTableRow != null && APISetOperatorTableRow.ErrorCode == 0)
                                     {
-                                        // writeOperators reflects only the last row processed. An
-                                        // earlier failure followed by a success still prints the
-                                        // "updated" message.
-                                        writeOperators = true;
+                                        // writeOperators is true only when every row was written,
+                                        // so an earlier failure keeps the "updated" message away.
+                                        writeOperators = i == 0 || writeOperators;
                                     }
                                     else
                                     {
@@ -2178,7 +2177,8 @@ namespace Custom.Fiscal.RUSProtocolTEST
                                     APIBaseResponse APISetDepartmentTableRow = PrinterAPI.SetDepartmentTableRow("999999", DepartmentID, Department);
                                     if (APISetDepartmentTableRow != null && APISetDepartmentTableRow.ErrorCode == 0)
                                     {
-                                        writeDepartmens = true;
+                                        // A row that failed before keeps the group failed.
+                                        writeDepartmens = i == 0 || writeDepartmens;
                                     }
                                     else
                                     {

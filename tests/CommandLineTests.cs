@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 using Custom.Fiscal.RUSProtocolTEST.CommandLine;
 using Xunit;
 
@@ -132,6 +133,13 @@ namespace Custom.Fiscal.RUSProtocolTEST.Tests
                 Assert.Equal("ООО \"РОМАШКА\"", printer.State.Header[0].Text);
                 Assert.Equal("КАССИР 2", printer.State.Operators[1].Description);
                 Assert.Equal(2, printer.State.Footer[0].Font);
+
+                // A first operator or department that the printer refuses keeps its table from being reported updated.
+                File.WriteAllText(file.Path, Regex.Replace(File.ReadAllText(file.Path), @"(<(Operators|Departments)>\s*<ID>)1<", "${1}99<"));
+                output = RunExe("LoadSettings", "--file", file.Name, "--point", "127.0.0.1", "--fw", "50200");
+                Assert.Contains("Заголовки обновлены", output);
+                Assert.DoesNotContain("Таблицы Операторов обновлены", output);
+                Assert.DoesNotContain("Таблицы Отделов обновлены", output);
             }
         }
 
